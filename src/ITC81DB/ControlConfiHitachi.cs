@@ -5,7 +5,7 @@ using ITC81DB_ImageDll;
 using ITC81DB.Forms;
 using ITC81DB.DialogForms;
 using InModbus;
-using DataStore;
+using static ITC81DB.DataStore;
 using SmartX;
 
 namespace ITC81DB

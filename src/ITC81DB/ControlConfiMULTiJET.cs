@@ -3,17 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
 
-using IEC1000DLL;
-using mdlCommon;
-using mdlInternal;
-using mdlGlobal;
-using mdlNTP;
-using mdlGlobalArray;
 using SmartX;
-using DataStore;
+using static ITC81DB.DataStore;
 using ITC81DB.Forms;
 using ITC81DB.DialogForms;
-using IEC1000;
 
 namespace ITC81DB
 {

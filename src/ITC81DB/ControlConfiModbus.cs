@@ -2,10 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DataStore;
+using static ITC81DB.DataStore;
 using ITC81DB.Forms;
 using ITC81DB.DialogForms;
-using ITC81DB.DataBase;
 
 namespace ITC81DB
 {

@@ -1,7 +1,6 @@
 #pragma warning disable 1591   // XML comments for public members are missing.
 #pragma warning disable 1595   // Non-existed <param> name specified.  Using wrong function signature.
 
-using SmartXCommon;
 using System;
 
 namespace ITC81DB

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using DataStore;
+using static ITC81DB.DataStore;
 using InModbus;
 
 

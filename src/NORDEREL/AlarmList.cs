@@ -1,6 +1,6 @@
 using System;
 
-namespace NORDEREL
+namespace ITC81DB
 {
     /// <summary>
     /// Decoded alarm state from the board; Flag is true when any bit mapped to a property was set

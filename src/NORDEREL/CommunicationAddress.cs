@@ -1,4 +1,4 @@
-namespace NORDEREL
+namespace ITC81DB
 {
     /// <summary>
     /// Four-digit register addresses kept as strings. The leading digit groups related settings,

@@ -1,4 +1,4 @@
-namespace NORDEREL
+namespace ITC81DB
 {
     /// <summary>
     /// Command strings for the board. Pairs that differ only in letter case act as opposites: the

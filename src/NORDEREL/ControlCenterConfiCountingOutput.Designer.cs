@@ -1,4 +1,4 @@
-namespace NORDEREL
+namespace ITC81DB
 {
     partial class ControlCenterConfiCountingOutput
     {

@@ -2,10 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
-using NORDEREL.DialogForms;
-using DataStore;
+using ITC81DB.DialogForms;
+using static ITC81DB.DataStore;
 
-namespace NORDEREL
+namespace ITC81DB
 {
     /// <summary>
     /// 계수 설정을 하는 UserControl

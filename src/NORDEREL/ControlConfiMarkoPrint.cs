@@ -3,11 +3,11 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using NORDEREL.Forms;
+using ITC81DB.Forms;
 using NORDEREL_ImageDll;
 using SmartX;
 
-namespace NORDEREL
+namespace ITC81DB
 {
     public partial class ControlConfiMarkoPrint : UserControl
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace NORDEREL
+namespace ITC81DB
 {
     /// <summary>
     /// Groups the enums shared across the program; the class itself holds no state.

@@ -1,6 +1,6 @@
-using DataStore;
+using static ITC81DB.DataStore;
 
-namespace NORDEREL
+namespace ITC81DB
 {
     //20180330 System의 Judgment Result를 16개 항목에 대한 각 결과값으로 수정
     //판정결과 항목 수정됨-170126

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace NORDEREL
+namespace ITC81DB
 {
     /// <summary>
     /// Holds the expected barcode and filter as bit strings, plus a list of raw tag strings in the

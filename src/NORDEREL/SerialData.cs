@@ -1,6 +1,6 @@
 using System;
 
-namespace NORDEREL
+namespace ITC81DB
 {
     public class SerialData
     {

@@ -1,4 +1,4 @@
-namespace NORDEREL
+namespace ITC81DB
 {
     /// <summary>
     /// Status flags for the serial option board. All four start false and stay as last set until a

@@ -1,4 +1,4 @@
-namespace NORDEREL
+namespace ITC81DB
 {
     /// <summary>
     /// Servo parameter numbers are integers, unlike the string addresses in CommunicationAddress;

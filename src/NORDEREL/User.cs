@@ -1,8 +1,8 @@
 using System;
-using DataStore;
+using static ITC81DB.DataStore;
 using System.Collections.ObjectModel;
 
-namespace NORDEREL
+namespace ITC81DB
 {
     /// <summary>
     /// Three fixed tables of user slots, one per level, plus one built-in developer account that

@@ -1,4 +1,4 @@
-namespace NORDEREL
+namespace ITC81DB
 {
     /// <summary>
     /// Per-screen access flags for one user level, grouped by menu. Each Is...Enable getter is

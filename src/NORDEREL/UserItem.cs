@@ -1,6 +1,6 @@
-using DataStore;
+using static ITC81DB.DataStore;
 
-namespace NORDEREL
+namespace ITC81DB
 {
     public class UserItem
     {

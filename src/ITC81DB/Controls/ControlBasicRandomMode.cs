@@ -5,12 +5,9 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime;
 using SmartX;
-using DataStore;
-using SerialInterface;
+using static ITC81DB.DataStore;
 using ITC81DB.Forms;
 using ITC81DB.DialogForms;
-using ITC81DB.MessageForms;
-using ProgressForms;
 namespace ITC81DB.Controls
 {
     public partial class ControlBasicRandomMode : UserControl

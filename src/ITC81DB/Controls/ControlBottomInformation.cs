@@ -4,8 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ITC81DB.Forms;
 using SmartX;
-using DataStore;
-using SmartXCommon;
+using static ITC81DB.DataStore;
 
 namespace ITC81DB.Controls
 {

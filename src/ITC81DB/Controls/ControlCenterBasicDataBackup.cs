@@ -5,7 +5,7 @@ using System.Drawing;
 
 using System.IO;
 
-using DataStore;
+using static ITC81DB.DataStore;
 using SmartX;
 using ITC81DB.Forms;
 using ITC81DB.DialogForms;

@@ -1,6 +1,6 @@
 namespace ITC81DB.Controls
 {
-    using DataStore;
+    using static ITC81DB.DataStore;
     using DialogForms;
     using ITC81DB;
     using ITC81DB.Forms;

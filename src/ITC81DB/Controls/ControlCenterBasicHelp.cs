@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using ITC81DB.Forms;
-using ITC81DB.Desktop;
-using ITC81DB.ContentForm;
 using SmartX;
-using ITC81DB.Dialogs;
 using ITC81DB_ImageDll;
 using ButtonImages = ITC81DB_ImageDll.Class1.ButtonImages;
 

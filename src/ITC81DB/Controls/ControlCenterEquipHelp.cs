@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using ITC81DB.Forms;
 using SmartX;
-using DataStore;
+using static ITC81DB.DataStore;
 
 namespace ITC81DB.Controls
 {

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ITC81DB;
 using ITC81DB.Forms;
-using DataStore;
-using SmartXCommon;
-using ITC81DB.Common;
+using static ITC81DB.DataStore;
 
 
 namespace ITC81DB.Controls

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ItcXF;
 using ITC81DB.Controls;
 
 namespace ITC81DB.Controls

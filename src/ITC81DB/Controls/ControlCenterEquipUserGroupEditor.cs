@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using DataStore;
+using static ITC81DB.DataStore;
 using ITC81DB.Forms;
 using ITC81DB_ImageDll;
 using SmartX;

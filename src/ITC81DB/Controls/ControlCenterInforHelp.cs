@@ -1,5 +1,4 @@
-using DataStore;
-using ITC81DB.AnimationForms;
+using static ITC81DB.DataStore;
 using ITC81DB.Forms;
 using System;
 using System.ComponentModel;

@@ -1,15 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Modbus;
-using Modbus.Data;
-using Modbus.Device;
-using Modbus.Extensions.Enron;
-using Modbus.IO;
-using Modbus.Message;
-using Modbus.Utility;
 using SmartX;
-using DataStore;
+using static ITC81DB.DataStore;
 using ITC81DB.DialogForms;
 using ITC81DB.Forms;
 

@@ -5,7 +5,7 @@ using System.IO.Ports;
 using System.Collections.ObjectModel;
 using SmartX;
 using ITC81DB.DialogForms;
-using DataStore;
+using static ITC81DB.DataStore;
 using ITC81DB_ImageDll;
 
 namespace ITC81DB.Controls

@@ -4,11 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using ITC81DB.DialogForms;
 using ITC81DB.Forms;
-using DataStore;
+using static ITC81DB.DataStore;
 using InModbus;
 using ITC81DB_ImageDll;
 using SmartX;
-using SmartX.SmartDataManage;
 using Color = System.Drawing.Color;
 
 namespace ITC81DB.Controls {

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ITC81DB.Forms;
 using ITC81DB.DialogForms;
-using DataStore;
+using static ITC81DB.DataStore;
 using ITC81DB_ImageDll;
 using SmartX;
 

@@ -13,7 +13,7 @@ using ITC81DB.Forms;
 using ITC81DB.DialogForms;
 using ITC81DB_ImageDll;
 
-using DataStore;
+using static ITC81DB.DataStore;
 
 #endregion
 

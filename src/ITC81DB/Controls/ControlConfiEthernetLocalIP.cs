@@ -3,8 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using ITC81DB.DialogForms;
-using DataStore;
-using ITC81DB.Configuration;
+using static ITC81DB.DataStore;
 using ITC81DB_ImageDll;
 using SmartX;
 

@@ -2,12 +2,10 @@ using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ITC81DB.Properties;
 using SmartX;
-using ITC81DB.Classes;
 using ITC81DB.DialogForms;
 using ITC81DB.Forms;
-using DataStore;
+using static ITC81DB.DataStore;
 using ITC81DB_ImageDll;
 
 namespace ITC81DB.Controls

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ITC81DB.DialogForms;
 using ITC81DB.Forms;
 using ITC81DB_ImageDll;
-using SmartXCommon;
 
 namespace ITC81DB.Controls
 {

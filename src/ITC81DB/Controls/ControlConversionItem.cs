@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using DataStore;
+using static ITC81DB.DataStore;
 using ITC81DB.Forms;
 
 namespace ITC81DB.Controls

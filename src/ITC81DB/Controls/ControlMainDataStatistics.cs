@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Diagnostics;
 using System.Windows.Forms;
 using SmartX;
-using SmartX.Controls;
 using ITC81DB.Forms;
 #endregion
 

@@ -6,7 +6,6 @@ using ITC81DB.Forms;
 using ITC81DB.DialogForms;
 using SmartX;
 using ITC81DB_ImageDll;
-using SmartXCommon;
 
 namespace ITC81DB.Controls
 {

@@ -4,12 +4,9 @@ using System.Windows.Forms;
 
 using SmartX;
 
-using SmartX.FlexMessageBox;
-using SmartX.Messages;
 
 using ITC81DB.Forms;
-using ITC81DB.Common;
-using ITC81DB.DataStore;
+using static ITC81DB.DataStore;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using ITC81DB_ImageDll;

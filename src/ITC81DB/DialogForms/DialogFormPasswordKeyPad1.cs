@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using ITC81DB.ITC81;
 
 namespace ITC81DB.DialogForms
 {

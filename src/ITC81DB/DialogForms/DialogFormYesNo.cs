@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DataStore;
+using static ITC81DB.DataStore;
 
 namespace ITC81DB.DialogForms
 {

@@ -1,7 +1,4 @@
-using ITC81DB.Classes;
-using ITC81DB.Delegate;
 using ITC81DB.DialogForms;
-using ITC81DB.ParameterForms;
 using SmartX;
 using System;
 using System.IO.Ports;
@@ -9,9 +6,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using ITC81DB.DataStore;
+using static ITC81DB.DataStore;
 using ITC81DB.Forms;
-using ITC81DB.ConfirmationForms;
 using InModbus;
 
 namespace ITC81DB.Forms

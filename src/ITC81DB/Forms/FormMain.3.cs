@@ -1,4 +1,3 @@
-using ITC81DB.CSV;
 using InModbus;
 using System;
 using System.Drawing.Drawing2D;
@@ -6,18 +5,8 @@ using System.IO.Ports;
 using System.Text;
 using System.Timers;
 using System.Windows.Forms;
-using ITC81DB.DataStore;
-using ITC81DB.Definition;
-using ITC81DB.UDP;
-using ITC81DB.ThreadHandler;
-using ITC81DB.ImageProcessDLL;
-using ITC81DB.RFID;
-using ITC81DB.I2C;
+using static ITC81DB.DataStore;
 using System.Runtime.Remoting;
-using ITC81DB.RemoteService;
-using ITC81DB.Properties;
-using ITC81DB.EMBox;
-using Common;
    
 namespace ITC81DB.Forms
 {

@@ -4,14 +4,7 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Text;
 using System.Threading;
-using IEC1000;
 using SmartX;
-using ITC81DB.Forms.Utilities;
-using ITC81DB.Forms.Utilities.Common;
-using ITC81DB.Forms.Utilities.Common.TCPProtocol;
-using ITC81DB.Forms.Utilities.Common.HTCProtocol;
-using ITC81DB.Forms.Utilities.Common.SerialProtocol;
-using ITC81DB.Forms.Utilities.Boot;
 using InModbus;
 using System.Net.Sockets;
 

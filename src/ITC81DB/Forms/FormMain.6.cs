@@ -6,11 +6,9 @@ using System.Runtime;
 using System.Net.Sockets;
 using System.Text;
 using ITC81DB;
-using ITC81DB.DataStore;
-using ITC81DB.RFIDDataStore;
-using Modbus.ITC;
+using static ITC81DB.DataStore;
+using static ITC81DB.RFIDDataStore;
 using SmartX;
-using Modbus;
 
 namespace ITC81DB.Forms
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using ITC81DB.Common;
 using SmartX;
 
 namespace ITC81DB.Forms

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Threading;
-using ITC81DB.DataStore;
+using static ITC81DB.DataStore;
 using SmartX;
 namespace ITC81DB.Forms
 {

@@ -1,4 +1,3 @@
-using ITC81DB.UserControls;
 using System;
 using System.IO;
 using System.IO.Ports;

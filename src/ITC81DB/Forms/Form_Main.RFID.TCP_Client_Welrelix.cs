@@ -1,5 +1,4 @@
 using System.IO.Ports;
-using SmartXCommon;
 using SmartX;
 using ITC81DB;
 
@@ -22,11 +21,6 @@ namespace ITC81DB.Forms
         private delegate void SerialOPT2COM1_Delegate();
         private delegate void SerialOPT2COM3_Delegate();
         private delegate void SerialOPT2COM4_Delegate();
-        private delegate void TextStatusCallback(string strText);
-        private delegate void TransferByteArrayDataCallback(byte[] byteArray);
-        private delegate void TransferByteDataCallback(byte byteText);
-        private delegate void TransferStringDataCallback(string strText);
         private delegate void UIControlCallback(bool bEnable);
-        private delegate void UIServerStatusCallback(bool bEnable);
     }
 }

@@ -4,11 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using NORDEREL_ImageDll;
 using System.Media;
-using NORDEREL.Forms;
-using NORDEREL.DataStore;
-using NORDEREL.DialogForms;
+using ITC81DB.Forms;
+using static ITC81DB.DataStore;
+using ITC81DB.DialogForms;
 using System.Collections.ObjectModel;
-namespace NORDEREL.Controls
+namespace ITC81DB.Controls
 {
 	/// <summary>
 	/// Product settings screen. A product number runs from 1 to 995, and both the list box index
@@ -75,7 +75,7 @@ namespace NORDEREL.Controls
 
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NORDEREL.Controls.ControlCenterBasicProduct));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ITC81DB.Controls.ControlCenterBasicProduct));
 			this.textBoxLotNo = new System.Windows.Forms.TextBox();
 			this.smartGroupBox1 = new SmartX.SmartGroupBox();
 			this.buttonAddOn = new SmartX.SmartButton();

@@ -2,10 +2,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
-using NORDEREL.Forms;
-using DataStore;
+using ITC81DB.Forms;
+using static ITC81DB.DataStore;
 
-namespace NORDEREL.Controls
+namespace ITC81DB.Controls
 {
     /// <summary>
     /// Settings page that holds panels for both option boards at the same spot and shows at most

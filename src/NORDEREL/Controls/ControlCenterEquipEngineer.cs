@@ -4,15 +4,15 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
-using NORDEREL.Forms;
-using NORDEREL.DialogForms;
+using ITC81DB.Forms;
+using ITC81DB.DialogForms;
 using SmartX;
-using DataStore;
+using static ITC81DB.DataStore;
 
 // Image, Class Define Region
 using NORDEREL_ImageDll;
 
-namespace NORDEREL.Controls
+namespace ITC81DB.Controls
 {
     /// <summary>
     /// Engineer settings page. Each change is saved at once to the configuration or parameter

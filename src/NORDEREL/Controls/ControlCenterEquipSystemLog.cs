@@ -5,13 +5,13 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Collections.Generic;
 
-using NORDEREL.DialogForms;
-using NORDEREL.Forms;
-using DataStore;
+using ITC81DB.DialogForms;
+using ITC81DB.Forms;
+using static ITC81DB.DataStore;
 
 using SmartX;
 
-namespace NORDEREL.Controls
+namespace ITC81DB.Controls
 {
     /// <summary>
     /// Settings page that lists the log files in the data backup folder. It can show the contents

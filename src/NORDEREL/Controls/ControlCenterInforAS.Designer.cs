@@ -1,6 +1,6 @@
 using SmartX;
 
-namespace NORDEREL.Controls
+namespace ITC81DB.Controls
 {
     partial class ControlCenterInforAS
     {

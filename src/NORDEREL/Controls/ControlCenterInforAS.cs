@@ -1,14 +1,13 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DataStore;
-using NORDEREL.Gadgets;
-using NORDEREL.Forms;
+using static ITC81DB.DataStore;
+using ITC81DB.Forms;
 using SmartX;
 using InModbus;
 using System.IO;
 
-namespace NORDEREL.Controls
+namespace ITC81DB.Controls
 {
     public partial class ControlCenterInforAS : UserControl
     {//시스템 정보 Class

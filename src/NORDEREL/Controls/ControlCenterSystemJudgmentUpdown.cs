@@ -1,7 +1,7 @@
-namespace NORDEREL.Controls
+namespace ITC81DB.Controls
 {
-	using NORDEREL.DialogForms;
-    using NORDEREL.Forms;
+	using ITC81DB.DialogForms;
+    using ITC81DB.Forms;
 	using System;
 	using System.Collections.ObjectModel;
 	using System.ComponentModel;

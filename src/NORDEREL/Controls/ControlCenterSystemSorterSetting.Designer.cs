@@ -1,4 +1,4 @@
-namespace NORDEREL.Controls
+namespace ITC81DB.Controls
 {
     partial class ControlCenterSystemSorterSetting
     {

@@ -4,10 +4,10 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using SmartX;
-using NORDEREL.DialogForms;
-using NORDEREL.Forms;
+using ITC81DB.DialogForms;
+using ITC81DB.Forms;
 
-namespace NORDEREL.Controls
+namespace ITC81DB.Controls
 {
     public partial class ControlCenterSystemSorterSetting : UserControl
     {

@@ -2,12 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
-using NORDEREL.DialogForms;
-using NORDEREL.Forms;
-using DataStore;
+using ITC81DB.DialogForms;
+using ITC81DB.Forms;
+using static ITC81DB.DataStore;
 using System.Linq;
 
-namespace NORDEREL.Controls
+namespace ITC81DB.Controls
 {
     /// <summary>
     /// Main-screen panel with a bar of the live weight, the four limit buttons, the counters and

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NORDEREL.DialogForms
+namespace ITC81DB.DialogForms
 {
 	/// <summary>
 	/// Touch-panel message box with three parts: a header label for the error number or a title,

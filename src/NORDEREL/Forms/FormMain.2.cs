@@ -1,22 +1,11 @@
-using NORDEREL.Common;
-using NORDEREL.ControlServerMgr;
-using NORDEREL.ControlServerMgr.DataTypes;
-using NORDEREL.ControlServerMgr.Definitions;
-using NORDEREL.Gpio;
-using NORDEREL.ProcessReportMgr;
-using NORDEREL.ProcessReportMgr.DataStructures;
-using NORDEREL.ProcessReportMgr.TemporaryProcessData;
-using NORDEREL.SerialManager;
-using NORDEREL.SerialManager.TemporaryDataStore;
-using NORDEREL.TemporaryData;
-using NORDEREL.TemporaryData.DataStore;
+using ITC81DB.SerialManager;
 using SmartX;
 using System;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace NORDEREL.Forms
+namespace ITC81DB.Forms
 {
     public partial class FormMain : Form
     {

@@ -6,10 +6,10 @@ using System.Runtime.InteropServices; // For DllImport
 using System.Net.NetworkInformation; // For NetworkInterface
 using System.Collections.ObjectModel;
 using SmartX;
-using NORDEREL.DialogForms;
+using ITC81DB.DialogForms;
 using System.Reflection.Emit;
 
-namespace NORDEREL.Forms
+namespace ITC81DB.Forms
 {
 	public partial class FormMain : Form
 	{

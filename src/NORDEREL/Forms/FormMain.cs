@@ -2,14 +2,9 @@ using System;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using NORDEREL.Database;
-using NORDEREL.Miscellaneous;
-using NORDEREL.Modbus;
-using NORDEREL.Report;
-using ImageProcess;
 using SmartX;
 
-namespace NORDEREL.Forms
+namespace ITC81DB.Forms
 {
     /// <summary>
     /// The main form of the application
@@ -1803,4 +1798,4 @@ namespace NORDEREL.Forms
         }
         #endregion
     }
-} //======= End of NORDEREL.Forms.FormMain =======
+} //======= End of ITC81DB.Forms.FormMain =======

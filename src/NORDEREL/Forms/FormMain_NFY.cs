@@ -2,11 +2,10 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using SmartX;
-using SmartXCommon;
 using InModbus;
-using NORDEREL.DialogForms;
+using ITC81DB.DialogForms;
 
-namespace NORDEREL.Forms
+namespace ITC81DB.Forms
 {
 	public partial class FormMain : Form
 	{

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using SmartX;
 using System.IO.Ports;
 
-using NORDEREL.DataStore;
+using static ITC81DB.DataStore;
 
-namespace NORDEREL.Forms
+namespace ITC81DB.Forms
 {
     /// <summary>
     /// Menu screen hosting five sections: Basic, Configuration, System, Equipment and Information.
@@ -913,7 +913,7 @@ namespace NORDEREL.Forms
 
                 case DisplayStore.EquipHelp:
                     //비밀번호를 물어봄
-                    NORDEREL.DialogForms.DialogFormPasswordKeyPad tmpDialogFormPasswordKeyPad = new NORDEREL.DialogForms.DialogFormPasswordKeyPad(8, ParentForm.SystemConfig1.Language,ParentForm.CurrentSystemStatus.CurrentUserPasswordType);
+                    ITC81DB.DialogForms.DialogFormPasswordKeyPad tmpDialogFormPasswordKeyPad = new ITC81DB.DialogForms.DialogFormPasswordKeyPad(8, ParentForm.SystemConfig1.Language,ParentForm.CurrentSystemStatus.CurrentUserPasswordType);
                     DialogResult tmpDialogResult = tmpDialogFormPasswordKeyPad.ShowDialog();
                     if (tmpDialogResult == DialogResult.OK)
                     {

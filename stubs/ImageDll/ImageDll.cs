@@ -1,0 +1,2 @@
+namespace ITC81DB_ImageDll { public class Class1 { } }
+namespace NORDEREL_ImageDll { public class Class1 { } }

@@ -1,0 +1,1 @@
+namespace InModbus { public static class Modbus { } }

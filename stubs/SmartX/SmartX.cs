@@ -1,0 +1,1 @@
+namespace SmartX { public class SmartLabel : System.Windows.Forms.Label { } }
