@@ -5,11 +5,11 @@ namespace ITC81DB
     /// </summary>
     public class BarcodeShortCut
     {
-        public static readonly string MinAngle = "5362";
-        public static readonly string MaxAngle = "5363";
-        public static readonly string Frequency = "5364";
-        public static readonly string ReadingPhaseTimeout = "78";
-        public static readonly string Timeout = "79";
-        public static readonly string ReadingConditions = "5250";
+        public const string MinAngle = "5362";
+        public const string MaxAngle = "5363";
+        public const string Frequency = "5364";
+        public const string ReadingPhaseTimeout = "78";
+        public const string Timeout = "79";
+        public const string ReadingConditions = "5250";
     }
 }

@@ -16,6 +16,7 @@ namespace ITC81DB
     {
         #region Object Variables
         private FormMainDisplay m_ParentForm;       
+        private double m_OverRange;
         #endregion
 
         public ControlMainFeedback(FormMainDisplay parent)
@@ -32,6 +33,16 @@ namespace ITC81DB
         {
             get { return m_ParentForm; }
             private set { m_ParentForm = value; }
+        }
+
+        /// <summary>
+        /// Feedback over limit as a weight, set from the main screen when the product's over limit
+        /// is changed (SystemConfig1.OverRangeUpdateSystemParameter8Type All or Feedback).
+        /// </summary>
+        public double OverRange
+        {
+            get { return m_OverRange; }
+            set { m_OverRange = value; }
         }
         #endregion
 

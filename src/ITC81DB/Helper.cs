@@ -583,7 +583,7 @@ namespace ITC81DB
             string sourceString = "";
             string removeString = "";
 
-            sourceString = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\";
+            sourceString = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + Path.DirectorySeparatorChar;
 
             // The executing assembly's path decides which storage root receives the RemoveFile
             // folder.

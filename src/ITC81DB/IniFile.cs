@@ -127,7 +127,7 @@ namespace ITC81DB
             try
             {
                 string filePath = "";
-                filePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\";
+                filePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + Path.DirectorySeparatorChar;
                 filePath += "Version.ini";
                 if (!File.Exists(filePath))
                 {

@@ -409,6 +409,9 @@ namespace ITC81DB
         //사용하지 않음
         private string m_Dummy5;
 
+        //피드백 상한값 (파일에 저장하지 않음)
+        private string m_FBOverRange;
+
         /// <summary>
         /// Defaults are applied at construction, so the OPT1 limit views start at 0 instead of -1.
         /// </summary>
@@ -549,6 +552,15 @@ namespace ITC81DB
         }
 
         /// <summary>
+        /// Over limit last given to the feedback (from the product's OverRange); run-time only.
+        /// </summary>
+        public string FBOverRange
+        {
+            get { return m_FBOverRange; }
+            set { m_FBOverRange = value; }
+        }
+
+        /// <summary>
         /// Resets every property. All values become "0" except the two OPT2 delay times, which
         /// default to "200". Field order here has no effect.
         /// </summary>
@@ -575,6 +587,7 @@ namespace ITC81DB
             Dummy3 = "0";
             Dummy4 = "0";
             Dummy5 = "0";
+            FBOverRange = "0";
         }
 
     }

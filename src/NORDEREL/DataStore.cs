@@ -11,6 +11,17 @@ namespace ITC81DB
         #region Public Enumeration
 
         /// <summary>
+        /// Argument of FormMain.ClearAlarm(int): 1 clears counting output 1, 2 output 2, anything
+        /// else both.
+        /// </summary>
+        public static class AlarmStore
+        {
+            public const int ALARM_NONE = 0;
+            public const int ALARM_1 = 1;
+            public const int ALARM_2 = 2;
+        }
+
+        /// <summary>
         /// ACK is 1 here and in ResponseData, but NAK is 2 here and 0 there, so these two enums
         /// cannot be cast into each other.
         /// </summary>
@@ -20,6 +31,19 @@ namespace ITC81DB
             ACK,
             NAK,
             Space,
+            // STX/ETX are compared with received characters, so they carry their ASCII codes;
+            // their values therefore coincide with NAK and Space.
+            STX = 0x02,
+            ETX = 0x03,
+        }
+
+        /// <summary>
+        /// SerialMode/EthernetMode number of the mode polled by an outside Modbus master (16, OPC:
+        /// function 04 only, so the panel's role is locked to slave).
+        /// </summary>
+        public enum comunication
+        {
+            ModbusMaster = 16,
         }
 
         public enum DisplayMode
@@ -32,6 +56,14 @@ namespace ITC81DB
             Bypass,
             EquipmentTest,
             SorterTest,
+        }
+
+        /// <summary>
+        /// Used where an int code is expected (DialogFormYesNo prompt 27, DialogFormMessage 27).
+        /// </summary>
+        public static class DisplayID
+        {
+            public const int FormMainSubMenuModify = 27;
         }
 
         public enum DisplayStore
@@ -76,6 +108,7 @@ namespace ITC81DB
             SystemJudgmentAuto,
             SystemJudgmentSelect,
             SystemExternalInput,
+            SpotCheckDisplay,
             }
 
         /// <summary>
@@ -110,6 +143,15 @@ namespace ITC81DB
         {
             Stop,
             Start
+        }
+
+        /// <summary>
+        /// Values of SystemConfigurationItem2.EthernetOperationMode (0 is disabled).
+        /// </summary>
+        public enum EthernetOperationMode
+        {
+            Server = 1,
+            Client = 2,
         }
 
         /// <summary>
@@ -175,6 +217,26 @@ namespace ITC81DB
         }
 
         /// <summary>
+        /// Input port functions the pre-V7 PI2Mode..PI8Mode values are converted to
+        /// (ControlConversionItem). None takes 0, like PI2Mode.Zero, PI5Mode.Zero, PI6Mode.Default
+        /// and PI7Mode.Default, which are stored unchanged.
+        /// </summary>
+        public enum ExternalInputPortMode
+        {
+            None,
+            ZeroAndSortingExternalClear,
+            SorterExternalNGInput,
+            AccelerateRunning,
+            Clear,
+            Arrive,
+            ProductNumberUp,
+            AlarmClear,
+            LightAlarmClear,
+            PrintStatus,
+            PrintStatusAndCountClear,
+        }
+
+        /// <summary>
         /// The number after "OUT" equals the member's value, as in ExternalInputMode.
         /// </summary>
         public enum ExternalOutputMode
@@ -202,6 +264,14 @@ namespace ITC81DB
             FormMainDisplay,
             FormMenu,
             ControlConversion
+        }
+
+        /// <summary>
+        /// DialogFormMessage codes; 1 is the input range message.
+        /// </summary>
+        public enum FormMessagePhrase
+        {
+            ValueOutOfLimit1 = 1,
         }
 
         public enum JudgmentResult
@@ -321,6 +391,16 @@ namespace ITC81DB
         }
 
         /// <summary>
+        /// DialogFormMessage codes of the program update errors.
+        /// </summary>
+        public enum MessgaePopupID
+        {
+            NotUsbMomery = 5,
+            UpdateFolderNotFile = 7,
+            NotUpdateFolder = 9,
+        }
+
+        /// <summary>
         /// Member names carry the Modbus function codes 4, 16 and 3, but their values are 0, 1 and
         /// 2, so the value is not the function code.
         /// </summary>
@@ -329,6 +409,72 @@ namespace ITC81DB
             _04_ReadInputRegister,
             _16_WriteMultipleRegister,
             _03_ReadHoldingRegister,
+        }
+
+        /// <summary>
+        /// Modbus RTU role; the value is the index in the role combo box ("Slave", "Master").
+        /// </summary>
+        public enum modbusrtu
+        {
+            ModbusSlave = 0,
+        }
+
+        /// <summary>
+        /// DialogFormMessage codes; 1 is the input range message.
+        /// </summary>
+        public enum MsgBox
+        {
+            RangeError = 1,
+        }
+
+        /// <summary>
+        /// Pre-V7 input port modes of PI2 to PI8, read by ControlConversionItem. Zero/Default
+        /// takes 0.
+        /// </summary>
+        public enum PI2Mode
+        {
+            Zero,
+            ZeroAndSortingExternalClear,
+        }
+
+        public enum PI3Mode
+        {
+            EmptyCountAdd,
+            StopWeighing,
+        }
+
+        public enum PI4Mode
+        {
+            Default,
+            ConveyorStart,
+            Down1,
+        }
+
+        public enum PI5Mode
+        {
+            Zero,
+            Clear,
+            Arrive,
+        }
+
+        public enum PI6Mode
+        {
+            Default,
+            ProductNumberUp,
+        }
+
+        public enum PI7Mode
+        {
+            Default,
+            AlarmClear,
+            LightAlarmClear,
+        }
+
+        public enum PI8Mode
+        {
+            PrintStatus,
+            PrintStatusAndCountClear,
+            PrintStatus1,
         }
 
         public enum ResponseData
@@ -343,6 +489,14 @@ namespace ITC81DB
             ETXONLY,
             NONEFRAME_READTIMEOUT,
             STXONLY,
+        }
+
+        /// <summary>
+        /// Compared with SystemConfigurationItem2.Barcode; 0 is no barcode reader.
+        /// </summary>
+        public enum SensorStatus
+        {
+            None,
         }
 
         /// <summary>
@@ -423,6 +577,18 @@ namespace ITC81DB
             Step5 = 05,
         }
 
+        /// <summary>
+        /// Where a new over limit entered on the main screen is also applied
+        /// (SystemConfigurationItem1.OverRangeUpdateSystemParameter8Type).
+        /// </summary>
+        public enum SystemParameter8Type
+        {
+            All,
+            Feedback,
+            Reject,
+            RepeatCheck,
+        }
+
         public enum UpdateCheck
         {
             Fail,
@@ -463,6 +629,14 @@ namespace ITC81DB
             CalStandby,
             CalFinish,
             CalError,
+        }
+
+        /// <summary>
+        /// DialogFormYesNo prompt numbers; 28 asks whether to delete the file.
+        /// </summary>
+        public static class YesNoMessage
+        {
+            public const int DeleteFile = 28;
         }
 
         #endregion

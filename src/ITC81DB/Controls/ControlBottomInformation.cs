@@ -8,6 +8,8 @@ using static ITC81DB.DataStore;
 
 namespace ITC81DB.Controls
 {
+    using UserGroup = ITC81DB.DataStore.UserGroup;
+
     /// <summary>
     /// Bottom bar with Help, AS and system-information buttons in radio mode. Every button click
     /// goes through buttonMenu_Click, which passes the chosen menu to the parent form for display.

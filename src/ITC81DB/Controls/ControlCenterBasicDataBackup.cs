@@ -214,7 +214,7 @@ namespace ITC81DB.Controls
             {
                 // Listing the directories of the disk root path throws if no disk is attached
                 // there. That stops the backup before any file is copied or deleted.
-                DirectoryInfo usbDirInfo = new DirectoryInfo(@"하드 디스크\");
+                DirectoryInfo usbDirInfo = new DirectoryInfo(FormMain.PathProgramFolder + "하드 디스크" + Path.DirectorySeparatorChar);
                 usbDirInfo.GetDirectories();
             }
             catch
@@ -230,7 +230,7 @@ namespace ITC81DB.Controls
             {           
                 try
                 {
-                    strFileName = @"하드 디스크\";
+                    strFileName = FormMain.PathProgramFolder + "하드 디스크" + Path.DirectorySeparatorChar;
                     files = dirInfo.GetFiles();
                     foreach (FileInfo file in files)
                     {
@@ -264,7 +264,7 @@ namespace ITC81DB.Controls
                 {
                     if (listBoxDataList.SelectedIndex >= 0)
                     {
-                        strFileName = @"하드 디스크\";
+                        strFileName = FormMain.PathProgramFolder + "하드 디스크" + Path.DirectorySeparatorChar;
                         files = dirInfo.GetFiles();
                         foreach (FileInfo file in files)
                         {

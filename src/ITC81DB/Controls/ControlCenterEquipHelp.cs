@@ -8,6 +8,8 @@ using static ITC81DB.DataStore;
 
 namespace ITC81DB.Controls
 {
+    using UserGroup = ITC81DB.DataStore.UserGroup;
+
     /// <summary>
     /// Equipment help screen, 710 × 470, with seven submenu buttons. Four sit on the top row:
     /// update, initialize, function, system log. Up to three sit on the lower row: user,

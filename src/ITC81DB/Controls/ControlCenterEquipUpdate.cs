@@ -101,20 +101,20 @@ namespace ITC81DB.Controls
             
 
             /* 1. Algorithm */
-            if (Directory.Exists(@"Hard Disk\") == true)
+            if (Directory.Exists(FormMain.PathProgramFolder + "Hard Disk") == true)
             {
-                USBPath = @"Hard Disk\";
+                USBPath = FormMain.PathProgramFolder + "Hard Disk" + Path.DirectorySeparatorChar;
             }
-            else if (Directory.Exists(@"하드 디스크\") == true)
+            else if (Directory.Exists(FormMain.PathProgramFolder + "하드 디스크") == true)
             {
-                USBPath = @"하드 디스크\";
+                USBPath = FormMain.PathProgramFolder + "하드 디스크" + Path.DirectorySeparatorChar;
             }
             else
             {
-                USBPath = @"하드 디스크\";
+                USBPath = FormMain.PathProgramFolder + "하드 디스크" + Path.DirectorySeparatorChar;
             }
 
-            UpdateFilePath = USBPath + @"UpdateFiles\";
+            UpdateFilePath = USBPath + "UpdateFiles" + Path.DirectorySeparatorChar;
 
             DirectoryInfo DI_USB = new DirectoryInfo(USBPath);
             DirectoryInfo DI_UpdateFile = new DirectoryInfo(UpdateFilePath);
@@ -157,16 +157,16 @@ namespace ITC81DB.Controls
                 DI_UpdateFIle.Create();
             }
 
-            UpdateFilePath = USBPath + @"UpdateFiles\";
-            OldFilePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\";
+            UpdateFilePath = USBPath + "UpdateFiles" + Path.DirectorySeparatorChar;
+            OldFilePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + Path.DirectorySeparatorChar;
 
             if (OldFilePath.StartsWith(@"\F") == true)
             {
-                RemoveFolderPath = @"Flash Disk\RemoveFile\";
+                RemoveFolderPath = Path.Combine(FormMain.PathProgramFolder, Path.Combine("Flash Disk", "RemoveFile")) + Path.DirectorySeparatorChar;
             }
             else
             {
-                RemoveFolderPath = @"SD Card\RemoveFile\";
+                RemoveFolderPath = ParentForm.ParentForm.PathSDCardRemoveFileFolder;
             }
 
             FileInfo[] NewFileInfos = DI_UpdateFIle.GetFiles();

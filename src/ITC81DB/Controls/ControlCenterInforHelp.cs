@@ -7,6 +7,8 @@ using System.Windows.Forms;
 
 namespace ITC81DB.Controls
 {
+    using UserGroup = ITC81DB.DataStore.UserGroup;
+
     /// <summary>
     /// Submenu panel with two buttons, system information and after-sales service, whose images
     /// follow the display language and whose enabled state follows the user group; the chosen page

@@ -1696,7 +1696,7 @@ namespace ITC81DB.Controls
 		{
 			// Dispenser delays can be edited only while equipment status is Off. Every other
 			// status locks them.
-			if (status == DataStore.EquipmentStatus.Off)
+			if (status == DataStore.EquipmentStatus.Stop)
 			{
                 this.labelDispDelayTime1.Enabled = true;
                 this.labelDispDelayTime2.Enabled = true;

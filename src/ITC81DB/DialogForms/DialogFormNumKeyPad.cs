@@ -11,6 +11,16 @@ namespace ITC81DB.DialogForms
 {
 	public class DialogFormNumKeyPad : System.Windows.Forms.Form
 	{
+		/// <summary>
+		/// Digit counts for the dig argument of the constructor: 4 digits for whole numbers
+		/// such as a product number, 5 for weights, no sign in either.
+		/// </summary>
+		public enum NUMBER_TYPE
+		{
+			Integer_LimitedNotSign = 4,
+			Double_LimitedNotSign = 5,
+		}
+
 		private System.ComponentModel.IContainer components;
 		private SmartLabel labelScreen;
 		private SmartLabel labelTitle;

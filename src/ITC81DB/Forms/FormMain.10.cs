@@ -182,7 +182,7 @@ namespace ITC81DB.Forms
 					{
 						this.ChildFormMenu.CenterConfiSerial.DisplayReceive(receivedString);
 					}
-                    else if (this.CurrentSystemStatus.CurrentDisplay == DisplayStore.Main)
+                    else if (this.CurrentSystemStatus.CurrentDisplay == DisplayStore.MainDisplay)
 					{
                         if (this.CurrentSystemStatus.Equipment == EquipmentStatus.Start)
 						{
@@ -653,7 +653,7 @@ namespace ITC81DB.Forms
             {
                 for (int i = 0; i < this.CollectionBufferWeightData.Count; i++)
                 {
-                    this.CollectionBufferWeightData[i].Status = JudgmentResult.Timeout.ToString();
+                    this.CollectionBufferWeightData[i].Status = DataStore.JudgmentResult.Timeout.ToString();
                     this.DataBackup1(this.CollectionBufferWeightData[i]);
                 }
                 this.CollectionBufferWeightData.Clear();

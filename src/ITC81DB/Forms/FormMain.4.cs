@@ -434,7 +434,7 @@ namespace ITC81DB.Forms
                              }
                              break;
                          case 38:
-                             if(CurrentSystemStatus.Equipment == DataStore.EquipmentStatus.End)
+                             if(CurrentSystemStatus.Equipment == DataStore.EquipmentStatus.Stop)
                              {
                                  byteTemp2 = GetBytes(0.000f);
                              }
@@ -448,7 +448,7 @@ namespace ITC81DB.Forms
                              }
                              break;
                          case 39:
-                             if (CurrentSystemStatus.Equipment == DataStore.EquipmentStatus.End)
+                             if (CurrentSystemStatus.Equipment == DataStore.EquipmentStatus.Stop)
                              {
                                  byteTemp2 = GetBytes(0.000f);
                              }

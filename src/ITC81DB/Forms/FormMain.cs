@@ -140,7 +140,7 @@ namespace ITC81DB.Forms
                                 this.ChildFormMenu.CenterSystemAutoZero.UpdateZero1ParameterDisplay(this.CurrentSystemParameter4);
                             }
                         }
-                        else if (this.CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.MainMonitor)
+                        else if (this.CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.MainDisplay)
                         {
                             if (this.ChildFormMainDisplay.MainSubMenu != null)
                             {
@@ -424,34 +424,34 @@ namespace ITC81DB.Forms
                         TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.ProductNumber);
                         break;
 
-                    // Each acknowledgement from SystemInformationRead2 to 6 calls its matching
+                    // Each acknowledgement from SystemParameterWrite1 to RandomModeWrite calls the next
                     // Transfer method only on ACK, so a NAK stops that step. On the
-                    // EquipFuctionSetting screen the Read2 acknowledgement calls nothing.
-                    case CommunicationAddress.SystemInformationRead2:
+                    // EquipFuctionSetting screen the Write1 acknowledgement calls nothing.
+                    case CommunicationAddress.SystemParameterWrite1:
                         if ((responseData != DataStore.ResponseData.ACK) || (this.CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.EquipFuctionSetting))
                             break;
                         TransferParameter2();
                         break;
 
-                    case CommunicationAddress.SystemInformationRead3:
+                    case CommunicationAddress.SystemParameterWrite2:
                         if (responseData != DataStore.ResponseData.ACK)
                             break;
                         TransferParameter3();
                         break;
 
-                    case CommunicationAddress.SystemInformationRead4:
+                    case CommunicationAddress.SystemParameterWrite3:
                         if (responseData != DataStore.ResponseData.ACK)
                             break;
                         TransferParameter4();
                         break;
 
-                    case CommunicationAddress.SystemInformationRead5:
+                    case CommunicationAddress.SystemParameterWrite4:
                         if (responseData != DataStore.ResponseData.ACK)
                             break;
                         TransferRandomMode();
                         break;
 
-                    case CommunicationAddress.SystemInformationRead6:
+                    case CommunicationAddress.RandomModeWrite:
                         if (responseData != DataStore.ResponseData.ACK)
                             break;
                         // In random mode the product number is overwritten with 996 before the
@@ -466,7 +466,7 @@ namespace ITC81DB.Forms
                     case CommunicationAddress.InitailizeProductEnd:
                         if (responseData != DataStore.ResponseData.ACK)
                             break;
-                        TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.ProductNumber);
+                        TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.ParameterCount);
                         break;
                 }
             }
@@ -569,7 +569,7 @@ namespace ITC81DB.Forms
                             CurrentWeightData.WeightString = this.CurrentCalibrationItem.OverloadWeightString;
                             CurrentWeightData.Weight = this.OverloadWeight;
                         }
-                        if ((this.CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.MainMonitor) && (this.ChildFormMainDisplay != null))
+                        if ((this.CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.MainDisplay) && (this.ChildFormMainDisplay != null))
                         {
                             this.ChildFormMainDisplay.UpdateStopWeightDisplay(this.CurrentSystemStatus.Equipment, CurrentWeightData);
                         }

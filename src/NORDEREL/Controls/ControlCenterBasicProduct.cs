@@ -643,7 +643,7 @@ namespace ITC81DB.Controls
 		{
 			Collection<string> tempLoadProductList = new Collection<string>();
 
-			this.ParentForm.ParentForm.LoadProductName(out tempLoadProductList);
+			this.ParentForm.ParentForm.LoadProductName(ref tempLoadProductList);
 
 			this.listBoxProductList.Items.Clear();
 			if (this.ParentForm.ParentForm.SystemConfig2.Barcode != 0)
@@ -833,7 +833,7 @@ namespace ITC81DB.Controls
 				this.listBoxProductList.SelectedIndex = this.SelectedProductNo - 1;
 				this.listBoxProductList.SelectedIndexChanged += new System.EventHandler(this.listBoxProductList_SelectedIndexChanged);
 
-				this.ParentForm.ParentForm.LoadProductFile(out this.SelectedProductItem, this.SelectedProductNo - 1);
+				this.ParentForm.ParentForm.LoadProductFile(ref this.SelectedProductItem, this.SelectedProductNo - 1);
 				this.DisplayControls(this.SelectedProductItem);
 		}
 		private void buttonProductNo_Click(object sender, EventArgs e)
@@ -871,7 +871,7 @@ namespace ITC81DB.Controls
 					this.buttonLotEdit.Enabled = true;
 				}
 
-				this.ParentForm.ParentForm.LoadProductFile(out this.SelectedProductItem, this.SelectedProductNo - 1);
+				this.ParentForm.ParentForm.LoadProductFile(ref this.SelectedProductItem, this.SelectedProductNo - 1);
 				this.DisplayControls(this.SelectedProductItem);
 			}
 		}
@@ -966,7 +966,7 @@ namespace ITC81DB.Controls
 					this.smartKeyboard.OnHanYoungKeyChange += new System.EventHandler(this.smartKeyboard_OnHanYoungKeyChange);
 
 					// Esc discards the typed text by reloading the product from file.
-					this.ParentForm.ParentForm.LoadProductFile(out this.SelectedProductItem, this.SelectedProductNo - 1);
+					this.ParentForm.ParentForm.LoadProductFile(ref this.SelectedProductItem, this.SelectedProductNo - 1);
 					this.DisplayControls(this.SelectedProductItem);
 
 					this.buttonNameEdit.Enabled = true;
@@ -1017,7 +1017,7 @@ namespace ITC81DB.Controls
 					}
 					this.smartKeyboard.OnHanYoungKeyChange += new System.EventHandler(this.smartKeyboard_OnHanYoungKeyChange);
 
-					this.ParentForm.ParentForm.LoadProductFile(out this.SelectedProductItem, this.SelectedProductNo - 1);
+					this.ParentForm.ParentForm.LoadProductFile(ref this.SelectedProductItem, this.SelectedProductNo - 1);
 					this.DisplayControls(this.SelectedProductItem);
 
 					this.buttonNameEdit.Enabled = true;
@@ -1250,7 +1250,7 @@ namespace ITC81DB.Controls
 				}
 			}
 
-			this.ParentForm.ParentForm.LoadProductFile(out this.SelectedProductItem, this.SelectedProductNo - 1);
+			this.ParentForm.ParentForm.LoadProductFile(ref this.SelectedProductItem, this.SelectedProductNo - 1);
 			this.DisplayControls(this.SelectedProductItem);
 		}
 		private void buttonSortByProductNo_Click(object sender, EventArgs e)
@@ -1299,7 +1299,7 @@ namespace ITC81DB.Controls
 				// The handler stays attached here, so a change of index also fires
 				// SelectedIndexChanged, which clears the alarm and reloads the product.
 				this.listBoxProductList.SelectedIndex = this.SelectedProductNo - 1;
-				this.ParentForm.ParentForm.LoadProductFile(out this.SelectedProductItem, this.SelectedProductNo - 1);
+				this.ParentForm.ParentForm.LoadProductFile(ref this.SelectedProductItem, this.SelectedProductNo - 1);
 
 				this.ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay = DisplayStore.BasicProduct;
 				this.ParentForm.DisplayTitleRoot(this.ParentForm.ParentForm.CurrentSystemStatus);
@@ -1335,7 +1335,7 @@ namespace ITC81DB.Controls
 			}
 			this.smartKeyboard.OnHanYoungKeyChange += new System.EventHandler(this.smartKeyboard_OnHanYoungKeyChange);
 
-			this.ParentForm.ParentForm.LoadProductFile(out this.SelectedProductItem, this.SelectedProductNo - 1);
+			this.ParentForm.ParentForm.LoadProductFile(ref this.SelectedProductItem, this.SelectedProductNo - 1);
 			this.DisplayControls(this.SelectedProductItem);
 
 			this.buttonNameEdit.Enabled = true;

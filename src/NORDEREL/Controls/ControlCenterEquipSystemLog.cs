@@ -309,7 +309,7 @@ namespace ITC81DB.Controls
             {
                 // GetDirectories throws when the hard disk path can't be read. The backup then
                 // stops with message 5 before any file is touched or the handler is detached.
-                hardDisk = new DirectoryInfo("하드 디스크\\");
+                hardDisk = new DirectoryInfo(FormMain.PathProgramFolder + "하드 디스크" + Path.DirectorySeparatorChar);
                 hardDisk.GetDirectories();
             }
             catch
@@ -330,7 +330,7 @@ namespace ITC81DB.Controls
                 {
                     try
                     {
-                        path = "하드 디스크\\";
+                        path = FormMain.PathProgramFolder + "하드 디스크" + Path.DirectorySeparatorChar;
                         FileInfo[] files = dir.GetFiles();
                         foreach (FileInfo file in files)
                         {
@@ -363,7 +363,7 @@ namespace ITC81DB.Controls
                 {
                     try
                     {
-                        path = "하드 디스크\\";
+                        path = FormMain.PathProgramFolder + "하드 디스크" + Path.DirectorySeparatorChar;
                         FileInfo[] files = dir.GetFiles();
                         foreach (FileInfo file in files)
                         {

@@ -140,7 +140,7 @@ namespace ITC81DB.Controls
             string strLine;
             bool strValid = false;
 
-            if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.User0)
+            if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Korean)
             {
                 FirstLineNumber = 0;
             }

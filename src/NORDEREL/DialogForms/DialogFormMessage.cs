@@ -15,6 +15,22 @@ namespace ITC81DB.DialogForms
 	/// </summary>
 	public class DialogFormMessage : Form
 	{
+		/// <summary>
+		/// Message codes, cast to int by the caller. Range is code 1 (check the input range).
+		/// </summary>
+		public enum MESSAGE_TYPE
+		{
+			Range = 1,
+		}
+
+		/// <summary>
+		/// Message codes passed as int. ParameterInvalid is code 1 (check the input range).
+		/// </summary>
+		public static class MessageStore
+		{
+			public const int ParameterInvalid = 1;
+		}
+
 		private IContainer components;
 
 		private SmartLabel labelMessage1;

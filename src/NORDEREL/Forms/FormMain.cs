@@ -3,6 +3,7 @@ using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
 using SmartX;
+using InModbus;
 
 namespace ITC81DB.Forms
 {
@@ -444,7 +445,7 @@ namespace ITC81DB.Forms
                                     if (SystemConfig2.ModbusRTUSelectFunction == 1)
                                     {
                                         byte[] RTUOutputData;
-                                        RTUOutputData = Modbus.Modbus.MakeRTUSendAllData(Transfer_22_Modbus_Write(), SystemConfig2.ModbusSlaveIDCOM1, SystemConfig3.ModbusRTUStartAddressCOM1);
+                                        RTUOutputData = Modbus.MakeRTUSendAllData(Transfer_22_Modbus_Write(), SystemConfig2.ModbusSlaveIDCOM1, SystemConfig3.ModbusRTUStartAddressCOM1);
                                         TransferSerialCOM1(RTUOutputData);
                                     }
                                     break;
@@ -761,7 +762,7 @@ namespace ITC81DB.Forms
                                         byte[] RTUOutputData;
                                         // COM3 writes with its own slave ID and start address. The
                                         // same ModbusRTUSelectFunction gates all three ports.
-                                        RTUOutputData = Modbus.Modbus.MakeRTUSendAllData(Transfer_22_Modbus_Write(), SystemConfig2.ModbusSlaveIDCOM3, SystemConfig3.ModbusRTUStartAddressCOM3);
+                                        RTUOutputData = Modbus.MakeRTUSendAllData(Transfer_22_Modbus_Write(), SystemConfig2.ModbusSlaveIDCOM3, SystemConfig3.ModbusRTUStartAddressCOM3);
                                         TransferSerialCOM3(RTUOutputData);
                                     }
                                     break;
@@ -1075,7 +1076,7 @@ namespace ITC81DB.Forms
                                     {
                                         byte[] RTUOutputData;
                                         // COM4 writes with its own slave ID and start address.
-                                        RTUOutputData = Modbus.Modbus.MakeRTUSendAllData(Transfer_22_Modbus_Write(), SystemConfig2.ModbusSlaveIDCOM4, SystemConfig3.ModbusRTUStartAddressCOM4);
+                                        RTUOutputData = Modbus.MakeRTUSendAllData(Transfer_22_Modbus_Write(), SystemConfig2.ModbusSlaveIDCOM4, SystemConfig3.ModbusRTUStartAddressCOM4);
                                         TransferSerialCOM4(RTUOutputData);
                                     }
                                     break;
@@ -1307,7 +1308,7 @@ namespace ITC81DB.Forms
                                                     if (SystemConfig2.ModbusTCPSelectFunction == 1)
                                                     {
                                                         byte[] BSTCPOutputData;
-                                                        BSTCPOutputData = Modbus.Modbus.MakeTCPSendAllData(Transfer_22_Modbus_Write(), SystemConfig3.ModbusTCPStartAddress);
+                                                        BSTCPOutputData = Modbus.MakeTCPSendAllData(Transfer_22_Modbus_Write(), SystemConfig3.ModbusTCPStartAddress);
                                                         EthernetServerSendMessage(clientsInfos, BSTCPOutputData);
                                                     }
                                                     break;
@@ -1505,7 +1506,7 @@ namespace ITC81DB.Forms
                                                 byte[] BSTCPOutputData;
                                                 // The TCP frame is built once per result here, not
                                                 // once per client as on the server path.
-                                                BSTCPOutputData = Modbus.Modbus.MakeTCPSendAllData(Transfer_22_Modbus_Write(), SystemConfig3.ModbusTCPStartAddress);
+                                                BSTCPOutputData = Modbus.MakeTCPSendAllData(Transfer_22_Modbus_Write(), SystemConfig3.ModbusTCPStartAddress);
                                                 EthernetWeightDataForModbus(BSTCPOutputData);
                                             }
                                             break;

@@ -10,6 +10,8 @@ using static ITC81DB.DataStore;
 
 namespace ITC81DB.Forms
 {
+    using UserGroup = ITC81DB.DataStore.UserGroup;
+
     /// <summary>
     /// Menu screen hosting five sections: Basic, Configuration, System, Equipment and Information.
     /// Every center panel and bottom bar is created once at construction and kept for the life of

@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Builds the program, its stand-ins (stubs/) and the tests, then runs the tests under Mono and Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build tests/ITC81DB.Tests.csproj -nologo -v q
+runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+out=tests/bin/Debug/net48
+rm -f "$out/results.xml"
+status=0
+xvfb-run -a -s '-screen 0 1024x768x24' mono "$runner" "$out/ITC81DB.Tests.dll" -parallel none -noshadow -xml "$out/results.xml" || status=$?
+python3 - "$out/results.xml" <<'PY'
+import sys, xml.etree.ElementTree as ET
+a = ET.parse(sys.argv[1]).getroot().find('assembly')
+print(f"xunit: {a.get('passed')} passed, {a.get('failed')} failed, {a.get('skipped')} skipped")
+PY
+exit $status

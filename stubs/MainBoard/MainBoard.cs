@@ -1,0 +1,362 @@
+// Stands in for the weighing main board at the other end of the COM2 link of the touch-screen
+// program. It is a plain stand-in for a device, not a rebuild of its firmware.
+//
+// Usage: MainBoard.exe [port]   (default 9002)
+// It listens on 127.0.0.1:<port>; the program's COM2 port connects there (SMARTX_COM2=127.0.0.1:<port>).
+// Standard input: one weight per line in display units, e.g. "100.5" (the decimal point is dropped,
+// so type it with the program's decimal places). While started, each weight is judged under/pass/over
+// against the ranges last written for the current product and sent as a result frame (SR0) and a
+// live-weight frame (SN0).
+//
+// Frame: STX + body + checksum + ETX. Body = command(3) + transaction ID(1) + transfer count(1)
+// + board ID/lane(1) [+ address(4)] + data; checksum = XOR of the body bytes as two hex digits.
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+
+namespace MainBoard
+{
+    internal static class Program
+    {
+        const byte STX = 0x02;
+        const byte ETX = 0x03;
+
+        static readonly object sync = new object();
+        static readonly Dictionary<string, string> values = new Dictionary<string, string>();
+        static readonly Dictionary<int, int[]> ranges = new Dictionary<int, int[]>(); // product -> under, pass, over, tare
+        static readonly Dictionary<int, int[]> counts = new Dictionary<int, int[]>(); // product -> ExNG, Over, Pass, Under
+        static NetworkStream stream;
+        static int product = 1;
+        static bool started;
+        static int transactionID;
+        static int zeroOffset;
+        static int lastWeight;
+        static DateTime lastResult = DateTime.MinValue;
+
+        static int Main(string[] args)
+        {
+            int port = (args.Length > 0) ? int.Parse(args[0]) : 9002;
+            TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Start();
+            Console.WriteLine("main board stand-in listening on 127.0.0.1:{0}", port);
+
+            Thread input = new Thread(ReadWeights) { IsBackground = true };
+            input.Start();
+
+            while (true)
+            {
+                TcpClient client = listener.AcceptTcpClient();
+                Console.WriteLine("program connected");
+                lock (sync)
+                {
+                    stream = client.GetStream();
+                }
+                try
+                {
+                    ReadFrames(client.GetStream());
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("link error: {0}", ex.Message);
+                }
+                lock (sync)
+                {
+                    stream = null;
+                    started = false;
+                }
+                client.Close();
+                Console.WriteLine("program disconnected");
+            }
+        }
+
+        static void ReadFrames(NetworkStream link)
+        {
+            StringBuilder body = null;
+            int b;
+            while ((b = link.ReadByte()) >= 0)
+            {
+                if (b == STX)
+                {
+                    body = new StringBuilder();
+                }
+                else if (b == ETX && body != null)
+                {
+                    string frame = body.ToString();
+                    body = null;
+                    if (frame.Length < 8 || Checksum(frame.Substring(0, frame.Length - 2)) != frame.Substring(frame.Length - 2))
+                    {
+                        Console.WriteLine("<- bad frame {0}", frame);
+                        continue;
+                    }
+                    lock (sync)
+                    {
+                        Handle(frame.Substring(0, frame.Length - 2));
+                    }
+                }
+                else if (body != null)
+                {
+                    body.Append((char)b);
+                }
+            }
+        }
+
+        // body: "Pw000" + id + address + data, "Pr000" + id + address, "Cbs00" + id, "Sr0" + ID + count + lane + "ACK"
+        static void Handle(string body)
+        {
+            string code = body.Substring(0, 3);
+            string address = (body.Length >= 10) ? body.Substring(6, 4) : "";
+            string data = (body.Length > 10) ? body.Substring(10) : "";
+
+            switch (code)
+            {
+                case "Pw0":
+                    Write(address, data);
+                    Send("PW0", "0", "0", "0", address + "1");
+                    break;
+                case "Pr0":
+                    if (address == "7500")
+                    {
+                        Send("ST0", "0", "0", "0", "00000000");
+                        break;
+                    }
+                    if (address == "2004" || address == "9513")
+                    {
+                        // The program reads these again on every reply: answer as a slow poll.
+                        Thread.Sleep(500);
+                    }
+                    Send("PR0", "0", "0", "0", address + Read(address));
+                    break;
+                case "Pb0":
+                case "Pt0":
+                    values[address] = data;
+                    Send(code.ToUpper(), "0", "0", "0", address + "0001");
+                    break;
+                case "Cbs":
+                    started = true;
+                    Console.WriteLine("<- start");
+                    break;
+                case "Cbt":
+                    started = false;
+                    Console.WriteLine("<- stop");
+                    break;
+                case "Cbz":
+                    zeroOffset += lastWeight;
+                    lastWeight = 0;
+                    Console.WriteLine("<- zero");
+                    SendWeight("sz", 0);
+                    break;
+                case "Cbe":
+                    counts[product] = new int[4];
+                    Console.WriteLine("<- clear counts of product {0}", product);
+                    break;
+                case "Ccs":
+                    Console.WriteLine("<- calibration start");
+                    SendCalibration("cb");
+                    break;
+                case "Ccb":
+                    Console.WriteLine("<- calibration balance");
+                    SendCalibration("cB");
+                    SendCalibration("cF");
+                    break;
+                case "Ccx":
+                    Console.WriteLine("<- calibration cancel");
+                    SendCalibration("cn");
+                    break;
+                case "Sr0":
+                    break;
+                default:
+                    Console.WriteLine("<- {0}", body);
+                    break;
+            }
+        }
+
+        static void Write(string address, string data)
+        {
+            values[address] = data;
+            Console.WriteLine("<- write {0} ({1} chars)", address, data.Length);
+            switch (address)
+            {
+                case "9025": // product parameters: under, pass, over, tare (7 each) ... product number last
+                    product = Number(data.Substring(data.Length - 4));
+                    ranges[product] = new[] { Number(data.Substring(0, 7)), Number(data.Substring(7, 7)), Number(data.Substring(14, 7)), Number(data.Substring(21, 7)) };
+                    break;
+                case "9024": // under, pass, over, tare (7 each) + product number
+                    product = Number(data.Substring(28, 4));
+                    ranges[product] = new[] { Number(data.Substring(0, 7)), Number(data.Substring(7, 7)), Number(data.Substring(14, 7)), Number(data.Substring(21, 7)) };
+                    break;
+                case "2002":
+                case "2003":
+                case "2004":
+                case "2005":
+                    Ranges()[int.Parse(address) - 2002] = Number(data);
+                    break;
+                case "9031": // product number, then ExNG, Over, Pass, Under (7 each)
+                    product = Number(data.Substring(0, 4));
+                    counts[product] = new[] { Number(data.Substring(4, 7)), Number(data.Substring(11, 7)), Number(data.Substring(18, 7)), Number(data.Substring(25, 7)) };
+                    break;
+            }
+        }
+
+        static string Read(string address)
+        {
+            int[] r = Ranges();
+            int[] c = Counts();
+            switch (address)
+            {
+                case "9031":
+                case "2001":
+                    return product.ToString("D4");
+                case "1501":
+                    return "0410";
+                case "3601":
+                    return Value("3601", 7, "0010000");
+                case "3901":
+                    return Value("3001", 7, "0030000") + Value("3002", 7, "0010000") + Value("3003", 7, "0000001") + Value("3601", 7, "0010000");
+                case "4901":
+                    return Value("4001", 4, "0000") + Value("4002", 4, "0000") + Value("4003", 4, "0000") + Value("4004", 4, "0000");
+                case "4902":
+                    return Value("4005", 4, "0000") + Value("4006", 4, "0000") + Value("4007", 4, "0000") + Value("4008", 4, "0000");
+                case "9032":
+                    return product.ToString("D4") + c[0].ToString("D7") + c[1].ToString("D7") + c[2].ToString("D7") + c[3].ToString("D7");
+                case "9513":
+                    return Read("3901") + new string('0', 95) + r[0].ToString("D7") + r[1].ToString("D7") + r[2].ToString("D7") + r[3].ToString("D7");
+                case "9514":
+                    return Block("9020", 112);
+                case "9515":
+                    return Block("9023", 145);
+                case "9516":
+                    return Block("9019", 30) + new string('0', 100);
+                default:
+                    return Value(address, 0, "0000");
+            }
+        }
+
+        static void ReadWeights()
+        {
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                int weight;
+                if (!int.TryParse(line.Trim().Replace(".", ""), out weight))
+                {
+                    continue;
+                }
+                lock (sync)
+                {
+                    weight -= zeroOffset;
+                    lastWeight = weight;
+                    if (!started)
+                    {
+                        Console.WriteLine("stopped: weight {0} not weighed", weight);
+                        continue;
+                    }
+                    int[] r = Ranges();
+                    int[] c = Counts();
+                    string judgment = (weight < r[0]) ? "su" : (weight > r[2]) ? "so" : "sp";
+                    c[(judgment == "su") ? 3 : (judgment == "so") ? 1 : 2]++;
+                    DateTime now = DateTime.Now;
+                    int speed = (lastResult == DateTime.MinValue) ? 0 : (int)Math.Min(9999, 60000 / Math.Max(1, (now - lastResult).TotalMilliseconds));
+                    lastResult = now;
+                    Send("SR0", (transactionID % 10).ToString(), "1", "A", judgment + "000" + WeightText(weight) + Adc(weight) + speed.ToString().PadLeft(4));
+                    transactionID++;
+                    SendWeight("sn", weight);
+                    Console.WriteLine("-> {0} {1} (product {2}: under {3} over {4})", judgment, weight, product, r[0], r[2]);
+                }
+            }
+        }
+
+        static void SendWeight(string status, int weight)
+        {
+            Send("SN0", "0", "0", "A", status + "000" + WeightText(weight) + Adc(weight));
+        }
+
+        static void SendCalibration(string status)
+        {
+            Send("SC0", "0", "0", "A", status + "000" + WeightText(lastWeight) + Adc(lastWeight));
+        }
+
+        static void Send(string code, string id, string count, string lane, string data)
+        {
+            string body = code + id + count + lane + data;
+            if (stream == null)
+            {
+                return;
+            }
+            byte[] bytes = Encoding.ASCII.GetBytes((char)STX + body + Checksum(body) + (char)ETX);
+            try
+            {
+                stream.Write(bytes, 0, bytes.Length);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("send failed: {0}", ex.Message);
+            }
+        }
+
+        static string Checksum(string body)
+        {
+            byte x = 0;
+            foreach (byte b in Encoding.ASCII.GetBytes(body))
+            {
+                x ^= b;
+            }
+            return x.ToString("X2");
+        }
+
+        static string WeightText(int weight)
+        {
+            return (weight < 0) ? "-" + Math.Min(-weight, 9999).ToString("D4") : Math.Min(weight, 99999).ToString("D5");
+        }
+
+        static string Adc(int weight)
+        {
+            return Math.Max(0, Math.Min(99999, 10000 + weight)).ToString("D5");
+        }
+
+        static int[] Ranges()
+        {
+            if (!ranges.ContainsKey(product))
+            {
+                ranges[product] = new int[4];
+            }
+            return ranges[product];
+        }
+
+        static int[] Counts()
+        {
+            if (!counts.ContainsKey(product))
+            {
+                counts[product] = new int[4];
+            }
+            return counts[product];
+        }
+
+        // The stored text of a write, cut or zero-filled to width (0 = as stored).
+        static string Value(string address, int width, string initial)
+        {
+            string text = values.ContainsKey(address) ? values[address] : initial;
+            if (width == 0)
+            {
+                return text;
+            }
+            return (text.Length >= width) ? text.Substring(text.Length - width) : text.PadLeft(width, '0');
+        }
+
+        // A stored block write, zero-filled on the right to width.
+        static string Block(string address, int width)
+        {
+            string text = values.ContainsKey(address) ? values[address] : "";
+            return text.PadRight(width, '0').Substring(0, width);
+        }
+
+        static int Number(string text)
+        {
+            int value;
+            int.TryParse(text.Trim(), out value);
+            return value;
+        }
+    }
+}

@@ -1,1 +1,0 @@
-namespace SmartX { public class SmartLabel : System.Windows.Forms.Label { } }
