@@ -1,13 +1,12 @@
 // Stands in for the outside SmartX UI/I-O library (no registry serves it).
 // SmartFile: one open file at FilePathName, used either as fixed-size records (a record is a
-// marshalled struct; record i starts at i × Marshal.SizeOf(type)) or as text lines (UTF-8,
+// marshalled struct, see StructCodec; record i starts at i × the record size) or as text lines (UTF-8,
 // CR LF). Paths written with backslashes for the original device are opened with the local
 // separator, so "a\b\c.int" is c.int inside the folders a/b; missing folders are created.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
-using System.Runtime.InteropServices;
 using System.Text;
 
 namespace SmartX
@@ -80,42 +79,11 @@ namespace SmartX
 
         #region Records
 
-        private static byte[] ToBytes(object value)
-        {
-            int size = Marshal.SizeOf(value.GetType());
-            byte[] data = new byte[size];
-            IntPtr memory = Marshal.AllocHGlobal(size);
-            try
-            {
-                Marshal.StructureToPtr(value, memory, false);
-                Marshal.Copy(memory, data, 0, size);
-                Marshal.DestroyStructure(memory, value.GetType());
-            }
-            finally
-            {
-                Marshal.FreeHGlobal(memory);
-            }
-            return data;
-        }
-
-        private static object FromBytes(byte[] data, int offset, Type type)
-        {
-            GCHandle handle = GCHandle.Alloc(data, GCHandleType.Pinned);
-            try
-            {
-                return Marshal.PtrToStructure(new IntPtr(handle.AddrOfPinnedObject().ToInt64() + offset), type);
-            }
-            finally
-            {
-                handle.Free();
-            }
-        }
-
         /// <summary>Reads record index of the given struct type straight from the file.</summary>
         public object ReadStructure(int index, Type type)
         {
             FileStream file = this.OpenStream;
-            int size = Marshal.SizeOf(type);
+            int size = StructCodec.SizeOf(type);
             byte[] data = new byte[size];
             file.Seek((long)index * size, SeekOrigin.Begin);
             int read = 0;
@@ -126,7 +94,7 @@ namespace SmartX
                     throw new EndOfStreamException(string.Format("Record {0} lies beyond the end of {1}.", index, this.FilePathName));
                 read += n;
             }
-            return FromBytes(data, 0, type);
+            return StructCodec.FromBytes(data, 0, type);
         }
 
         /// <summary>Loads the whole file for ReadStructureBuffer; false when no file is open or it is empty.</summary>
@@ -154,11 +122,11 @@ namespace SmartX
         {
             if (this.structureBuffer == null)
                 throw new InvalidOperationException("ReadStructureAllBuffer has not loaded the file.");
-            int size = Marshal.SizeOf(type);
+            int size = StructCodec.SizeOf(type);
             long offset = (long)index * size;
             if (index < 0 || offset + size > this.structureBuffer.Length)
                 throw new EndOfStreamException(string.Format("Record {0} lies beyond the end of {1}.", index, this.FilePathName));
-            return FromBytes(this.structureBuffer, (int)offset, type);
+            return StructCodec.FromBytes(this.structureBuffer, (int)offset, type);
         }
 
         /// <summary>Writes the struct as record index and flushes it to disk.</summary>
@@ -172,7 +140,7 @@ namespace SmartX
         public void WriteStructure_Begin(object value, int index)
         {
             FileStream file = this.OpenStream;
-            byte[] data = ToBytes(value);
+            byte[] data = StructCodec.ToBytes(value);
             file.Seek((long)index * data.Length, SeekOrigin.Begin);
             file.Write(data, 0, data.Length);
             this.structureBuffer = null;

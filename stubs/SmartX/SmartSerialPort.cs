@@ -348,6 +348,7 @@ namespace SmartX
                         this.Append(b);
                         break;
                 }
+                this.CheckOverflow();
             }
         }
 
@@ -358,12 +359,16 @@ namespace SmartX
 
         private void Append(byte b)
         {
+            lock (this.sync)
+                this.partial.Add(b);
+        }
+
+        /// <summary>An unfinished frame that has reached FrameBufferSize bytes is queued as BufferExcced.</summary>
+        private void CheckOverflow()
+        {
             bool overflow;
             lock (this.sync)
-            {
-                this.partial.Add(b);
                 overflow = this.FrameBufferSize > 0 && this.partial.Count >= this.FrameBufferSize;
-            }
             if (overflow)
                 this.EndPartial(FRAMEDATAREADSTATUS.BufferExcced);
         }
