@@ -2,7 +2,9 @@
 # Builds the program, its stand-ins (stubs/) and the tests, then runs the tests under Mono and Xvfb.
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build tests/ITC81DB.Tests.csproj -nologo -v q
+for project in stubs/MainBoard/MainBoard.csproj stubs/Peers/Peers.csproj tests/ITC81DB.Tests.csproj; do
+  dotnet build "$project" -nologo -v q
+done
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 out=tests/bin/Debug/net48
 rm -f "$out/results.xml"

@@ -43,7 +43,11 @@ namespace ITC81DB.Tests
         {
             using (FormMain form = new FormMain())
             {
+                // As on a device: the first start creates the files, a later change is saved.
                 DeleteConfigurationFiles(form);
+                form.LoadSystemConfigurationFile1();
+                form.LoadSystemConfigurationFile2();
+                form.LoadSystemConfigurationFile3();
                 form.SystemConfig1.EquipmentID = 7;
                 form.SystemConfig1.Unit = "kg";
                 form.SystemConfig1.SerialCOM3Mode = 5;

@@ -19,9 +19,24 @@ namespace ITC81DB.Tests
     {
         readonly ProgramRun run;
 
+        // Every test starts with no device on any port and Ethernet off.
         public PeersTests(ProgramRun run)
         {
             this.run = run;
+            run.Do(f =>
+            {
+                f.SystemConfig1.SerialCOM1Mode = 0;
+                f.SystemConfig1.SerialCOM3Mode = 0;
+                f.SystemConfig1.SerialCOM4Mode = 0;
+                f.SystemConfig2.Barcode = 0;
+                f.CloseSerialCOM1();
+                f.CloseSerialCOM3();
+                f.CloseSerialCOM4();
+                f.EthernetServerStop();
+                f.EthernetClientDisconnect();
+                f.SystemConfig2.EthernetOperationMode = 0;
+                f.CurrentSystemStatus.Equipment = DataStore.EquipmentStatus.Stop;
+            });
         }
 
         [Fact]
@@ -29,12 +44,12 @@ namespace ITC81DB.Tests
         {
             using (Device plc = new Device())
             {
-                Environment.SetEnvironmentVariable("SMARTX_COM4", plc.Endpoint);
+                Environment.SetEnvironmentVariable("SMARTX_COM3", plc.Endpoint);
                 run.Do(f =>
                 {
-                    f.SystemConfig1.SerialCOM4Mode = 22;
-                    f.SystemConfig2.ModbusSlaveIDCOM4 = 1;
-                    f.OpenSerialCOM4();
+                    f.SystemConfig1.SerialCOM3Mode = 22;
+                    f.SystemConfig2.ModbusSlaveIDCOM3 = 1;
+                    f.OpenSerialCOM3();
                 });
                 plc.Accept();
 
@@ -92,7 +107,6 @@ namespace ITC81DB.Tests
                 string frame = Encoding.ASCII.GetString(host.Read());
 
                 Assert.Equal("\u000201O" + weight.PadLeft(6) + "\u0003", frame);
-                run.Do(f => f.SystemConfig2.EthernetOperationMode = 0);
             }
         }
 
@@ -122,7 +136,6 @@ namespace ITC81DB.Tests
                 stream.Write(read, 0, read.Length);
                 Assert.Equal(new byte[] { 0, 8, 0, 0, 0, 7, 1, 0x03, 4, 0, 0, 0, 1 }, Device.ReadQuiet(stream));
             }
-            run.Do(f => f.EthernetServerStop());
         }
 
         [Fact]
@@ -133,7 +146,7 @@ namespace ITC81DB.Tests
                 Environment.SetEnvironmentVariable("SMARTX_COM3", reader.Endpoint);
                 run.Do(f =>
                 {
-                    f.CollectionProductItem[6].LotNo = "LOT-0007";
+                    f.CollectionProductItem[6].LotNo = "LOT-0000000007";
                     f.CurrentBarcode.SetLotNo(f.CollectionProductItem, f.ProductCount);
                     f.SystemConfig2.Barcode = 1;
                     f.SystemConfig1.ProductNumber = 1;
@@ -144,10 +157,9 @@ namespace ITC81DB.Tests
                 });
                 reader.Accept();
 
-                reader.Send(Encoding.ASCII.GetBytes("LOT-0007\r\n"));
+                reader.Send(Encoding.ASCII.GetBytes("LOT-0000000007\r\n"));
 
                 Assert.True(run.WaitUntil(() => run.Get(f => f.SystemConfig1.ProductNumber) == 7), "the barcode did not select product 7");
-                run.Do(f => f.CurrentSystemStatus.Equipment = DataStore.EquipmentStatus.Stop);
             }
         }
 

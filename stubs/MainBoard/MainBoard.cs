@@ -8,8 +8,10 @@
 // against the ranges last written for the current product and sent as a result frame (SR0) and a
 // live-weight frame (SN0).
 //
-// Frame: STX + body + checksum + ETX. Body = command(3) + transaction ID(1) + transfer count(1)
-// + board ID/lane(1) [+ address(4)] + data; checksum = XOR of the body bytes as two hex digits.
+// Frame: body + checksum + ETX; the program puts an STX in front of its frames, the board does not
+// (the program's COM2 cuts frames at ETX and expects the command first). Body = command(3)
+// + transaction ID(1) + transfer count(1) + board ID/lane(1) [+ address(4)] + data;
+// checksum = XOR of the body bytes as two hex digits.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -74,7 +76,7 @@ namespace MainBoard
 
         static void ReadFrames(NetworkStream link)
         {
-            StringBuilder body = null;
+            StringBuilder body = new StringBuilder();
             int b;
             while ((b = link.ReadByte()) >= 0)
             {
@@ -82,10 +84,10 @@ namespace MainBoard
                 {
                     body = new StringBuilder();
                 }
-                else if (b == ETX && body != null)
+                else if (b == ETX)
                 {
                     string frame = body.ToString();
-                    body = null;
+                    body = new StringBuilder();
                     if (frame.Length < 8 || Checksum(frame.Substring(0, frame.Length - 2)) != frame.Substring(frame.Length - 2))
                     {
                         Console.WriteLine("<- bad frame {0}", frame);
@@ -96,7 +98,7 @@ namespace MainBoard
                         Handle(frame.Substring(0, frame.Length - 2));
                     }
                 }
-                else if (body != null)
+                else
                 {
                     body.Append((char)b);
                 }
@@ -127,6 +129,7 @@ namespace MainBoard
                         // The program reads these again on every reply: answer as a slow poll.
                         Thread.Sleep(500);
                     }
+                    Console.WriteLine("<- read {0}", address);
                     Send("PR0", "0", "0", "0", address + Read(address));
                     break;
                 case "Pb0":
@@ -285,7 +288,7 @@ namespace MainBoard
             {
                 return;
             }
-            byte[] bytes = Encoding.ASCII.GetBytes((char)STX + body + Checksum(body) + (char)ETX);
+            byte[] bytes = Encoding.ASCII.GetBytes(body + Checksum(body) + (char)ETX);
             try
             {
                 stream.Write(bytes, 0, bytes.Length);

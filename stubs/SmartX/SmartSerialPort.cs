@@ -158,16 +158,16 @@ namespace SmartX
             }
         }
 
-        /// <summary>Connects to the port's endpoint; throws IOException when the port is missing or unreachable.</summary>
+        /// <summary>Connects to the port's endpoint. A missing or unreachable port stays closed (IsOpen false), as the callers check IsOpen.</summary>
         public void Open()
         {
             if (this.IsOpen)
-                throw new InvalidOperationException(string.Format("The port '{0}' is already open.", this.PortName));
+                return;
             string setting = Environment.GetEnvironmentVariable(this.SettingName);
             int colon = setting == null ? -1 : setting.LastIndexOf(':');
             int port;
             if (colon <= 0 || !int.TryParse(setting.Substring(colon + 1), out port))
-                throw new IOException(string.Format("The port '{0}' does not exist.", this.PortName));
+                return;
 
             Socket connection = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             try
@@ -175,10 +175,10 @@ namespace SmartX
                 connection.NoDelay = true;
                 connection.Connect(setting.Substring(0, colon), port);
             }
-            catch (SocketException ex)
+            catch (SocketException)
             {
                 connection.Close();
-                throw new IOException(string.Format("The port '{0}' does not exist.", this.PortName), ex);
+                return;
             }
 
             lock (this.sync)

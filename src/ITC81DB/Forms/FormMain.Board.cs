@@ -13,19 +13,20 @@ namespace ITC81DB.Forms
         //   본문   : 명령(3) + Transaction ID(1) + Transfer Count(1) + 보드 ID/Lane(1) [+ 주소(4)] + 데이터
         //            HMI 명령은 5자리("Pr000", "Cbs00")이고, 뒤의 2자리가 ID/Count 자리를 차지한다.
         //   체크섬 : 본문 바이트의 XOR (Helper.ChecksumCalculator), 대문자 16진수 2자리
-        // The port hands over the text between STX and ETX, so every frame handled here starts
-        // with the command, e.g. "SR031Asp00001000123450060" + checksum.
+        // COM2 is cut into frames at ETX (ETX_ONLY), and the port keeps the ETX at the end of each
+        // frame. The board starts its frames with the command, so SerialReceiveData finds "SR0" at
+        // 0, e.g. "SR031Asp0000100012345  60" + checksum + ETX. A leading STX is dropped as well.
 
         /// <summary>
-        /// Opens the main board port (COM2) with STX/ETX framing.
+        /// Opens the main board port (COM2); received frames end at ETX.
         /// </summary>
         private void OpenSmartSerialPort2()
         {
             if (!this.FlagSerialDll)
             {
-                this.smartSerialPort2.FrameSeparationType = SmartSerialPort.FRAMESEPARATIONTYPES.STX_ETX_BOTH;
-                this.smartSerialPort2.STXCode = (byte)DataStore.CharValue.STX;
+                this.smartSerialPort2.FrameSeparationType = SmartSerialPort.FRAMESEPARATIONTYPES.ETX_ONLY;
                 this.smartSerialPort2.ETXCode = (byte)DataStore.CharValue.ETX;
+                this.smartSerialPort2.ETXCodes = new byte[] { (byte)DataStore.CharValue.ETX };
                 this.smartSerialPort2.Open();
             }
             else
@@ -82,6 +83,14 @@ namespace ITC81DB.Forms
             }
         }
 
+        /// <summary>
+        /// The frame without its STX/ETX marks.
+        /// </summary>
+        private string FrameText(string frame)
+        {
+            return frame.Trim((char)DataStore.CharValue.STX, (char)DataStore.CharValue.ETX);
+        }
+
         private string FrameChecksum(string body)
         {
             return Helper.ChecksumCalculator(Encoding.ASCII.GetBytes(body)).ToString("X2");
@@ -93,7 +102,7 @@ namespace ITC81DB.Forms
         /// </summary>
         private bool SizeCheck(string kind, string frame)
         {
-            int dataLength = frame.Length - 6 - 2;
+            int dataLength = this.FrameText(frame).Length - 6 - 2;
 
             switch (kind)
             {
@@ -111,6 +120,7 @@ namespace ITC81DB.Forms
         /// </summary>
         private bool ChksumCheck(string frame)
         {
+            frame = this.FrameText(frame);
             if (frame.Length < 2)
             {
                 return false;
@@ -133,6 +143,7 @@ namespace ITC81DB.Forms
 
             try
             {
+                frame = this.FrameText(frame);
                 cmd = frame.Substring(0, 3);
                 if (cmd == "SR0")
                 {

@@ -60,6 +60,7 @@ namespace ITC81DB.Forms
             // smartSerialPort1 (외부 통신 COM1)
             // 
             this.smartSerialPort1.PortName = "COM1";
+            this.smartSerialPort1.FrameSeparationType = SmartX.SmartSerialPort.FRAMESEPARATIONTYPES.NONE_FRAME_READ_TIMEOUT;
             this.smartSerialPort1.OnReadQueueEvent += this.smartSerialPort1_OnReadQueueEvent;
             // 
             // smartSerialPort2 (메인보드 COM2)
@@ -71,11 +72,13 @@ namespace ITC81DB.Forms
             // smartSerialPort3 (외부 통신 COM3, 바코드)
             // 
             this.smartSerialPort3.PortName = "COM3";
+            this.smartSerialPort3.FrameSeparationType = SmartX.SmartSerialPort.FRAMESEPARATIONTYPES.NONE_FRAME_READ_TIMEOUT;
             this.smartSerialPort3.OnReadQueueEvent += this.smartSerialPort3_OnReadQueueEvent;
             // 
             // smartSerialPort4 (외부 통신 COM4)
             // 
             this.smartSerialPort4.PortName = "COM4";
+            this.smartSerialPort4.FrameSeparationType = SmartX.SmartSerialPort.FRAMESEPARATIONTYPES.NONE_FRAME_READ_TIMEOUT;
             this.smartSerialPort4.OnReadQueueEvent += this.smartSerialPort4_OnReadQueueEvent;
             // 
             // smartTCPMultiServer

@@ -602,10 +602,7 @@ namespace ITC81DB.Forms
         private void StartThreadMessage1()
         {
             this.FlagThreadMessage1 = false;
-            if (this.smartThread.State != SmartThread.ThreadState.Operational)
-            {
-                this.smartThread.Start();
-            }
+            this.smartThread.Start();
         }
 
         private void ChecklogPrint(string receiveData, WeightData data)

@@ -1,0 +1,202 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using ITC81DB.DialogForms;
+using ITC81DB.Forms;
+using Xunit;
+using static ITC81DB.DataStore;
+
+namespace ITC81DB.Tests
+{
+    // The main display's own jobs, pressed on its buttons in the booted program: logging in with a
+    // level password (and the rights that gives), and changing the product. The keypads it opens
+    // are typed on while they are shown; the main board is a loopback listener (SMARTX_COM2).
+    public class MainDisplayTests
+    {
+        static Control Find(Control parent, string name)
+        {
+            return (Control)parent.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(parent);
+        }
+
+        static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        // Presses button on the display; every keypad it opens gets the next of codes typed and
+        // Enter pressed. A keypad still open when the codes are used up is cancelled.
+        static void PressAndType(FormMainDisplay display, string button, params string[] codes)
+        {
+            int step = 0;
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                Form pad = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f is DialogFormPasswordKeyPad || f is DialogFormNumKeyPad));
+                if (pad == null)
+                {
+                    return;
+                }
+                if (step < codes.Length)
+                {
+                    foreach (char digit in codes[step])
+                    {
+                        Click(Find(pad, "buttonNumber" + digit));
+                    }
+                    step++;
+                    Click(Find(pad, "buttonEnter"));
+                }
+                else
+                {
+                    Click(Find(pad, "buttonCancel"));
+                }
+            };
+            timer.Start();
+            try
+            {
+                Click(Find(display, button));
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        static string Checksum(string body)
+        {
+            byte x = 0;
+            foreach (byte b in Encoding.ASCII.GetBytes(body))
+            {
+                x ^= b;
+            }
+            return x.ToString("X2");
+        }
+
+        // Boots the program as OnLoad does, with its COM2 port pointed at a listener of the test.
+        static FormMain Boot(out NetworkStream board)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Environment.SetEnvironmentVariable("SMARTX_COM2", "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
+            FormMain form = new FormMain();
+            typeof(Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+            Assert.True(listener.Server.Poll(5000000, SelectMode.SelectRead), "the program did not connect its COM2 port");
+            TcpClient client = listener.AcceptTcpClient();
+            listener.Stop();
+            client.ReceiveTimeout = 5000;
+            board = client.GetStream();
+            return form;
+        }
+
+        // Next frame the program sent that starts with prefix; other frames are skipped.
+        static string NextFrame(NetworkStream board, string prefix)
+        {
+            while (true)
+            {
+                StringBuilder frame = new StringBuilder();
+                int b;
+                while ((b = board.ReadByte()) != 0x02)
+                {
+                    Assert.True(b >= 0, "COM2 closed while waiting for " + prefix);
+                }
+                while ((b = board.ReadByte()) != 0x03)
+                {
+                    Assert.True(b >= 0, "COM2 closed while waiting for " + prefix);
+                    frame.Append((char)b);
+                }
+                string text = frame.ToString();
+                if (text.StartsWith(prefix))
+                {
+                    return text.Substring(0, text.Length - 2);
+                }
+            }
+        }
+
+        [Fact]
+        public void LevelPasswordLogsInWithTheRightsOfItsLevelAndLogoutTakesThemAway()
+        {
+            NetworkStream board;
+            FormMain main = Boot(out board);
+            FormMainDisplay display = main.ChildFormMainDisplay;
+            UserPasswordType passwords = main.CurrentSystemStatus.CurrentUserPasswordType;
+            string wrong = Enumerable.Range(0, 10000).Select(i => i.ToString("D4"))
+                .First(c => c != passwords.Level1Password && c != passwords.Level2Password && c != passwords.Level3Password && c != passwords.Level4Password);
+
+            main.SystemConfig1.IsLogin = true;
+            main.CurrentUserGroup.Level2.IsMainDisplayProductNo = true;
+            main.CurrentUserGroup.Level2.IsMainDisplayClear = false;
+            main.CurrentUserGroup.Level2.IsMainDisplaySubMenu = true;
+            main.CurrentUserGroup.Level2.IsBasicProduct = false;
+            main.CurrentUserGroup.Level2.IsBasicTime = true;
+            display.DefaultSetting();
+            display.DisplayRefreshLogin();
+            Assert.Equal(DataStore.UserGroup.LogOut, main.CurrentSystemStatus.CurrentUser.Group);
+            Assert.False(Find(display, "buttonProductNo").Enabled);
+
+            // A wrong code keeps the keypad open and nobody logged in; the level 2 code logs in.
+            PressAndType(display, "buttonLogin", wrong, passwords.Level2Password);
+
+            Assert.Equal(DataStore.UserGroup.Level2Engineer, main.CurrentSystemStatus.CurrentUser.Group);
+            Assert.True(Find(display, "buttonProductNo").Enabled);
+            Assert.False(Find(display, "buttonClear").Enabled);
+            Assert.True(Find(display, "buttonSubMenu").Enabled);
+            // The menu got the same rights.
+            Assert.True(Find(main.ChildFormMenu.bottomBasic, "buttonTime").Enabled);
+            Assert.False(Find(main.ChildFormMenu.bottomBasic, "buttonProduct").Enabled);
+
+            PressAndType(display, "buttonLogin");
+
+            Assert.Equal(DataStore.UserGroup.LogOut, main.CurrentSystemStatus.CurrentUser.Group);
+            Assert.False(Find(display, "buttonProductNo").Enabled);
+            Assert.False(Find(display, "buttonSubMenu").Enabled);
+
+            // Only a wrong code: the keypad is cancelled and nobody is logged in.
+            PressAndType(display, "buttonLogin", wrong);
+
+            Assert.Equal(DataStore.UserGroup.LogOut, main.CurrentSystemStatus.CurrentUser.Group);
+        }
+
+        [Fact]
+        public void ProductChosenOnTheMainDisplayBecomesCurrentAndGoesToTheBoard()
+        {
+            NetworkStream board;
+            FormMain main = Boot(out board);
+            FormMainDisplay display = main.ChildFormMainDisplay;
+            main.SystemConfig1.IsLogin = false;
+            main.CurrentUserGroup.NotLogin.IsMainDisplayProductNo = true;
+            display.DefaultSetting();
+            display.DisplayRefreshLogin();
+            main.CollectionProductItem[4].Name = "Product five";
+            main.CollectionProductItem[4].PassRange = "1234";
+
+            // A number outside the products changes nothing.
+            PressAndType(display, "buttonProductNo", (main.ProductCount + 1).ToString());
+            Assert.NotEqual(main.ProductCount + 1, main.SystemConfig1.ProductNumber);
+
+            PressAndType(display, "buttonProductNo", "5");
+
+            Assert.Equal(5, main.SystemConfig1.ProductNumber);
+            Assert.Same(main.CollectionProductItem[4], main.CurrentProductItem);
+            Assert.Same(main.CollectionJudgmentItem[4], main.CurrentJudgmentSetItem);
+            Assert.Same(main.CollectionWeightData[4], main.CurrentWeightData);
+            Assert.Equal("Product five", Find(display, "labelProductName").Text);
+            // The product's parameters go to the board with the product number last.
+            string write = NextFrame(board, "Pw00009025");
+            Assert.Equal(Helper.StringZeroFillDigits7("1234"), write.Substring(10 + 7, 7));
+            Assert.EndsWith("0005", write);
+
+            // The number is saved: a second program reads product 5 back.
+            using (FormMain saved = new FormMain())
+            {
+                saved.LoadSystemConfigurationFile1();
+                Assert.Equal(5, saved.SystemConfig1.ProductNumber);
+            }
+        }
+    }
+}

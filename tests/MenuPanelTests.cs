@@ -1,0 +1,326 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ITC81DB;
+using ITC81DB.Controls;
+using ITC81DB.Forms;
+using Xunit;
+using static ITC81DB.DataStore;
+
+namespace ITC81DB.Tests
+{
+    // The menu panels, driven through the running program's FormMenu: each test edits a value the way
+    // the panel's control does, and a second FormMain reads the saved file back.
+    public class MenuPanelTests : IClassFixture<MenuPanelTests.MenuRun>
+    {
+        readonly MenuRun run;
+
+        public MenuPanelTests(MenuRun run)
+        {
+            this.run = run;
+        }
+
+        // What the panel's clickable control would do (SmartButton/SmartLabel clicks).
+        static void Click(Control panel, string name)
+        {
+            Control control = panel.Controls.Find(name, true)[0];
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        static void Select(Control panel, string name, int index)
+        {
+            ((ComboBox)panel.Controls.Find(name, true)[0]).SelectedIndex = index;
+        }
+
+        [Fact]
+        public void TimeSetOnTheTimePanelBecomesTheProgramsTime()
+        {
+            DateTime wanted = new DateTime(2031, 5, 6, 7, 8, 9);
+            run.Do(f =>
+            {
+                f.ChildFormMenu.DisplayBottomBasic(MenuBottomBasic.Time);
+                f.ChildFormMenu.CenterBasicTime.SetEnteredTime(wanted);
+                Click(f.ChildFormMenu.CenterBasicTime, "buttonSave");
+            });
+
+            Assert.InRange(SystemClock.Now, wanted, wanted.AddMinutes(1));
+            Assert.Equal(DisplayStore.BasicTime, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
+        }
+
+        [Fact]
+        public void SerialModeAndBaudRateAreSavedForTheShownPort()
+        {
+            TcpListener com3 = new TcpListener(IPAddress.Loopback, 0);
+            com3.Start();
+            Environment.SetEnvironmentVariable("SMARTX_COM3", "127.0.0.1:" + ((IPEndPoint)com3.LocalEndpoint).Port);
+            try
+            {
+                run.Do(f =>
+                {
+                    f.SystemConfig2.Barcode = 0;
+                    f.ChildFormMenu.DisplayBottomConfiguration(MenuBottomConfiguration.SerialCOM3);
+                    Select(f.ChildFormMenu.CenterConfiSerial, "comboBoxMode", 2);     // Remote
+                    Select(f.ChildFormMenu.CenterConfiSerial, "comboBoxBaudrate", 3); // 57600
+                });
+
+                using (FormMain saved = new FormMain())
+                {
+                    saved.LoadSystemConfigurationFile1();
+                    Assert.Equal(2, saved.SystemConfig1.SerialCOM3Mode);
+                    Assert.Equal(3, saved.SystemConfig1.SerialCOM3BaudRate);
+                }
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.CloseSerialCOM3();
+                    f.SystemConfig1.SerialCOM3Mode = 0;
+                    f.SaveSystemConfigurationFile1(f.SystemConfig1);
+                });
+                Environment.SetEnvironmentVariable("SMARTX_COM3", null);
+                com3.Stop();
+            }
+        }
+
+        [Fact]
+        public void UserDefinedTextIsSavedForTheShownPort()
+        {
+            run.Do(f =>
+            {
+                f.SystemConfig1.SerialCOM1Mode = 0;
+                f.ChildFormMenu.DisplayBottomConfiguration(MenuBottomConfiguration.SerialCOM1);
+                f.ChildFormMenu.CenterConfiSerial.ControlUserDefine.SaveUserDefine("LINE-A");
+            });
+
+            using (FormMain saved = new FormMain())
+            {
+                saved.LoadSystemConfigurationFile1();
+                Assert.Equal("LINE-A", saved.SystemConfig1.UserDefineCOM1);
+            }
+        }
+
+        [Fact]
+        public void EthernetHostAndPortsAreSaved()
+        {
+            run.Do(f =>
+            {
+                f.SystemConfig2.EthernetOperationMode = 0;
+                f.ChildFormMenu.DisplayBottomConfiguration(MenuBottomConfiguration.Ethernet);
+                f.ChildFormMenu.CenterConfiEthernet.ChangeHostAddress("127.0.0.1");
+                f.ChildFormMenu.CenterConfiEthernet.ChangeHostPort(5002);
+                f.ChildFormMenu.CenterConfiEthernet.ChangeLocalPort(5003);
+            });
+
+            using (FormMain saved = new FormMain())
+            {
+                saved.LoadSystemConfigurationFile2();
+                Assert.Equal("127.0.0.1", saved.SystemConfig2.EthernetAddress);
+                Assert.Equal(5002, saved.SystemConfig2.EthernetHostPort);
+                Assert.Equal(5003, saved.SystemConfig2.EthernetLocalPort);
+            }
+        }
+
+        [Fact]
+        public void ConfigurationHelpOpensTheChosenPage()
+        {
+            run.Do(f =>
+            {
+                f.ChildFormMenu.DisplayBottomConfiguration(MenuBottomConfiguration.Help);
+                Click(f.ChildFormMenu.CenterConfiHelp, "buttonSerialCOM4");
+            });
+
+            Assert.Equal(DisplayStore.ConfiSerial, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
+            Assert.Equal(MenuBottomConfiguration.SerialCOM4, run.Get(f => f.ChildFormMenu.CurrentConfigurationMenu()));
+        }
+
+        [Fact]
+        public void LevelPasswordIsSaved()
+        {
+            string before = run.Get(f => f.CurrentSystemStatus.CurrentUserPasswordType.Level2Password);
+            try
+            {
+                run.Do(f =>
+                {
+                    f.ChildFormMenu.DisplayBottomEquipment(MenuBottomEquipment.User);
+                    f.ChildFormMenu.CenterEquipUser.ChangePassword(DataStore.UserGroup.Level2Engineer, "2468");
+                });
+
+                using (FormMain saved = new FormMain())
+                {
+                    saved.LoadUserGroupPasswordFile();
+                    Assert.Equal("2468", saved.CurrentSystemStatus.CurrentUserPasswordType.Level2Password);
+                }
+            }
+            finally
+            {
+                run.Do(f => f.ChildFormMenu.CenterEquipUser.ChangePassword(DataStore.UserGroup.Level2Engineer, before));
+            }
+        }
+
+        [Fact]
+        public void UserPanelOpensTheGroupEditorAndBackReturns()
+        {
+            run.Do(f =>
+            {
+                f.smartForm.Show((int)FormStore.FormMenu);
+                f.ChildFormMenu.DisplayBottomEquipment(MenuBottomEquipment.User);
+                Click(f.ChildFormMenu.CenterEquipUser, "buttonGroupEditor");
+            });
+            Assert.True(run.Get(f => f.ChildFormMenu.CenterEquipUserGroupEditor.Visible));
+            Assert.Equal(0, run.Get(f => f.ChildFormMenu.Controls.GetChildIndex(f.ChildFormMenu.CenterEquipUserGroupEditor)));
+
+            run.Do(f => Click(f.ChildFormMenu.CenterEquipUserGroupEditor, "buttonBack"));
+            Assert.False(run.Get(f => f.ChildFormMenu.CenterEquipUserGroupEditor.Visible));
+            Assert.Equal(DisplayStore.EquipUser, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
+        }
+
+        [Fact]
+        public void InformationHiddenMenuLeadsToPageTwo()
+        {
+            run.Do(f =>
+            {
+                f.SystemConfig1.MainBoardVersion = "410";
+                f.ChildFormMenu.DisplayBottomInformation(MenuBottomInformation.SystemInformation);
+                f.ChildFormMenu.DisplayHiddenMenu(DisplayStore.InforSystem, f.SystemConfig1);
+                Click(f.ChildFormMenu.CenterInforSystem, "buttonNext");
+            });
+
+            Assert.Equal(DisplayStore.InforSystem2, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
+        }
+
+        [Fact]
+        public void MainBoardVersionReplyIsShownOnInformationPage()
+        {
+            run.Do(f =>
+            {
+                f.ChildFormMenu.DisplayBottomInformation(MenuBottomInformation.SystemInformation);
+                // the board's reply to the version request, as FormMain receives it
+                typeof(FormMain).GetMethod("ReceiveCommandPR0", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(f, new object[] { "", CommunicationAddress.SystemSWVersion, "04120" });
+            });
+
+            Assert.Equal("0412", run.Get(f => f.ChildFormMenu.CenterInforSystem.Controls.Find("labelMainBoardVersion", true)[0].Text));
+        }
+
+        [Fact]
+        public void PreviousVersionFolderBringsUpTheConversionPanel()
+        {
+            string folder = run.Get(f => f.PathPreVersionFolder);
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                bool shown = run.Get(f => (bool)typeof(FormMain).GetMethod("DisplayConversion", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null));
+                Assert.True(shown);
+                Assert.True(run.Get(f => f.Controls[0] is ControlConversionItem));
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    if (f.Controls[0] is ControlConversionItem)
+                    {
+                        f.Controls.RemoveAt(0);
+                    }
+                });
+                System.IO.Directory.Delete(folder);
+            }
+        }
+
+        // The program, booted on its own UI thread as Program.Main does, with a main board port that
+        // accepts and drops what it is sent.
+        public sealed class MenuRun : IDisposable
+        {
+            readonly TcpListener board = new TcpListener(IPAddress.Loopback, 0);
+            readonly Thread ui;
+            Exception failure;
+
+            public FormMain Form;
+
+            public MenuRun()
+            {
+                board.Start();
+                Environment.SetEnvironmentVariable("SMARTX_COM2", "127.0.0.1:" + ((IPEndPoint)board.LocalEndpoint).Port);
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            TcpClient client = board.AcceptTcpClient();
+                            new Thread(() =>
+                            {
+                                byte[] buffer = new byte[4096];
+                                try
+                                {
+                                    while (client.GetStream().Read(buffer, 0, buffer.Length) > 0)
+                                    {
+                                    }
+                                }
+                                catch (Exception)
+                                {
+                                }
+                            }) { IsBackground = true }.Start();
+                        }
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }) { IsBackground = true }.Start();
+
+                ManualResetEvent shown = new ManualResetEvent(false);
+                ui = new Thread(() =>
+                {
+                    try
+                    {
+                        Form = new FormMain();
+                        Form.Shown += delegate { shown.Set(); };
+                        Application.Run(Form);
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = ex;
+                        shown.Set();
+                    }
+                });
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.IsBackground = true;
+                ui.Start();
+                if (!shown.WaitOne(120000) || failure != null)
+                {
+                    throw new InvalidOperationException("the program did not start", failure);
+                }
+            }
+
+            public void Do(Action<FormMain> action)
+            {
+                Form.Invoke((MethodInvoker)delegate { action(Form); });
+            }
+
+            public T Get<T>(Func<FormMain, T> func)
+            {
+                T value = default(T);
+                Form.Invoke((MethodInvoker)delegate { value = func(Form); });
+                return value;
+            }
+
+            public void Dispose()
+            {
+                try
+                {
+                    Form.BeginInvoke((MethodInvoker)delegate { Form.Close(); });
+                    ui.Join(10000);
+                }
+                catch (Exception)
+                {
+                }
+                board.Stop();
+                Environment.SetEnvironmentVariable("SMARTX_COM2", null);
+            }
+        }
+    }
+}
