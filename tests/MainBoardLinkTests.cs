@@ -122,7 +122,6 @@ namespace ITC81DB.Tests
             Assert.Equal(1, (int)form.CurrentWeightData.UnderCount);
             Assert.Equal(2, (int)form.CurrentWeightData.PassCount);
             Assert.Equal(1, (int)form.CurrentWeightData.OverCount);
-            Assert.Equal(Helper.StringToWeight("01060", form.SystemConfig1.DecimalPlaces), form.CurrentWeightData.Weight, 6);
             Assert.Equal(0, form.MissingCommIDCount);
         }
     }

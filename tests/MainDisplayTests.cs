@@ -29,7 +29,8 @@ namespace ITC81DB.Tests
         }
 
         // Presses button on the display; every keypad it opens gets the next of codes typed and
-        // Enter pressed. A keypad still open when the codes are used up is cancelled.
+        // Enter pressed. A keypad still open when the codes are used up is cancelled, a message is
+        // confirmed.
         static void PressAndType(FormMainDisplay display, string button, params string[] codes)
         {
             int step = 0;
@@ -37,6 +38,12 @@ namespace ITC81DB.Tests
             timer.Interval = 100;
             timer.Tick += delegate
             {
+                Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f is DialogFormMessage);
+                if (message != null)
+                {
+                    Click(Find(message, "buttonOK"));
+                    return;
+                }
                 Form pad = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f is DialogFormPasswordKeyPad || f is DialogFormNumKeyPad));
                 if (pad == null)
                 {

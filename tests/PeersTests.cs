@@ -350,9 +350,17 @@ namespace ITC81DB.Tests
                 }
             }
 
+            // Runs on the program's UI thread. The ports and the TCP server hand their events to the
+            // synchronization context of the thread that opened them; Mono's WinForms context posts to
+            // the first thread that used WinForms in the process, which is another test's thread when
+            // other tests ran first, so the UI thread gets a context that posts to its own form.
             public void Do(Action<FormMain> action)
             {
-                Form.Invoke((MethodInvoker)delegate { action(Form); });
+                Form.Invoke((MethodInvoker)delegate
+                {
+                    SynchronizationContext.SetSynchronizationContext(new FormContext(Form));
+                    action(Form);
+                });
             }
 
             public T Get<T>(Func<FormMain, T> func)
@@ -360,6 +368,26 @@ namespace ITC81DB.Tests
                 T value = default(T);
                 Form.Invoke((MethodInvoker)delegate { value = func(Form); });
                 return value;
+            }
+
+            sealed class FormContext : SynchronizationContext
+            {
+                readonly Control control;
+
+                public FormContext(Control control)
+                {
+                    this.control = control;
+                }
+
+                public override void Post(SendOrPostCallback d, object state)
+                {
+                    control.BeginInvoke(d, state);
+                }
+
+                public override void Send(SendOrPostCallback d, object state)
+                {
+                    control.Invoke(d, state);
+                }
             }
 
             public bool WaitUntil(Func<bool> condition)
@@ -376,10 +404,22 @@ namespace ITC81DB.Tests
                 return false;
             }
 
+            // The files are shared with the other tests: the product is put back to 1, and the
+            // Ethernet client's thread is let go before the form closes.
             public void Dispose()
             {
                 try
                 {
+                    Do(f =>
+                    {
+                        f.EthernetServerStop();
+                        f.EthernetClientDisconnect();
+                        if (f.SystemConfig1.ProductNumber != 1)
+                        {
+                            f.ChildFormMainDisplay.ChangeProductNumber(1);
+                        }
+                    });
+                    Thread.Sleep(500);
                     Form.BeginInvoke((MethodInvoker)delegate { Form.Close(); });
                     ui.Join(10000);
                 }

@@ -169,6 +169,7 @@ namespace MainBoard
                     SendCalibration("cn");
                     break;
                 case "Sr0":
+                    Console.WriteLine("<- result {0} acknowledged", body.Substring(3, 1));
                     break;
                 default:
                     Console.WriteLine("<- {0}", body);

@@ -295,7 +295,7 @@ Common: --for SECONDS (stop after), --wait SECONDS (how long a master waits for 
                 byte[] crc = InModbus.Modbus.MakeRTUCRC(r, r.Length - 2);
                 if (crc[0] != r[r.Length - 2] || crc[1] != r[r.Length - 1]) return "FAIL: bad CRC";
             }
-            if (r[pos] == (function | 0x80)) return "FAIL: exception code " + r[pos + 1];
+            if ((r[pos] & 0x80) != 0) return "FAIL: function " + (r[pos] & 0x7f) + " exception code " + r[pos + 1];
             if (r[pos] != function) return "FAIL: function " + r[pos];
             if (function == 16) return "ok: wrote " + (r[pos + 3] << 8 | r[pos + 4]) + " registers at " + (r[pos + 1] << 8 | r[pos + 2]);
             var regs = new StringBuilder();

@@ -3,7 +3,7 @@
 // have no serial ports. The far end of port PortName is set by the environment variable
 // SMARTX_<PORTNAME> (letters and digits of the name, upper case), e.g. SMARTX_COM2=127.0.0.1:9002;
 // Open connects to it as a TCP client. A port without a setting, or with nothing listening,
-// fails to open with an IOException, as a missing serial port does.
+// stays closed; what is written to a closed port is lost, as on a line with no device attached.
 // A reader thread cuts the received bytes into frames by FrameSeparationType, queues them and
 // raises OnReadQueueEvent (on the thread that called Open when it has a message loop).
 using System;
@@ -239,7 +239,7 @@ namespace SmartX
         {
             Socket connection = this.socket;
             if (connection == null)
-                throw new InvalidOperationException("The port is closed.");
+                return; // nothing attached: the bytes are lost, as on a serial line without a device
             try
             {
                 while (count > 0)

@@ -138,12 +138,12 @@ namespace SmartX
             }
         }
 
-        /// <summary>Starts listening on Port on every local address; when the port cannot be taken, IsStart stays false.</summary>
+        /// <summary>Starts listening on Port on this machine's loopback address (the stand-in serves local peers only); when the port cannot be taken, IsStart stays false.</summary>
         public void Start()
         {
             if (this.listener != null)
                 return;
-            TcpListener server = new TcpListener(IPAddress.Any, this.Port);
+            TcpListener server = new TcpListener(IPAddress.Loopback, this.Port);
             try
             {
                 server.Start();

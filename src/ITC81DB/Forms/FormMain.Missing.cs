@@ -83,6 +83,11 @@ namespace ITC81DB.Forms
             }
 
             this.CurrentBarcode = new Barcode(this.CollectionProductItem, this.ProductCount);
+            // 바코드 리더 사용 시 COM3 (모드 0) 를 바코드 프레임으로 연다
+            if (this.SystemConfig2.Barcode != 0)
+            {
+                this.BarcodeSerialSetting();
+            }
             this.SetRFIDInit();
 
             if (this.SystemConfig3.IsStartStopLog)

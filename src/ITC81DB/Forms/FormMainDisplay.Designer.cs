@@ -159,6 +159,7 @@ namespace ITC81DB.Forms
             this.InitializeLabel(this.labelAlarm, "labelAlarm", 0, 0, 710, 65, 16F, SmartX.SmartLabel.TextHorAlign.Center, "");
             this.labelAlarm.BackColor = System.Drawing.Color.Red;
             this.labelAlarm.Wordwrap = true;
+            this.labelAlarm.Click += new System.EventHandler(this.labelAlarm_Click);
             // 
             // pictureBoxCommunicationStatus: blinks while main board frames come in
             // 

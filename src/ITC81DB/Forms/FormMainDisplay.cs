@@ -993,6 +993,14 @@ namespace ITC81DB.Forms
             else if (button == this.buttonModbus) this.DisplayMainPanel(MainDisplayStore.Modbus);
         }
 
+        /// <summary>
+        /// Touching the alarm bar closes it; the header shows again.
+        /// </summary>
+        private void labelAlarm_Click(object sender, EventArgs e)
+        {
+            this.labelAlarm.Visible = false;
+        }
+
         private void timerServer_Tick(object sender, EventArgs e)
         {
             this.UpdateEthernetStatusDisplay((this.ParentForm.smartTCPMultiServer.ClientInfoList != null)
