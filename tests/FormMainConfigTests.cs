@@ -35,6 +35,7 @@ namespace ITC81DB.Tests
                 Assert.Equal(450, form.SystemConfig2.ConveyorLength);
                 Assert.Equal(13, form.SystemConfig3.LOTExtractDataToIndex);
                 Assert.Equal(10, form.SystemConfig3.ModbusRTUStartAddressCOM4);
+                DeleteConfigurationFiles(form);
             }
         }
 
@@ -70,6 +71,8 @@ namespace ITC81DB.Tests
                 form.LoadSystemConfigurationFile1();
                 form.LoadSystemConfigurationFile2();
                 form.LoadSystemConfigurationFile3();
+                // Other tests start the program from the same folder: leave it as on a first start.
+                DeleteConfigurationFiles(form);
 
                 Assert.Equal(7, form.SystemConfig1.EquipmentID);
                 Assert.Equal("kg", form.SystemConfig1.Unit);
