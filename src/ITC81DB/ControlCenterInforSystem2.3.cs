@@ -71,7 +71,7 @@ namespace ITC81DB
         {
             // The labels below are filled from the SystemConfig1 and SystemConfig2 values held at
             // the moment of the click.
-            ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.SystemInformationRead1, "");
+            ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.SystemInformationRead2, "");
             // DecimalPlaces 1 shows "0.0" and 2 shows "0.00". Any other value, including 0, shows
             // "0".
             if (ParentForm.ParentForm.SystemConfig1.DecimalPlaces == 1)

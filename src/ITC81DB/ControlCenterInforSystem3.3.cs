@@ -177,7 +177,7 @@ namespace ITC81DB {
         private void buttonLoad_Click(object sender, EventArgs e) {
             // Only requests the parameter read from the main board. The labels below are filled
             // from configuration the parent form already holds, not from this reply.
-            ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.SystemInformationRead3, "");
+            ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.SystemInformationRead4, "");
             this.labelEquipmentID.Text = ParentForm.ParentForm.SystemConfig1.EquipmentID.ToString();
             this.labelLanguage.Text = ParentForm.ParentForm.SystemConfig1.Language.ToString();
             // 1 means TXT; every other value falls back to CSV.

@@ -4,9 +4,9 @@
 // Usage: MainBoard.exe [port]   (default 9002)
 // It listens on 127.0.0.1:<port>; the program's COM2 port connects there (SMARTX_COM2=127.0.0.1:<port>).
 // Standard input: one weight per line in display units, e.g. "100.5" (the decimal point is dropped,
-// so type it with the program's decimal places). While started, each weight is judged under/pass/over
-// against the ranges last written for the current product and sent as a result frame (SR0) and a
-// live-weight frame (SN0).
+// so type it with the program's decimal places); "start" or "stop" acts as the external START/STOP
+// input. While started, each weight is judged under/pass/over against the ranges last written for
+// the current product and sent as a result frame (SR0) and a live-weight frame (SN0).
 //
 // Frame: body + checksum + ETX; the program puts an STX in front of its frames, the board does not
 // (the program's COM2 cuts frames at ETX and expects the command first). Body = command(3)
@@ -138,12 +138,9 @@ namespace MainBoard
                     Send(code.ToUpper(), "0", "0", "0", address + "0001");
                     break;
                 case "Cbs":
-                    started = true;
-                    Console.WriteLine("<- start");
-                    break;
                 case "Cbt":
-                    started = false;
-                    Console.WriteLine("<- stop");
+                    Run(code == "Cbs");
+                    Console.WriteLine("<- {0}", started ? "start" : "stop");
                     break;
                 case "Cbz":
                     zeroOffset += lastWeight;
@@ -197,6 +194,12 @@ namespace MainBoard
                 case "2005":
                     Ranges()[int.Parse(address) - 2002] = Number(data);
                     break;
+                case "9021": // auto zero 1 time, range, variate, mode, auto zero 2 mode, time, range, variate (4 each) = 4001..4008
+                    for (int i = 0; i < 8; i++)
+                    {
+                        values[(4001 + i).ToString()] = data.Substring(i * 4, 4);
+                    }
+                    break;
                 case "9031": // product number, then ExNG, Over, Pass, Under (7 each)
                     product = Number(data.Substring(0, 4));
                     counts[product] = new[] { Number(data.Substring(4, 7)), Number(data.Substring(11, 7)), Number(data.Substring(18, 7)), Number(data.Substring(25, 7)) };
@@ -217,8 +220,8 @@ namespace MainBoard
                     return "0410";
                 case "3601":
                     return Value("3601", 7, "0010000");
-                case "3901":
-                    return Value("3001", 7, "0030000") + Value("3002", 7, "0010000") + Value("3003", 7, "0000001") + Value("3601", 7, "0010000");
+                case "3901": // max, balance, digit step (right-aligned with spaces: the program compares it trimmed with 1, 2, 5), constant
+                    return Value("3001", 7, "0030000") + Value("3002", 7, "0010000") + Number(Value("3003", 0, "1")).ToString().PadLeft(7) + Value("3601", 7, "0010000");
                 case "4901":
                     return Value("4001", 4, "0000") + Value("4002", 4, "0000") + Value("4003", 4, "0000") + Value("4004", 4, "0000");
                 case "4902":
@@ -232,10 +235,18 @@ namespace MainBoard
                 case "9515":
                     return Block("9023", 145);
                 case "9516":
-                    return Block("9019", 30) + new string('0', 100);
+                    return Block("9019", 30) + Values("6231 6232 6233 6001 6006 6002 1402 1002 PhotoB 1422 1423 1424 1425 1426 1427") + new string('0', 40);
                 default:
                     return Value(address, 0, "0000");
             }
+        }
+
+        // Starts or stops weighing and reports the run state, as the board does for Cbs00/Cbt00 and
+        // for its external START/STOP inputs: "CBS" started, "CBT" stopped.
+        static void Run(bool start)
+        {
+            started = start;
+            Send(start ? "CBS" : "CBT", "0", "0", "0", "");
         }
 
         static void ReadWeights()
@@ -243,6 +254,15 @@ namespace MainBoard
             string line;
             while ((line = Console.ReadLine()) != null)
             {
+                if (line.Trim() == "start" || line.Trim() == "stop")
+                {
+                    lock (sync)
+                    {
+                        Run(line.Trim() == "start");
+                        Console.WriteLine("external input: {0}", line.Trim());
+                    }
+                    continue;
+                }
                 int weight;
                 if (!int.TryParse(line.Trim().Replace(".", ""), out weight))
                 {
@@ -347,6 +367,17 @@ namespace MainBoard
                 return text;
             }
             return (text.Length >= width) ? text.Substring(text.Length - width) : text.PadLeft(width, '0');
+        }
+
+        // The 4-character values last written to each address (space-separated), "0000" when never written.
+        static string Values(string addresses)
+        {
+            StringBuilder text = new StringBuilder();
+            foreach (string address in addresses.Split(' '))
+            {
+                text.Append(Value(address, 4, "0000"));
+            }
+            return text.ToString();
         }
 
         // A stored block write, zero-filled on the right to width.

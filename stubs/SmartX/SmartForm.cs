@@ -98,6 +98,9 @@ namespace SmartX
         {
             base.OnParentChanged(e);
             this.PlaceInParent();
+            // The background stays behind the controls the form adds later (its panels and bars).
+            if (this.Parent != null)
+                this.Parent.ControlAdded += delegate { this.SendToBack(); };
         }
 
         protected override void OnLayout(LayoutEventArgs levent)

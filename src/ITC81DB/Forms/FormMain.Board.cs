@@ -13,6 +13,7 @@ namespace ITC81DB.Forms
         //   본문   : 명령(3) + Transaction ID(1) + Transfer Count(1) + 보드 ID/Lane(1) [+ 주소(4)] + 데이터
         //            HMI 명령은 5자리("Pr000", "Cbs00")이고, 뒤의 2자리가 ID/Count 자리를 차지한다.
         //   체크섬 : 본문 바이트의 XOR (Helper.ChecksumCalculator), 대문자 16진수 2자리
+        //   Board answers name the command in capitals: Pw0 -> PW0, Pr0 -> PR0, Cbs -> CBS, Cbt -> CBT.
         // COM2 is cut into frames at ETX (ETX_ONLY), and the port keeps the ETX at the end of each
         // frame. The board starts its frames with the command, so SerialReceiveData finds "SR0" at
         // 0, e.g. "SR031Asp0000100012345  60" + checksum + ETX. A leading STX is dropped as well.
@@ -206,12 +207,31 @@ namespace ITC81DB.Forms
                     case "SD0":
                         this.ReceiveCommandSD0(lane, transactionID, transferCount, data);
                         break;
+                    case "CBS":
+                        this.UpdateEquipmentStatus(DataStore.EquipmentStatus.Start);
+                        break;
+                    case "CBT":
+                        this.UpdateEquipmentStatus(DataStore.EquipmentStatus.Stop);
+                        break;
                 }
             }
             catch
             {
                 // A short or broken frame is dropped; the reader thread goes on with the next one.
             }
+        }
+
+        /// <summary>
+        /// The board reports its run state with "CBS" (started) or "CBT" (stopped), its answer to
+        /// Cbs00/Cbt00 whoever sent them (menu, main display, Modbus, timers) and to its own
+        /// external START/STOP inputs. The program's state and the screens follow that report.
+        /// </summary>
+        private void UpdateEquipmentStatus(DataStore.EquipmentStatus status)
+        {
+            this.CurrentSystemStatus.Equipment = status;
+            this.Update30000ModbusItem();
+            this.ChildFormMainDisplay.UpdateEquipmentStatusDisplay(status);
+            this.ChildFormMenu.UpdateEquipmentStatusDisplay(status);
         }
 
         /// <summary>

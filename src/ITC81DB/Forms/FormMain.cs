@@ -44,6 +44,10 @@ namespace ITC81DB.Forms
                         }
 
                         this.SystemConfig1.ProductNumber = value;
+                        // The product the board reports becomes the current one (the judgment and sorter pages wait for it).
+                        this.CurrentProductItem = this.CollectionProductItem[value - 1];
+                        this.CurrentJudgmentSetItem = this.CollectionJudgmentItem[value - 1];
+                        this.CurrentWeightData = this.CollectionWeightData[value - 1];
 
                         // The first valid count after start-up only marks booting complete and
                         // asks for ParameterCount again. The second reply takes the else branch,
@@ -232,7 +236,7 @@ namespace ITC81DB.Forms
                         {
                             this.ChildFormMenu.CenterInforSystem2.UpdateParameter1Display(this.SystemInfo2);
                         }
-                        TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.SystemInformationRead2);
+                        TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.SystemInformationRead3);
                         break;
                     case CommunicationAddress.SystemInformationRead3:
                         // There are twenty-eight 4-character fields, 112 characters in all.

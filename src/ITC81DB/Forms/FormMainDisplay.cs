@@ -905,25 +905,21 @@ namespace ITC81DB.Forms
         private void buttonStart_Click(object sender, EventArgs e)
         {
             this.ParentForm.TransferData(CommunicationCommand.Start, CommunicationID.MainBoard);
-            this.ParentForm.CurrentSystemStatus.Equipment = EquipmentStatus.Start;
 
             if (this.ParentForm.SystemConfig3.IsStartStopLog)
             {
                 this.ParentForm.smartFileStartStopLog.WriteString(string.Format("Send Start ({0:yyyy-MM-dd HH:mm:ss}): FormMainDisplay-buttonStart_Click", DateTime.Now));
             }
-            this.UpdateEquipmentStatusDisplay(this.ParentForm.CurrentSystemStatus.Equipment);
         }
 
         private void buttonStop_Click(object sender, EventArgs e)
         {
             this.ParentForm.TransferData(CommunicationCommand.Stop, CommunicationID.MainBoard);
-            this.ParentForm.CurrentSystemStatus.Equipment = EquipmentStatus.Stop;
 
             if (this.ParentForm.SystemConfig3.IsStartStopLog)
             {
                 this.ParentForm.smartFileStartStopLog.WriteString(string.Format("Send Stop ({0:yyyy-MM-dd HH:mm:ss}): FormMainDisplay-buttonStop_Click", DateTime.Now));
             }
-            this.UpdateEquipmentStatusDisplay(this.ParentForm.CurrentSystemStatus.Equipment);
         }
 
         private void buttonProductNo_Click(object sender, EventArgs e)

@@ -916,7 +916,7 @@ namespace ITC81DB.Controls
         /// </summary>
         public void DisplayRefresh(SystemStatus status)
         {
-            this.ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay = DataStore.DisplayStore.SystemJudgmentManual;
+            this.ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay = DataStore.DisplayStore.SystemJudgmentUpdown;
             this.ParentForm.ParentForm.SetDisplayMode(DataStore.DisplayMode.SystemSetting);
             this.ParentForm.DisplayTitleRoot(this.ParentForm.ParentForm.CurrentSystemStatus);
             // A fresh capture together with "00" on the copy button means Copy must be pressed

@@ -1,0 +1,381 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using ITC81DB;
+using ITC81DB.DialogForms;
+using ITC81DB.Forms;
+using Xunit;
+
+namespace ITC81DB.Tests
+{
+    // The Basic menu panels, opened from their buttons on the menu's bottom bar in the running program
+    // (the program and its ports as in PeersTests). Values are typed on the program's own keypad
+    // dialogs, and a second FormMain reads the saved files back.
+    public class BasicPanelTests : IClassFixture<PeersTests.ProgramRun>
+    {
+        readonly PeersTests.ProgramRun run;
+
+        public BasicPanelTests(PeersTests.ProgramRun run)
+        {
+            this.run = run;
+        }
+
+        [Fact]
+        public void ProductNameAndRangesEditedOnTheProductPanelAreSaved()
+        {
+            ProductItem before = run.Get(f => { ProductItem item = new ProductItem(); f.LoadProductFile(ref item, 4); return item; });
+            try
+            {
+                run.Do(f =>
+                {
+                    OpenBasic(f, "buttonProduct");
+                    ((ListBox)Find(f.ChildFormMenu.CenterBasicProduct, "listBoxProductList")).SelectedIndex = 4;
+                    Click(f.ChildFormMenu.CenterBasicProduct, "buttonNameEdit");
+                    Type(Find(f.ChildFormMenu.CenterBasicProduct, "textBoxProductName"), "APPLE");
+                });
+                Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct, "labelPassRange"), "1500");
+                Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct, "labelOverRange"), "1600");
+                Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct, "labelUnderRange"), "1400");
+
+                Assert.Equal("APPLE", run.Get(f => f.CollectionProductItem[4].Name));
+                using (FormMain saved = new FormMain())
+                {
+                    ProductItem item = new ProductItem();
+                    saved.LoadProductFile(ref item, 4);
+                    Assert.Equal("APPLE", item.Name);
+                    Assert.Equal("1500", item.PassRange);
+                    Assert.Equal("1600", item.OverRange);
+                    Assert.Equal("1400", item.UnderRange);
+                }
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.SaveProductFile(before, 4);
+                    f.ReLoadProductFile();
+                });
+            }
+        }
+
+        [Fact]
+        public void RandomModeSavedOnItsPanelReachesTheBoardAndTheFiles()
+        {
+            ProductItem before = run.Get(f => { ProductItem item = new ProductItem(); f.LoadProductFile(ref item, 999); return item; });
+            try
+            {
+                run.Do(f =>
+                {
+                    OpenBasic(f, "buttonProduct");
+                    Click(f.ChildFormMenu.CenterBasicProduct, "buttonRandomMode");
+                });
+                Assert.True(run.Get(f => f.ChildFormMenu.CenterBasicProduct.ControlRandomMode.Visible));
+                Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct.ControlRandomMode, "labelGroup5Over"), "5300");
+                run.Do(f =>
+                {
+                    Click(f.ChildFormMenu.CenterBasicProduct.ControlRandomMode, "buttonUsing1");
+                    Click(f.ChildFormMenu.CenterBasicProduct.ControlRandomMode, "buttonSave");
+                });
+
+                // group 1: sorter delay, on, under, over (4, 4, 7, 7 digits)
+                string delay = run.Get(f => Helper.StringZeroFillDigits4(f.CollectionJudgmentItem[995].Sorter1DelayTime.ToString()));
+                Assert.True(run.WaitUntil(() => run.Board.Contains(CommunicationAddress.RandomModeWrite + delay + "0001")), "the random mode did not reach the main board");
+                using (FormMain saved = new FormMain())
+                {
+                    saved.LoadSystemConfigurationFile2();
+                    Assert.True(saved.SystemConfig2.IsGroup1UsingRandomMode);
+                    Assert.False(saved.SystemConfig2.IsGroup2UsingRandomMode);
+                    ProductItem item = new ProductItem();
+                    saved.LoadProductFile(ref item, 999);
+                    Assert.Equal("5300", item.OverRange);
+                }
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.SaveProductFile(before, 999);
+                    f.ChildFormMenu.CenterBasicProduct.ControlRandomMode.DisplayRefresh();
+                    Click(f.ChildFormMenu.CenterBasicProduct.ControlRandomMode, "buttonUsing1");
+                    Click(f.ChildFormMenu.CenterBasicProduct.ControlRandomMode, "buttonSave");
+                    Click(f.ChildFormMenu.CenterBasicProduct, "buttonRandomMode");
+                });
+            }
+        }
+
+        [Fact]
+        public void LotReadOnTheLotPanelIsCutAndSavedForTheProduct()
+        {
+            ProductItem before = run.Get(f => { ProductItem item = new ProductItem(); f.LoadProductFile(ref item, 6); return item; });
+            using (PeersTests.Device reader = new PeersTests.Device())
+            {
+                Environment.SetEnvironmentVariable("SMARTX_COM3", reader.Endpoint);
+                try
+                {
+                    run.Do(f =>
+                    {
+                        f.SystemConfig2.Barcode = 1;
+                        f.SystemConfig1.SerialCOM3Mode = 0;
+                        f.ChangeSerialCOM3FrameSeparateType(DataStore.SeparateType.ETXONLY);
+                        OpenBasic(f, "buttonProduct");
+                        ((ListBox)Find(f.ChildFormMenu.CenterBasicProduct, "listBoxProductList")).SelectedIndex = 6;
+                        Click(f.ChildFormMenu.CenterBasicProduct, "buttonAddOn");
+                    });
+                    reader.Accept();
+                    Assert.True(run.Get(f => f.ChildFormMenu.CenterBasicProduct.ControlLotSetting.Visible));
+
+                    reader.Send(Encoding.ASCII.GetBytes("AB-LOT-123\r\n"));
+                    Assert.True(run.WaitUntil(() => run.Get(f => f.CollectionProductItem[6].LotNo) == "AB-LOT-123"), "the read lot was not taken");
+
+                    // characters 4 to 10 of the read text
+                    Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct.ControlLotSetting, "labelExtractDataFrom"), "4");
+                    run.Do(f =>
+                    {
+                        Click(f.ChildFormMenu.CenterBasicProduct.ControlLotSetting, "buttonCheck");
+                        Click(f.ChildFormMenu.CenterBasicProduct.ControlLotSetting, "buttonSave");
+                    });
+
+                    using (FormMain saved = new FormMain())
+                    {
+                        ProductItem item = new ProductItem();
+                        saved.LoadProductFile(ref item, 6);
+                        Assert.Equal("LOT-123", item.LotNo);
+                        saved.LoadSystemConfigurationFile3();
+                        Assert.Equal(3, saved.SystemConfig3.LOTExtractDataFromIndex);
+                        Assert.Equal(9, saved.SystemConfig3.LOTExtractDataToIndex);
+                    }
+                }
+                finally
+                {
+                    run.Do(f =>
+                    {
+                        Click(f.ChildFormMenu.CenterBasicProduct, "buttonAddOn");
+                        f.SystemConfig2.Barcode = 0;
+                        f.CloseSerialCOM3();
+                        f.SystemConfig3.LOTExtractDataFromIndex = 0;
+                        f.SystemConfig3.LOTExtractDataToIndex = 13;
+                        f.SaveSystemConfigurationFile3(f.SystemConfig3);
+                        f.SaveProductFile(before, 6);
+                        f.ReLoadProductFile();
+                    });
+                    Environment.SetEnvironmentVariable("SMARTX_COM3", null);
+                }
+            }
+        }
+
+        [Fact]
+        public void DataBackupWritesTheResultFileAndMovesItToTheDisk()
+        {
+            string disk = FormMain.PathProgramFolder + "하드 디스크";
+            Directory.CreateDirectory(disk);
+            try
+            {
+                run.Do(f =>
+                {
+                    f.SystemConfig1.DatabackupFormat = 0;
+                    OpenBasic(f, "buttonDataBackup");
+                    if (!f.SystemConfig1.IsDataBackup)
+                    {
+                        Click(f.ChildFormMenu.CenterBasicDataBackup, "buttonDataBackupEnable");
+                    }
+                    Touch(f.ChildFormMenu, Find(f.ChildFormMenu, "buttonMain"));
+                    Result(f, "5", "so", "01234");
+                    OpenBasic(f, "buttonDataBackup");
+                });
+                string file = run.Get(f => string.Format("{0:yyyyMMdd}_{1}_{2}_Data.csv", DateTime.Now, f.SystemConfig1.EquipmentID, f.CurrentProductItem.Name));
+                Assert.Contains(file, run.Get(f => ((ListBox)Find(f.ChildFormMenu.CenterBasicDataBackup, "listBoxDataList")).Items.Cast<string>().ToArray()));
+                using (FormMain saved = new FormMain())
+                {
+                    saved.LoadSystemConfigurationFile1();
+                    Assert.True(saved.SystemConfig1.IsDataBackup);
+                }
+
+                Dialog<DialogFormMessage>(f => Click(f.ChildFormMenu.CenterBasicDataBackup, "buttonBackup"), d => Click(d, "buttonOK"));
+
+                Assert.True(File.Exists(Path.Combine(disk, file)), "the result file was not moved to the disk");
+                Assert.False(File.Exists(run.Get(f => f.PathDataBackupFolder) + file));
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.SystemConfig1.IsDataBackup = false;
+                    f.SaveSystemConfigurationFile1(f.SystemConfig1);
+                });
+                Directory.Delete(disk, true);
+            }
+        }
+
+        [Fact]
+        public void StatisticsShowAndPrintTheStoredCountsOfAProduct()
+        {
+            using (PeersTests.Device printer = new PeersTests.Device())
+            {
+                Environment.SetEnvironmentVariable("SMARTX_COM1", printer.Endpoint);
+                int product = run.Get(f => f.SystemConfig1.ProductNumber);
+                try
+                {
+                    int over = run.Get(f => f.CurrentWeightData.OverCount);
+                    run.Do(f =>
+                    {
+                        f.SystemConfig1.SerialCOM1Mode = 3; // printer
+                        f.OpenSerialCOM1();
+                        Result(f, "6", "sp", "01000");
+                        Result(f, "7", "so", "01234");
+                        // another product is chosen, so the counts of this one are stored
+                        f.ChildFormMainDisplay.ChangeProductNumber(product == 1 ? 2 : 1);
+                        OpenBasic(f, "buttonDataStatistics");
+                    });
+                    printer.Accept();
+                    int total = run.Get(f => f.CollectionWeightData[product - 1].TotalCount);
+                    Keypad(f => Click(f.ChildFormMenu.CenterBasicDataStatistics, "buttonItemNo"), product.ToString());
+
+                    Assert.Equal((over + 1).ToString(), StatisticsLabel("labelOverCount"));
+                    Assert.Equal(total.ToString(), StatisticsLabel("labelTotalCount"));
+                    Assert.True(run.Get(f => Find(f.ChildFormMenu.CenterBasicDataStatistics, "buttonPrint").Visible));
+
+                    run.Do(f => Click(f.ChildFormMenu.CenterBasicDataStatistics, "buttonPrint"));
+                    string printed = Encoding.ASCII.GetString(printer.Read());
+                    Assert.Contains("TOTAL  PRINT", printed);
+                    Assert.Contains("PART       = " + product, printed);
+                    Assert.Contains(" COUNT     = " + (over + 1), printed);
+                }
+                finally
+                {
+                    run.Do(f =>
+                    {
+                        f.SystemConfig1.SerialCOM1Mode = 0;
+                        f.CloseSerialCOM1();
+                        f.ChildFormMainDisplay.ChangeProductNumber(product);
+                    });
+                    Environment.SetEnvironmentVariable("SMARTX_COM1", null);
+                }
+            }
+        }
+
+        [Fact]
+        public void StatisticsBackupWritesTheReportOfTheShownProduct()
+        {
+            string folder = run.Get(f => f.PathDataBackupFolder);
+            string[] before = Directory.GetFiles(folder);
+            try
+            {
+                run.Do(f =>
+                {
+                    OpenBasic(f, "buttonDataStatistics");
+                    Click(f.ChildFormMenu.CenterBasicDataStatistics, "buttonBackup");
+                });
+
+                string[] written = Directory.GetFiles(folder).Except(before).ToArray();
+                Assert.Single(written, name => name.EndsWith(".jpg"));
+                string report = File.ReadAllText(Assert.Single(written, name => name.Contains("_Stat_")));
+                Assert.Contains(" PART    = " + run.Get(f => f.SystemConfig1.ProductNumber), report);
+                Assert.Contains(" TOTAL.COUNT   = " + StatisticsLabel("labelTotalCount"), report);
+            }
+            finally
+            {
+                foreach (string name in Directory.GetFiles(folder).Except(before))
+                {
+                    File.Delete(name);
+                }
+            }
+        }
+
+        [Fact]
+        public void BasicHelpOpensTheChosenPanel()
+        {
+            run.Do(f =>
+            {
+                OpenBasic(f, "buttonHelp");
+                Click(f.ChildFormMenu.CenterBasicHelp, "buttonDataStatistics");
+            });
+
+            Assert.Equal(DataStore.DisplayStore.BasicDataStatistics, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
+            Assert.Equal(0, run.Get(f => f.ChildFormMenu.Controls.GetChildIndex(f.ChildFormMenu.CenterBasicDataStatistics)));
+        }
+
+        // The operator's way in: Menu on the main display, Basic on the menu, then the panel's button
+        // on the bottom bar, each touched where it shows on the screen.
+        static void OpenBasic(FormMain f, string button)
+        {
+            Touch(f.ChildFormMainDisplay, Find(f.ChildFormMainDisplay, "buttonMenu"));
+            Touch(f.ChildFormMenu, Find(f.ChildFormMenu, "buttonBasic"));
+            Touch(f.ChildFormMenu, Find(f.ChildFormMenu.bottomBasic, button));
+        }
+
+        // A touch at the middle of target: the control on top at that point gets the click.
+        static void Touch(Form form, Control target)
+        {
+            Point point = target.PointToScreen(new Point(target.Width / 2, target.Height / 2));
+            Control hit = form;
+            for (Control child = form; child != null; child = hit.GetChildAtPoint(hit.PointToClient(point)))
+            {
+                hit = child;
+            }
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(hit, new object[] { EventArgs.Empty });
+        }
+
+        string StatisticsLabel(string label)
+        {
+            return run.Get(f => Find(f.ChildFormMenu.CenterBasicDataStatistics, label).Text);
+        }
+
+        static Control Find(Control panel, string name)
+        {
+            return panel.Controls.Find(name, true)[0];
+        }
+
+        // What a touch on the panel's control does (SmartButton/SmartLabel clicks).
+        static void Click(Control panel, string name)
+        {
+            Control control = Find(panel, name);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        // Text typed on the on-screen keyboard into a text box, then its Enter key.
+        static void Type(Control box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+        }
+
+        // One weighing result from the main board, handed to the program's result handler as the COM2
+        // dispatcher does.
+        static void Result(FormMain f, string transactionID, string judgment, string weight)
+        {
+            f.OverloadWeight = 99999;
+            typeof(FormMain).GetMethod("ReceiveCommand", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(f, new object[] { "SR0", "A", transactionID, "0", judgment + "000" + weight + "12345" + "  60" });
+        }
+
+        // A touch that opens the numeric keypad, the digits typed on it and Enter.
+        void Keypad(Action<FormMain> open, string digits)
+        {
+            Dialog<DialogFormNumKeyPad>(open, pad =>
+            {
+                foreach (char digit in digits)
+                {
+                    Click(pad, "buttonNumber" + digit);
+                }
+                Click(pad, "buttonEnter");
+            });
+        }
+
+        // A touch whose handler shows a modal dialog; the dialog is answered while the handler waits.
+        void Dialog<T>(Action<FormMain> open, Action<T> answer) where T : Form
+        {
+            IAsyncResult pending = run.Form.BeginInvoke((MethodInvoker)delegate { open(run.Form); });
+            T dialog = null;
+            Assert.True(run.WaitUntil(() => (dialog = run.Get(f => Application.OpenForms.OfType<T>().FirstOrDefault())) != null), "no " + typeof(T).Name + " came up");
+            run.Form.Invoke((MethodInvoker)delegate { answer(dialog); });
+            run.Form.EndInvoke(pending);
+        }
+    }
+}

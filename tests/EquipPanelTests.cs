@@ -1,0 +1,595 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using ITC81DB;
+using ITC81DB.Controls;
+using ITC81DB.DialogForms;
+using ITC81DB.Forms;
+using Xunit;
+
+namespace ITC81DB.Tests
+{
+    // The Configuration, Equipment and Information panels, opened from the menu's own buttons in the
+    // running program. A panel's job runs through its handlers (a dialog it opens is answered on its
+    // keys), the result is read back from the saved file by a second FormMain, and what reaches the
+    // main board is read from a loopback listener that stands where the board would be.
+    public class EquipPanelTests : IClassFixture<EquipPanelTests.EquipRun>
+    {
+        readonly EquipRun run;
+
+        public EquipPanelTests(EquipRun run)
+        {
+            this.run = run;
+            run.Do(f => f.smartForm.Show((int)DataStore.FormStore.FormMenu));
+        }
+
+        static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        static void Click(Control panel, string name)
+        {
+            Click(panel.Controls.Find(name, true)[0]);
+        }
+
+        // A top button of the menu, then a button of the bottom bar it shows.
+        static void Open(FormMain f, string section, Control bottomBar, string button)
+        {
+            Click(f.ChildFormMenu.Controls.Find(section, false)[0]);
+            Click(bottomBar, button);
+        }
+
+        static string Write(string address, string data)
+        {
+            return CommunicationCommand.Write + CommunicationID.MainBoard + address + data;
+        }
+
+        static string Read(string address)
+        {
+            return CommunicationCommand.Read + CommunicationID.MainBoard + address;
+        }
+
+        [Fact]
+        public void CountingOutputModeAndBuzzerAreSaved()
+        {
+            SystemConfigurationItem2 before = run.Get(f => f.SystemConfig2);
+            int mode = before.CountingOutput1Mode;
+            bool buzzer = before.IsCountingOutput1BuzzerOn;
+            try
+            {
+                run.Do(f =>
+                {
+                    Open(f, "buttonConfiguration", f.ChildFormMenu.bottomConfiguration, "buttonCountingOutput");
+                    ((ComboBox)f.ChildFormMenu.CenterConfiCountingOutput.Controls.Find("comboBox1Mode", true)[0]).SelectedIndex = 3; // Over
+                    Click(f.ChildFormMenu.CenterConfiCountingOutput, "checkBox1BuzzerOn");
+                });
+
+                Assert.Equal(DataStore.DisplayStore.ConfiCountingOutput, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
+                using (FormMain saved = new FormMain())
+                {
+                    saved.LoadSystemConfigurationFile2();
+                    Assert.Equal(3, saved.SystemConfig2.CountingOutput1Mode);
+                    Assert.Equal(!buzzer, saved.SystemConfig2.IsCountingOutput1BuzzerOn);
+                }
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.SystemConfig2.CountingOutput1Mode = mode;
+                    f.SystemConfig2.IsCountingOutput1BuzzerOn = buzzer;
+                    f.SaveSystemConfigurationFile2(f.SystemConfig2);
+                });
+            }
+        }
+
+        [Fact]
+        public void OptionBoardOnePulseWidthIsSavedAndSent()
+        {
+            string board = run.Get(f => f.CurrentSystemParameter1.OptionBoard);
+            try
+            {
+                int mark = run.Board.Length;
+                run.Do(f =>
+                {
+                    f.CurrentSystemParameter1.OptionBoard = "0001";
+                    Open(f, "buttonConfiguration", f.ChildFormMenu.bottomConfiguration, "buttonOptionBoard");
+                    Click(f.ChildFormMenu.CenterConfiOptionBoard.ControlOPT1, "radioButtonPulseWidth6");
+                });
+
+                Assert.True(run.Get(f => f.ChildFormMenu.CenterConfiOptionBoard.ControlOPT1.Visible));
+                Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Write(CommunicationAddress.OPT1PulseWidth, "0002"))), "the pulse width did not reach the main board");
+                using (FormMain saved = new FormMain())
+                {
+                    SystemParameter2 item = saved.CurrentSystemParameter2;
+                    saved.LoadSystemParameter2File(ref item);
+                    Assert.Equal("2", item.OPT1PulseWidth);
+                }
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.CurrentSystemParameter1.OptionBoard = board;
+                    f.CurrentSystemParameter2.OPT1PulseWidth = "0";
+                    f.CurrentSystemParameter2.OPT2Port = "0000";
+                    f.SaveSystemParameter2File(f.CurrentSystemParameter2);
+                });
+            }
+        }
+
+        [Fact]
+        public void OptionBoardTwoPortIsSavedAndSent()
+        {
+            string board = run.Get(f => f.CurrentSystemParameter1.OptionBoard);
+            try
+            {
+                int mark = run.Board.Length;
+                run.Do(f =>
+                {
+                    f.CurrentSystemParameter1.OptionBoard = "0002";
+                    Open(f, "buttonConfiguration", f.ChildFormMenu.bottomConfiguration, "buttonOptionBoard");
+                    Control port56 = f.ChildFormMenu.CenterConfiOptionBoard.Controls.OfType<ControlConfiOptionBoard2>().Single().Controls.Find("radioButtonPort56", true)[0];
+                    Click(port56);
+                });
+
+                Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Write(CommunicationAddress.OPT2Port, "0001"))), "the port did not reach the main board");
+                using (FormMain saved = new FormMain())
+                {
+                    SystemParameter2 item = saved.CurrentSystemParameter2;
+                    saved.LoadSystemParameter2File(ref item);
+                    Assert.Equal("0001", item.OPT2Port);
+                }
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.CurrentSystemParameter1.OptionBoard = board;
+                    f.CurrentSystemParameter2.OPT1PulseWidth = "0";
+                    f.CurrentSystemParameter2.OPT2Port = "0000";
+                    f.SaveSystemParameter2File(f.CurrentSystemParameter2);
+                });
+            }
+        }
+
+        [Fact]
+        public void FunctionSettingBuzzerTimeIsSavedAndSent()
+        {
+            string before = run.Get(f => f.CurrentSystemParameter1.BuzzerOnTime);
+            try
+            {
+                int mark = run.Board.Length;
+                run.Do(f => Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonFunction"));
+                run.Answer<DialogFormNumKeyPad>(f => Click(f.ChildFormMenu.CenterEquipFunctionSetting, "labelBuzzerOnTime"),
+                    keypad => Keys(keypad, "250", "buttonEnter"));
+
+                Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Write(CommunicationAddress.BuzzerOnTime, "0250"))), "the buzzer time did not reach the main board");
+                using (FormMain saved = new FormMain())
+                {
+                    SystemParameter1 item = saved.CurrentSystemParameter1;
+                    saved.LoadSystemParameter1File(ref item);
+                    Assert.Equal("250", item.BuzzerOnTime);
+                }
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.CurrentSystemParameter1.BuzzerOnTime = before;
+                    f.SaveSystemParameter1File(f.CurrentSystemParameter1);
+                });
+            }
+        }
+
+        [Fact]
+        public void EngineerEquipmentTypeIsSavedAndSent()
+        {
+            string before = run.Get(f => f.CurrentSystemParameter1.EquipmentType);
+            try
+            {
+                int mark = run.Board.Length;
+                // The engineer button appears through the hidden menu of Equipment > Help, after the
+                // hidden-menu code the password pad itself holds (login is off here).
+                run.Do(f => Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonHelp"));
+                run.Answer<DialogFormPasswordKeyPad>(f => Click(f.ChildFormMenu.Controls.Find("buttonHiddenMenu", false)[0]),
+                    pad => Keys(pad, pad.PasswordHiddenMenu, "buttonEnter"));
+                Assert.True(run.Get(f => f.ChildFormMenu.bottomEquipment.Controls.Find("buttonEngineerSetting", true)[0].Visible));
+                run.Do(f =>
+                {
+                    Click(f.ChildFormMenu.bottomEquipment, "buttonEngineerSetting");
+                    ((ComboBox)f.ChildFormMenu.CenterEquipEngineer.Controls.Find("comboBoxEquipmentType", true)[0]).SelectedIndex = 2; // UpDown-Weight
+                });
+
+                Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Write(CommunicationAddress.EquipmentType, "0004"))), "the equipment type did not reach the main board");
+                using (FormMain saved = new FormMain())
+                {
+                    SystemParameter1 item = saved.CurrentSystemParameter1;
+                    saved.LoadSystemParameter1File(ref item);
+                    Assert.Equal("4", item.EquipmentType);
+                }
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.CurrentSystemParameter1.EquipmentType = before;
+                    f.SaveSystemParameter1File(f.CurrentSystemParameter1);
+                });
+            }
+        }
+
+        [Fact]
+        public void LcdInitializeResetsTheProductDataAndTheCounts()
+        {
+            string products = run.Get(f => f.PathSDCardSystemFile2Folder) + "ProductItem.int";
+            string removed = run.Get(f => f.PathSDCardRemoveFileFolder);
+            string[] before = Directory.Exists(removed) ? Directory.GetFiles(removed) : new string[0];
+            try
+            {
+                run.Do(f =>
+                {
+                    f.CollectionProductItem[0].Name = "BEFORE-INIT";
+                    f.SaveProductFile(f.CollectionProductItem[0], 0);
+                    Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonInitialize");
+                });
+                int mark = run.Board.Length;
+                run.Answer<DialogFormYesNo>(f => Click(f.ChildFormMenu.CenterEquipInitialize, "buttonLcd"),
+                    yesNo => Keys(yesNo, "", "buttonYes"));
+
+                Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Write(CommunicationAddress.ParameterCount, "0001" + new string('0', 60)))), "the counts were not cleared on the main board");
+                Assert.False(run.Get(f => f.ChildFormMenu.Enabled));
+                using (FormMain saved = new FormMain())
+                {
+                    ProductItem item = new ProductItem();
+                    saved.LoadProductFile(ref item, 0);
+                    Assert.NotEqual("BEFORE-INIT", item.Name);
+                }
+            }
+            finally
+            {
+                run.Do(f => f.ChildFormMenu.Enabled = true);
+                foreach (string file in Directory.GetFiles(removed).Except(before))
+                {
+                    File.Delete(file);
+                }
+            }
+        }
+
+        [Fact]
+        public void UpdateFromAMemoryWithoutUpdateFilesStopsWithAMessage()
+        {
+            string memory = FormMain.PathProgramFolder + "Hard Disk";
+            bool made = !Directory.Exists(memory);
+            Directory.CreateDirectory(memory);
+            Assert.False(Directory.Exists(Path.Combine(memory, "UpdateFiles")), "a real update folder is present");
+            try
+            {
+                run.Do(f => Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonUpdate"));
+                IAsyncResult done = run.Begin(f => Click(f.ChildFormMenu.CenterEquipUpdate, "buttonUpdate"));
+                run.Reply<DialogFormYesNo>(yesNo => Keys(yesNo, "", "buttonYes"));
+                // the missing-folder message
+                run.Reply<DialogFormMessage>(message => Keys(message, "", "buttonOK"));
+                run.End(done);
+
+                Assert.True(run.Get(f => f.ChildFormMenu.CenterEquipUpdate.Controls.Find("buttonUpdate", true)[0].Enabled));
+                Assert.True(run.Get(f => f.ChildFormMenu.Enabled));
+            }
+            finally
+            {
+                if (made)
+                {
+                    Directory.Delete(memory, true);
+                }
+            }
+        }
+
+        [Fact]
+        public void SystemLogListsShowsAndDeletesALog()
+        {
+            string log = run.Get(f => f.PathDataBackupFolder) + "Alarm_EquipPanelTests.txt";
+            Directory.CreateDirectory(Path.GetDirectoryName(log));
+            File.WriteAllText(log, "first alarm\r\nsecond alarm\r\n");
+            try
+            {
+                run.Do(f =>
+                {
+                    Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonSystemLog");
+                    ListBox list = (ListBox)f.ChildFormMenu.CenterEquipSystemLog.Controls.Find("listBoxList", true)[0];
+                    list.SelectedIndex = list.Items.IndexOf(Path.GetFileName(log));
+                    Click(f.ChildFormMenu.CenterEquipSystemLog, "buttonFileView");
+                });
+                Assert.Equal("second alarm", run.Get(f => ((ListBox)f.ChildFormMenu.CenterEquipSystemLog.Controls.Find("listBoxContents", true)[0]).Items.Cast<object>().Last().ToString()));
+
+                run.Answer<DialogFormYesNo>(f => Click(f.ChildFormMenu.CenterEquipSystemLog, "buttonClear"),
+                    yesNo => Keys(yesNo, "", "buttonYes"));
+
+                Assert.False(File.Exists(log));
+                Assert.DoesNotContain(Path.GetFileName(log), run.Get(f => ((ListBox)f.ChildFormMenu.CenterEquipSystemLog.Controls.Find("listBoxList", true)[0]).Items.Cast<object>().Select(i => i.ToString()).ToArray()));
+            }
+            finally
+            {
+                File.Delete(log);
+            }
+        }
+
+        [Fact]
+        public void GroupEditorSavesALevelRight()
+        {
+            bool before = run.Get(f => f.CurrentUserGroup.Level1.IsEquipSystemLog);
+            try
+            {
+                run.Do(f =>
+                {
+                    Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonUser");
+                    Click(f.ChildFormMenu.CenterEquipUser, "buttonGroupEditor");
+                    Click(f.ChildFormMenu.CenterEquipUserGroupEditor, "checkBoxL1EquipmentSystemLog");
+                    Click(f.ChildFormMenu.CenterEquipUserGroupEditor, "buttonSave");
+                });
+
+                using (FormMain saved = new FormMain())
+                {
+                    saved.LoadUserGroupFile(ref saved.CurrentUserGroup);
+                    Assert.Equal(!before, saved.CurrentUserGroup.Level1.IsEquipSystemLog);
+                }
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.CurrentUserGroup.Level1.IsEquipSystemLog = before;
+                    f.SaveUserGroupFile(f.CurrentUserGroup);
+                    Click(f.ChildFormMenu.CenterEquipUserGroupEditor, "buttonBack");
+                });
+            }
+        }
+
+        [Fact]
+        public void EquipmentHelpOpensTheChosenPage()
+        {
+            run.Do(f =>
+            {
+                Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonHelp");
+                Click(f.ChildFormMenu.CenterEquipHelp, "buttonSystemLog");
+            });
+
+            Assert.Equal(DataStore.DisplayStore.EquipSystemLog, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
+        }
+
+        [Fact]
+        public void InformationHelpOpensTheServicePage()
+        {
+            run.Do(f =>
+            {
+                Open(f, "buttonInformation", f.ChildFormMenu.bottomInformation, "buttonHelp");
+                Click(f.ChildFormMenu.CenterInforHelp, "buttonAS");
+            });
+
+            Assert.Equal(DataStore.DisplayStore.InforAS, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
+            // the service contact written at start-up, in the program's language
+            string company = run.Get(f => f.SystemConfig1.Language) == DataStore.LanguageID.Korean ? "(주)샘플계측" : "SAMPLE SCALE CO,.LTD";
+            Assert.Equal(company, run.Get(f => f.ChildFormMenu.CenterInforAS.Controls.Find("labelCompany", true)[0].Text));
+        }
+
+        [Fact]
+        public void InformationPageTwoShowsWhatTheBoardAnswered()
+        {
+            int mark = run.Board.Length;
+            run.Do(f =>
+            {
+                Open(f, "buttonInformation", f.ChildFormMenu.bottomInformation, "buttonInformation");
+                f.ChildFormMenu.CenterInforSystem2.DisplayRefresh(f.CurrentSystemStatus);
+                f.ChildFormMenu.CenterInforSystem2.BringToFront();
+                Click(f.ChildFormMenu.CenterInforSystem2, "buttonLoad");
+            });
+            Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Read(CommunicationAddress.SystemInformationRead2))), "page 2 did not ask the board");
+
+            // max 3000.0, balance 1000.0, digit 1, ... then the external outputs block it asks for next
+            mark = run.Board.Length;
+            run.Answer("PR0", CommunicationAddress.SystemInformationRead2, "0030000" + "0010000" + "0000001" + "0000001" + new string('0', 123));
+            Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Read(CommunicationAddress.SystemInformationRead3))), "page 2 did not ask for the output block");
+            run.Answer("PR0", CommunicationAddress.SystemInformationRead3, "0000" + "0012" + new string('0', 104));
+
+            string max = run.Get(f => Helper.CommunicationWeightValueToString("0030000", f.SystemConfig1.DecimalPlaces));
+            Assert.Equal(max, run.Get(f => f.ChildFormMenu.CenterInforSystem2.Controls.Find("labelMaxWeight", true)[0].Text));
+            Assert.Equal("0012", run.Get(f => f.ChildFormMenu.CenterInforSystem2.Controls.Find("labelExternalOutput1Delay", true)[0].Text));
+        }
+
+        [Fact]
+        public void InformationPageThreeShowsWhatTheBoardAnswered()
+        {
+            int mark = run.Board.Length;
+            run.Do(f =>
+            {
+                f.ChildFormMenu.CenterInforSystem3.DisplayRefresh(f.CurrentSystemStatus);
+                f.ChildFormMenu.CenterInforSystem3.BringToFront();
+                Click(f.ChildFormMenu.CenterInforSystem3, "buttonLoad");
+            });
+            Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Read(CommunicationAddress.SystemInformationRead4))), "page 3 did not ask the board");
+
+            // random product 1: number, used, under 1234, over, tare; the other four groups empty
+            run.Answer("PR0", CommunicationAddress.SystemInformationRead4, "0996" + "0001" + "0001234" + "0002000" + "0000000" + new string('0', 116));
+
+            string under = run.Get(f => Helper.StringToDecimalPlaces("0001234", f.SystemConfig1.DecimalPlaces));
+            Assert.Equal(under, run.Get(f => f.ChildFormMenu.CenterInforSystem3.Controls.Find("label996Under", true)[0].Text));
+            Assert.Equal("ON", run.Get(f => f.ChildFormMenu.CenterInforSystem3.Controls.Find("label996Using", true)[0].Text));
+        }
+
+        // Presses the named keys of a dialog: each character of digits on its number key, then last.
+        static void Keys(Form dialog, string digits, string last)
+        {
+            foreach (char digit in digits)
+            {
+                Click(dialog.Controls.Find("buttonNumber" + digit, true)[0]);
+            }
+            Click(dialog.Controls.Find(last, true)[0]);
+        }
+
+        // The program, booted on its own UI thread as Program.Main does, with a main board port that
+        // records what it is sent.
+        public sealed class EquipRun : IDisposable
+        {
+            readonly TcpListener board = new TcpListener(IPAddress.Loopback, 0);
+            readonly StringBuilder boardText = new StringBuilder();
+            readonly Thread ui;
+            Exception failure;
+
+            public FormMain Form;
+
+            public EquipRun()
+            {
+                board.Start();
+                Environment.SetEnvironmentVariable("SMARTX_COM2", "127.0.0.1:" + ((IPEndPoint)board.LocalEndpoint).Port);
+                new Thread(RecordBoard) { IsBackground = true }.Start();
+
+                ManualResetEvent shown = new ManualResetEvent(false);
+                ui = new Thread(() =>
+                {
+                    try
+                    {
+                        Form = new FormMain();
+                        Form.Shown += delegate { shown.Set(); };
+                        Application.Run(Form);
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = ex;
+                        shown.Set();
+                    }
+                });
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.IsBackground = true;
+                ui.Start();
+                if (!shown.WaitOne(120000) || failure != null)
+                {
+                    throw new InvalidOperationException("the program did not start", failure);
+                }
+            }
+
+            public string Board
+            {
+                get { lock (boardText) { return boardText.ToString(); } }
+            }
+
+            void RecordBoard()
+            {
+                try
+                {
+                    while (true)
+                    {
+                        TcpClient client = board.AcceptTcpClient();
+                        new Thread(() =>
+                        {
+                            byte[] buffer = new byte[4096];
+                            int n;
+                            try
+                            {
+                                NetworkStream stream = client.GetStream();
+                                while ((n = stream.Read(buffer, 0, buffer.Length)) > 0)
+                                {
+                                    lock (boardText) { boardText.Append(Encoding.ASCII.GetString(buffer, 0, n)); }
+                                }
+                            }
+                            catch (Exception)
+                            {
+                            }
+                        }) { IsBackground = true }.Start();
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+
+            public void Do(Action<FormMain> action)
+            {
+                Form.Invoke((MethodInvoker)delegate { action(Form); });
+            }
+
+            public T Get<T>(Func<FormMain, T> func)
+            {
+                T value = default(T);
+                Form.Invoke((MethodInvoker)delegate { value = func(Form); });
+                return value;
+            }
+
+            // Runs action, which opens a modal dialog of type TDialog, and answers that dialog.
+            public void Answer<TDialog>(Action<FormMain> action, Action<TDialog> answer) where TDialog : System.Windows.Forms.Form
+            {
+                IAsyncResult done = Begin(action);
+                Reply(answer);
+                End(done);
+            }
+
+            // Starts action on the UI thread without waiting for it (it may sit in a modal dialog).
+            public IAsyncResult Begin(Action<FormMain> action)
+            {
+                return Form.BeginInvoke((MethodInvoker)delegate { action(Form); });
+            }
+
+            // Answers the modal dialog of type TDialog the UI thread is showing.
+            public void Reply<TDialog>(Action<TDialog> answer) where TDialog : System.Windows.Forms.Form
+            {
+                TDialog dialog = null;
+                Assert.True(WaitUntil(() => (dialog = Get(f => Application.OpenForms.OfType<TDialog>().FirstOrDefault(d => d.Visible))) != null),
+                    "no " + typeof(TDialog).Name + " was shown");
+                Form.Invoke((MethodInvoker)delegate { answer(dialog); });
+            }
+
+            public void End(IAsyncResult done)
+            {
+                Assert.True(done.AsyncWaitHandle.WaitOne(10000), "the handler did not finish after its dialog");
+                Form.EndInvoke(done);
+            }
+
+            // A reply frame in the main board's format, handed to the program's COM2 frame handler.
+            public void Answer(string command, string address, string data)
+            {
+                string body = command + "000" + address + data;
+                byte x = 0;
+                foreach (byte b in Encoding.ASCII.GetBytes(body))
+                {
+                    x ^= b;
+                }
+                Do(f => typeof(FormMain).GetMethod("ReceiveData", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(f, new object[] { body + x.ToString("X2") }));
+            }
+
+            public bool WaitUntil(Func<bool> condition)
+            {
+                DateTime end = DateTime.Now.AddSeconds(10);
+                while (DateTime.Now < end)
+                {
+                    if (condition())
+                    {
+                        return true;
+                    }
+                    Thread.Sleep(50);
+                }
+                return false;
+            }
+
+            public void Dispose()
+            {
+                try
+                {
+                    Form.BeginInvoke((MethodInvoker)delegate { Form.Close(); });
+                    ui.Join(10000);
+                }
+                catch (Exception)
+                {
+                }
+                board.Stop();
+                Environment.SetEnvironmentVariable("SMARTX_COM2", null);
+            }
+        }
+    }
+}
