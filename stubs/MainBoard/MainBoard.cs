@@ -148,6 +148,14 @@ namespace MainBoard
                     Console.WriteLine("<- zero");
                     SendWeight("sz", 0);
                     break;
+                case "Cbi":
+                    // Initialization: the board forgets what was written and reports it is done.
+                    values.Clear();
+                    ranges.Clear();
+                    counts.Clear();
+                    Console.WriteLine("<- initialize");
+                    Send("CBI", "0", "0", "0", "");
+                    break;
                 case "Cbe":
                     counts[product] = new int[4];
                     Console.WriteLine("<- clear counts of product {0}", product);

@@ -213,6 +213,10 @@ namespace ITC81DB.Forms
                     case "CBT":
                         this.UpdateEquipmentStatus(DataStore.EquipmentStatus.Stop);
                         break;
+                    case "CBI":
+                        // The board's answer to Initialization (Cbi00) ends the initialize page's wait.
+                        this.ChildFormMenu.CenterEquipInitialize.UpdateDisplayMainBoardInitialization();
+                        break;
                 }
             }
             catch
