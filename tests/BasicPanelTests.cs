@@ -9,17 +9,18 @@ using ITC81DB;
 using ITC81DB.DialogForms;
 using ITC81DB.Forms;
 using Xunit;
+using static ITC81DB.Tests.ProgramHarness;
 
 namespace ITC81DB.Tests
 {
     // The Basic menu panels, opened from their buttons on the menu's bottom bar in the running program
-    // (the program and its ports as in PeersTests). Values are typed on the program's own keypad
+    // (ProgramRun). Values are typed on the program's own keypad
     // dialogs, and a second FormMain reads the saved files back.
-    public class BasicPanelTests : IClassFixture<PeersTests.ProgramRun>
+    public class BasicPanelTests : IClassFixture<ProgramRun>
     {
-        readonly PeersTests.ProgramRun run;
+        readonly ProgramRun run;
 
-        public BasicPanelTests(PeersTests.ProgramRun run)
+        public BasicPanelTests(ProgramRun run)
         {
             this.run = run;
         }
@@ -111,7 +112,7 @@ namespace ITC81DB.Tests
         public void LotReadOnTheLotPanelIsCutAndSavedForTheProduct()
         {
             ProductItem before = run.Get(f => { ProductItem item = new ProductItem(); f.LoadProductFile(ref item, 6); return item; });
-            using (PeersTests.Device reader = new PeersTests.Device())
+            using (Device reader = new Device())
             {
                 Environment.SetEnvironmentVariable("SMARTX_COM3", reader.Endpoint);
                 try
@@ -194,7 +195,7 @@ namespace ITC81DB.Tests
                     Assert.True(saved.SystemConfig1.IsDataBackup);
                 }
 
-                Dialog<DialogFormMessage>(f => Click(f.ChildFormMenu.CenterBasicDataBackup, "buttonBackup"), d => Click(d, "buttonOK"));
+                run.Answer<DialogFormMessage>(f => Click(f.ChildFormMenu.CenterBasicDataBackup, "buttonBackup"), d => Click(d, "buttonOK"));
 
                 Assert.True(File.Exists(Path.Combine(disk, file)), "the result file was not moved to the disk");
                 Assert.False(File.Exists(run.Get(f => f.PathDataBackupFolder) + file));
@@ -213,7 +214,7 @@ namespace ITC81DB.Tests
         [Fact]
         public void StatisticsShowAndPrintTheStoredCountsOfAProduct()
         {
-            using (PeersTests.Device printer = new PeersTests.Device())
+            using (Device printer = new Device())
             {
                 Environment.SetEnvironmentVariable("SMARTX_COM1", printer.Endpoint);
                 int product = run.Get(f => f.SystemConfig1.ProductNumber);
@@ -316,26 +317,12 @@ namespace ITC81DB.Tests
             {
                 hit = child;
             }
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(hit, new object[] { EventArgs.Empty });
+            Click(hit);
         }
 
         string StatisticsLabel(string label)
         {
             return run.Get(f => Find(f.ChildFormMenu.CenterBasicDataStatistics, label).Text);
-        }
-
-        static Control Find(Control panel, string name)
-        {
-            return panel.Controls.Find(name, true)[0];
-        }
-
-        // What a touch on the panel's control does (SmartButton/SmartLabel clicks).
-        static void Click(Control panel, string name)
-        {
-            Control control = Find(panel, name);
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(control, new object[] { EventArgs.Empty });
         }
 
         // Text typed on the on-screen keyboard into a text box, then its Enter key.
@@ -346,19 +333,10 @@ namespace ITC81DB.Tests
                 .Invoke(box, new object[] { new KeyPressEventArgs('\r') });
         }
 
-        // One weighing result from the main board, handed to the program's result handler as the COM2
-        // dispatcher does.
-        static void Result(FormMain f, string transactionID, string judgment, string weight)
-        {
-            f.OverloadWeight = 99999;
-            typeof(FormMain).GetMethod("ReceiveCommand", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(f, new object[] { "SR0", "A", transactionID, "0", judgment + "000" + weight + "12345" + "  60" });
-        }
-
         // A touch that opens the numeric keypad, the digits typed on it and Enter.
         void Keypad(Action<FormMain> open, string digits)
         {
-            Dialog<DialogFormNumKeyPad>(open, pad =>
+            run.Answer<DialogFormNumKeyPad>(open, pad =>
             {
                 foreach (char digit in digits)
                 {
@@ -366,16 +344,6 @@ namespace ITC81DB.Tests
                 }
                 Click(pad, "buttonEnter");
             });
-        }
-
-        // A touch whose handler shows a modal dialog; the dialog is answered while the handler waits.
-        void Dialog<T>(Action<FormMain> open, Action<T> answer) where T : Form
-        {
-            IAsyncResult pending = run.Form.BeginInvoke((MethodInvoker)delegate { open(run.Form); });
-            T dialog = null;
-            Assert.True(run.WaitUntil(() => (dialog = run.Get(f => Application.OpenForms.OfType<T>().FirstOrDefault())) != null), "no " + typeof(T).Name + " came up");
-            run.Form.Invoke((MethodInvoker)delegate { answer(dialog); });
-            run.Form.EndInvoke(pending);
         }
     }
 }

@@ -1,17 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using ITC81DB;
 using ITC81DB.Controls;
 using ITC81DB.DialogForms;
 using ITC81DB.Forms;
 using Xunit;
+using static ITC81DB.Tests.ProgramHarness;
 
 namespace ITC81DB.Tests
 {
@@ -19,25 +15,14 @@ namespace ITC81DB.Tests
     // running program. A panel's job runs through its handlers (a dialog it opens is answered on its
     // keys), the result is read back from the saved file by a second FormMain, and what reaches the
     // main board is read from a loopback listener that stands where the board would be.
-    public class EquipPanelTests : IClassFixture<EquipPanelTests.EquipRun>
+    public class EquipPanelTests : IClassFixture<ProgramRun>
     {
-        readonly EquipRun run;
+        readonly ProgramRun run;
 
-        public EquipPanelTests(EquipRun run)
+        public EquipPanelTests(ProgramRun run)
         {
             this.run = run;
             run.Do(f => f.smartForm.Show((int)DataStore.FormStore.FormMenu));
-        }
-
-        static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        static void Click(Control panel, string name)
-        {
-            Click(panel.Controls.Find(name, true)[0]);
         }
 
         // A top button of the menu, then a button of the bottom bar it shows.
@@ -431,165 +416,6 @@ namespace ITC81DB.Tests
                 Click(dialog.Controls.Find("buttonNumber" + digit, true)[0]);
             }
             Click(dialog.Controls.Find(last, true)[0]);
-        }
-
-        // The program, booted on its own UI thread as Program.Main does, with a main board port that
-        // records what it is sent.
-        public sealed class EquipRun : IDisposable
-        {
-            readonly TcpListener board = new TcpListener(IPAddress.Loopback, 0);
-            readonly StringBuilder boardText = new StringBuilder();
-            readonly Thread ui;
-            Exception failure;
-
-            public FormMain Form;
-
-            public EquipRun()
-            {
-                board.Start();
-                Environment.SetEnvironmentVariable("SMARTX_COM2", "127.0.0.1:" + ((IPEndPoint)board.LocalEndpoint).Port);
-                new Thread(RecordBoard) { IsBackground = true }.Start();
-
-                ManualResetEvent shown = new ManualResetEvent(false);
-                ui = new Thread(() =>
-                {
-                    try
-                    {
-                        Form = new FormMain();
-                        Form.Shown += delegate { shown.Set(); };
-                        Application.Run(Form);
-                    }
-                    catch (Exception ex)
-                    {
-                        failure = ex;
-                        shown.Set();
-                    }
-                });
-                ui.SetApartmentState(ApartmentState.STA);
-                ui.IsBackground = true;
-                ui.Start();
-                if (!shown.WaitOne(120000) || failure != null)
-                {
-                    throw new InvalidOperationException("the program did not start", failure);
-                }
-            }
-
-            public string Board
-            {
-                get { lock (boardText) { return boardText.ToString(); } }
-            }
-
-            void RecordBoard()
-            {
-                try
-                {
-                    while (true)
-                    {
-                        TcpClient client = board.AcceptTcpClient();
-                        new Thread(() =>
-                        {
-                            byte[] buffer = new byte[4096];
-                            int n;
-                            try
-                            {
-                                NetworkStream stream = client.GetStream();
-                                while ((n = stream.Read(buffer, 0, buffer.Length)) > 0)
-                                {
-                                    lock (boardText) { boardText.Append(Encoding.ASCII.GetString(buffer, 0, n)); }
-                                }
-                            }
-                            catch (Exception)
-                            {
-                            }
-                        }) { IsBackground = true }.Start();
-                    }
-                }
-                catch (Exception)
-                {
-                }
-            }
-
-            public void Do(Action<FormMain> action)
-            {
-                Form.Invoke((MethodInvoker)delegate { action(Form); });
-            }
-
-            public T Get<T>(Func<FormMain, T> func)
-            {
-                T value = default(T);
-                Form.Invoke((MethodInvoker)delegate { value = func(Form); });
-                return value;
-            }
-
-            // Runs action, which opens a modal dialog of type TDialog, and answers that dialog.
-            public void Answer<TDialog>(Action<FormMain> action, Action<TDialog> answer) where TDialog : System.Windows.Forms.Form
-            {
-                IAsyncResult done = Begin(action);
-                Reply(answer);
-                End(done);
-            }
-
-            // Starts action on the UI thread without waiting for it (it may sit in a modal dialog).
-            public IAsyncResult Begin(Action<FormMain> action)
-            {
-                return Form.BeginInvoke((MethodInvoker)delegate { action(Form); });
-            }
-
-            // Answers the modal dialog of type TDialog the UI thread is showing.
-            public void Reply<TDialog>(Action<TDialog> answer) where TDialog : System.Windows.Forms.Form
-            {
-                TDialog dialog = null;
-                Assert.True(WaitUntil(() => (dialog = Get(f => Application.OpenForms.OfType<TDialog>().FirstOrDefault(d => d.Visible))) != null),
-                    "no " + typeof(TDialog).Name + " was shown");
-                Form.Invoke((MethodInvoker)delegate { answer(dialog); });
-            }
-
-            public void End(IAsyncResult done)
-            {
-                Assert.True(done.AsyncWaitHandle.WaitOne(10000), "the handler did not finish after its dialog");
-                Form.EndInvoke(done);
-            }
-
-            // A reply frame in the main board's format, handed to the program's COM2 frame handler.
-            public void Answer(string command, string address, string data)
-            {
-                string body = command + "000" + address + data;
-                byte x = 0;
-                foreach (byte b in Encoding.ASCII.GetBytes(body))
-                {
-                    x ^= b;
-                }
-                Do(f => typeof(FormMain).GetMethod("ReceiveData", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(f, new object[] { body + x.ToString("X2") }));
-            }
-
-            public bool WaitUntil(Func<bool> condition)
-            {
-                DateTime end = DateTime.Now.AddSeconds(10);
-                while (DateTime.Now < end)
-                {
-                    if (condition())
-                    {
-                        return true;
-                    }
-                    Thread.Sleep(50);
-                }
-                return false;
-            }
-
-            public void Dispose()
-            {
-                try
-                {
-                    Form.BeginInvoke((MethodInvoker)delegate { Form.Close(); });
-                    ui.Join(10000);
-                }
-                catch (Exception)
-                {
-                }
-                board.Stop();
-                Environment.SetEnvironmentVariable("SMARTX_COM2", null);
-            }
         }
     }
 }

@@ -1,11 +1,7 @@
-using System;
-using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
-using System.Text;
-using System.Windows.Forms;
 using ITC81DB.Forms;
 using Xunit;
+using static ITC81DB.Tests.ProgramHarness;
 
 namespace ITC81DB.Tests
 {
@@ -15,66 +11,9 @@ namespace ITC81DB.Tests
     // board would be (SMARTX_COM2).
     public class MainBoardLinkTests
     {
-        static string Checksum(string body)
-        {
-            byte x = 0;
-            foreach (byte b in Encoding.ASCII.GetBytes(body))
-            {
-                x ^= b;
-            }
-            return x.ToString("X2");
-        }
-
         static void Receive(FormMain form, string body)
         {
-            ReceiveRaw(form, body + Checksum(body));
-        }
-
-        static void ReceiveRaw(FormMain form, string frame)
-        {
-            typeof(FormMain).GetMethod("ReceiveData", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { frame });
-        }
-
-        // Boots the program as OnLoad does, with its COM2 port pointed at a listener of the test.
-        static FormMain Boot(out NetworkStream board)
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Environment.SetEnvironmentVariable("SMARTX_COM2", "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
-            FormMain form = new FormMain();
-            typeof(Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
-            Assert.True(listener.Server.Poll(5000000, SelectMode.SelectRead), "the program did not connect its COM2 port");
-            TcpClient client = listener.AcceptTcpClient();
-            listener.Stop();
-            client.ReceiveTimeout = 5000;
-            board = client.GetStream();
-            return form;
-        }
-
-        // Next frame the program sent that starts with prefix; other frames are skipped.
-        static string NextFrame(NetworkStream board, string prefix)
-        {
-            while (true)
-            {
-                StringBuilder frame = new StringBuilder();
-                int b;
-                while ((b = board.ReadByte()) != 0x02)
-                {
-                    Assert.True(b >= 0, "COM2 closed while waiting for " + prefix);
-                }
-                while ((b = board.ReadByte()) != 0x03)
-                {
-                    Assert.True(b >= 0, "COM2 closed while waiting for " + prefix);
-                    frame.Append((char)b);
-                }
-                string text = frame.ToString();
-                Assert.Equal(Checksum(text.Substring(0, text.Length - 2)), text.Substring(text.Length - 2));
-                if (text.StartsWith(prefix))
-                {
-                    return text.Substring(0, text.Length - 2);
-                }
-            }
+            ReceiveData(form, body + Checksum(body));
         }
 
         [Fact]
@@ -119,7 +58,7 @@ namespace ITC81DB.Tests
                 // A frame whose checksum does not match is dropped.
                 string broken = "SR041A" + "so000" + "01070" + "11070" + "  60";
                 Assert.NotEqual("00", Checksum(broken));
-                ReceiveRaw(form, broken + "00");
+                ReceiveData(form, broken + "00");
 
                 Assert.Equal(1, (int)form.CurrentWeightData.UnderCount);
                 Assert.Equal(2, (int)form.CurrentWeightData.PassCount);

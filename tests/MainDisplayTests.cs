@@ -1,13 +1,12 @@
 using System;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using ITC81DB.DialogForms;
 using ITC81DB.Forms;
 using Xunit;
+using static ITC81DB.Tests.ProgramHarness;
 using static ITC81DB.DataStore;
 
 namespace ITC81DB.Tests
@@ -20,12 +19,6 @@ namespace ITC81DB.Tests
         static Control Find(Control parent, string name)
         {
             return (Control)parent.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(parent);
-        }
-
-        static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(control, new object[] { EventArgs.Empty });
         }
 
         // Presses button on the display; every keypad it opens gets the next of codes typed and
@@ -72,56 +65,6 @@ namespace ITC81DB.Tests
             {
                 timer.Stop();
                 timer.Dispose();
-            }
-        }
-
-        static string Checksum(string body)
-        {
-            byte x = 0;
-            foreach (byte b in Encoding.ASCII.GetBytes(body))
-            {
-                x ^= b;
-            }
-            return x.ToString("X2");
-        }
-
-        // Boots the program as OnLoad does, with its COM2 port pointed at a listener of the test.
-        static FormMain Boot(out NetworkStream board)
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Environment.SetEnvironmentVariable("SMARTX_COM2", "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
-            FormMain form = new FormMain();
-            typeof(Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
-            Assert.True(listener.Server.Poll(5000000, SelectMode.SelectRead), "the program did not connect its COM2 port");
-            TcpClient client = listener.AcceptTcpClient();
-            listener.Stop();
-            client.ReceiveTimeout = 5000;
-            board = client.GetStream();
-            return form;
-        }
-
-        // Next frame the program sent that starts with prefix; other frames are skipped.
-        static string NextFrame(NetworkStream board, string prefix)
-        {
-            while (true)
-            {
-                StringBuilder frame = new StringBuilder();
-                int b;
-                while ((b = board.ReadByte()) != 0x02)
-                {
-                    Assert.True(b >= 0, "COM2 closed while waiting for " + prefix);
-                }
-                while ((b = board.ReadByte()) != 0x03)
-                {
-                    Assert.True(b >= 0, "COM2 closed while waiting for " + prefix);
-                    frame.Append((char)b);
-                }
-                string text = frame.ToString();
-                if (text.StartsWith(prefix))
-                {
-                    return text.Substring(0, text.Length - 2);
-                }
             }
         }
 

@@ -2,33 +2,25 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ITC81DB;
 using ITC81DB.Controls;
 using ITC81DB.Forms;
 using Xunit;
+using static ITC81DB.Tests.ProgramHarness;
 using static ITC81DB.DataStore;
 
 namespace ITC81DB.Tests
 {
     // The menu panels, driven through the running program's FormMenu: each test edits a value the way
     // the panel's control does, and a second FormMain reads the saved file back.
-    public class MenuPanelTests : IClassFixture<MenuPanelTests.MenuRun>
+    public class MenuPanelTests : IClassFixture<ProgramRun>
     {
-        readonly MenuRun run;
+        readonly ProgramRun run;
 
-        public MenuPanelTests(MenuRun run)
+        public MenuPanelTests(ProgramRun run)
         {
             this.run = run;
-        }
-
-        // What the panel's clickable control would do (SmartButton/SmartLabel clicks).
-        static void Click(Control panel, string name)
-        {
-            Control control = panel.Controls.Find(name, true)[0];
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(control, new object[] { EventArgs.Empty });
         }
 
         static void Select(Control panel, string name, int index)
@@ -228,98 +220,6 @@ namespace ITC81DB.Tests
                     }
                 });
                 System.IO.Directory.Delete(folder);
-            }
-        }
-
-        // The program, booted on its own UI thread as Program.Main does, with a main board port that
-        // accepts and drops what it is sent.
-        public sealed class MenuRun : IDisposable
-        {
-            readonly TcpListener board = new TcpListener(IPAddress.Loopback, 0);
-            readonly Thread ui;
-            Exception failure;
-
-            public FormMain Form;
-
-            public MenuRun()
-            {
-                board.Start();
-                Environment.SetEnvironmentVariable("SMARTX_COM2", "127.0.0.1:" + ((IPEndPoint)board.LocalEndpoint).Port);
-                new Thread(() =>
-                {
-                    try
-                    {
-                        while (true)
-                        {
-                            TcpClient client = board.AcceptTcpClient();
-                            new Thread(() =>
-                            {
-                                byte[] buffer = new byte[4096];
-                                try
-                                {
-                                    while (client.GetStream().Read(buffer, 0, buffer.Length) > 0)
-                                    {
-                                    }
-                                }
-                                catch (Exception)
-                                {
-                                }
-                            }) { IsBackground = true }.Start();
-                        }
-                    }
-                    catch (Exception)
-                    {
-                    }
-                }) { IsBackground = true }.Start();
-
-                ManualResetEvent shown = new ManualResetEvent(false);
-                ui = new Thread(() =>
-                {
-                    try
-                    {
-                        Form = new FormMain();
-                        Form.Shown += delegate { shown.Set(); };
-                        Application.Run(Form);
-                    }
-                    catch (Exception ex)
-                    {
-                        failure = ex;
-                        shown.Set();
-                    }
-                });
-                ui.SetApartmentState(ApartmentState.STA);
-                ui.IsBackground = true;
-                ui.Start();
-                if (!shown.WaitOne(120000) || failure != null)
-                {
-                    throw new InvalidOperationException("the program did not start", failure);
-                }
-            }
-
-            public void Do(Action<FormMain> action)
-            {
-                Form.Invoke((MethodInvoker)delegate { action(Form); });
-            }
-
-            public T Get<T>(Func<FormMain, T> func)
-            {
-                T value = default(T);
-                Form.Invoke((MethodInvoker)delegate { value = func(Form); });
-                return value;
-            }
-
-            public void Dispose()
-            {
-                try
-                {
-                    Form.BeginInvoke((MethodInvoker)delegate { Form.Close(); });
-                    ui.Join(10000);
-                }
-                catch (Exception)
-                {
-                }
-                board.Stop();
-                Environment.SetEnvironmentVariable("SMARTX_COM2", null);
             }
         }
     }

@@ -1,33 +1,29 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using ITC81DB;
 using ITC81DB.DialogForms;
 using ITC81DB.Forms;
 using Xunit;
+using static ITC81DB.Tests.ProgramHarness;
 using static ITC81DB.DataStore;
 
 namespace ITC81DB.Tests
 {
     // The System menu panels, opened from their bottom-menu buttons in the running program and
     // worked through their own handlers (keypads are typed on while they are shown). The main
-    // board is the stand-in stubs/MainBoard, reached through a relay that records what the program
-    // sends; the board keeps what is written and answers the reads the panels make.
-    public class SystemPanelTests : IClassFixture<SystemPanelTests.SystemRun>, IDisposable
+    // board is the stand-in stubs/MainBoard (BoardRun), reached through a relay that records what
+    // the program sends; the board keeps what is written and answers the reads the panels make.
+    public class SystemPanelTests : IClassFixture<BoardRun>, IDisposable
     {
-        readonly SystemRun run;
+        readonly BoardRun run;
         readonly string equipmentType;
 
-        public SystemPanelTests(SystemRun run)
+        public SystemPanelTests(BoardRun run)
         {
             this.run = run;
+            // What an earlier test asked of the board (a product change) has been answered.
+            Assert.True(run.WaitQuiet(), "the link to the board did not go quiet");
             equipmentType = run.Get(f => f.CurrentSystemParameter1.EquipmentType);
             run.Do(f =>
             {
@@ -40,17 +36,6 @@ namespace ITC81DB.Tests
         public void Dispose()
         {
             run.Do(f => f.CurrentSystemParameter1.EquipmentType = equipmentType);
-        }
-
-        static Control Find(Control parent, string name)
-        {
-            return parent.Controls.Find(name, true)[0];
-        }
-
-        static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(control, new object[] { EventArgs.Empty });
         }
 
         // Opens a System page the way its bottom-menu button does.
@@ -396,230 +381,6 @@ namespace ITC81DB.Tests
             finally
             {
                 run.Do(f => f.ChildFormMainDisplay.ChangeProductNumber(before));
-            }
-        }
-
-        // The program, booted on its own UI thread as Program.Main does, its COM2 port relayed to
-        // the main board stand-in.
-        public sealed class SystemRun : IDisposable
-        {
-            readonly TcpListener relay = new TcpListener(IPAddress.Loopback, 0);
-            readonly StringBuilder sent = new StringBuilder();
-            readonly Process board;
-            readonly Thread ui;
-            Exception failure;
-
-            public FormMain Form;
-
-            public SystemRun()
-            {
-                int boardPort = FreePort();
-                board = new Process();
-                board.StartInfo = new ProcessStartInfo("mono", "\"" + BoardExe() + "\" " + boardPort)
-                {
-                    UseShellExecute = false,
-                    RedirectStandardInput = true,
-                    RedirectStandardOutput = true,
-                };
-                board.OutputDataReceived += delegate { };
-                board.Start();
-                board.BeginOutputReadLine();
-
-                relay.Start();
-                Environment.SetEnvironmentVariable("SMARTX_COM2", "127.0.0.1:" + ((IPEndPoint)relay.LocalEndpoint).Port);
-                new Thread(() => Relay(boardPort)) { IsBackground = true }.Start();
-
-                ManualResetEvent shown = new ManualResetEvent(false);
-                ui = new Thread(() =>
-                {
-                    try
-                    {
-                        Form = new FormMain();
-                        Form.Shown += delegate { shown.Set(); };
-                        Application.Run(Form);
-                    }
-                    catch (Exception ex)
-                    {
-                        failure = ex;
-                        shown.Set();
-                    }
-                });
-                ui.SetApartmentState(ApartmentState.STA);
-                ui.IsBackground = true;
-                ui.Start();
-                if (!shown.WaitOne(120000) || failure != null)
-                {
-                    throw new InvalidOperationException("the program did not start", failure);
-                }
-                if (!WaitUntil(() => Get(f => f.IsBootingComplete)))
-                {
-                    throw new InvalidOperationException("the board did not complete booting");
-                }
-            }
-
-            static int FreePort()
-            {
-                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-                return port;
-            }
-
-            // stubs/MainBoard/bin/Debug/net48/MainBoard.exe above the test assembly or the current folder.
-            static string BoardExe()
-            {
-                foreach (string start in new[] { AppDomain.CurrentDomain.BaseDirectory, Environment.CurrentDirectory })
-                {
-                    for (DirectoryInfo dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                    {
-                        string exe = Path.Combine(dir.FullName, "stubs", "MainBoard", "bin", "Debug", "net48", "MainBoard.exe");
-                        if (File.Exists(exe))
-                        {
-                            return exe;
-                        }
-                    }
-                }
-                throw new FileNotFoundException("build stubs/MainBoard first");
-            }
-
-            // Carries the program's COM2 link to the board stand-in and back, keeping what the
-            // program sent.
-            void Relay(int boardPort)
-            {
-                try
-                {
-                    while (true)
-                    {
-                        TcpClient program = relay.AcceptTcpClient();
-                        TcpClient device = null;
-                        for (int i = 0; i < 100 && device == null; i++)
-                        {
-                            try
-                            {
-                                device = new TcpClient("127.0.0.1", boardPort);
-                            }
-                            catch (SocketException)
-                            {
-                                Thread.Sleep(100);
-                            }
-                        }
-                        Pump(program.GetStream(), device.GetStream(), true);
-                        Pump(device.GetStream(), program.GetStream(), false);
-                    }
-                }
-                catch (Exception)
-                {
-                }
-            }
-
-            void Pump(NetworkStream from, NetworkStream to, bool record)
-            {
-                new Thread(() =>
-                {
-                    byte[] buffer = new byte[4096];
-                    int n;
-                    try
-                    {
-                        while ((n = from.Read(buffer, 0, buffer.Length)) > 0)
-                        {
-                            if (record)
-                            {
-                                lock (sent) { sent.Append(Encoding.ASCII.GetString(buffer, 0, n)); }
-                            }
-                            to.Write(buffer, 0, n);
-                        }
-                    }
-                    catch (Exception)
-                    {
-                    }
-                }) { IsBackground = true }.Start();
-            }
-
-            // What the program has sent to the main board so far.
-            public string Sent
-            {
-                get { lock (sent) { return sent.ToString(); } }
-            }
-
-            // Runs on the program's UI thread, with a synchronization context that posts to its
-            // form (Mono's WinForms context posts to the first WinForms thread of the process).
-            public void Do(Action<FormMain> action)
-            {
-                Form.Invoke((MethodInvoker)delegate
-                {
-                    SynchronizationContext.SetSynchronizationContext(new FormContext(Form));
-                    action(Form);
-                });
-            }
-
-            public T Get<T>(Func<FormMain, T> func)
-            {
-                T value = default(T);
-                Form.Invoke((MethodInvoker)delegate { value = func(Form); });
-                return value;
-            }
-
-            sealed class FormContext : SynchronizationContext
-            {
-                readonly Control control;
-
-                public FormContext(Control control)
-                {
-                    this.control = control;
-                }
-
-                public override void Post(SendOrPostCallback d, object state)
-                {
-                    control.BeginInvoke(d, state);
-                }
-
-                public override void Send(SendOrPostCallback d, object state)
-                {
-                    control.Invoke(d, state);
-                }
-            }
-
-            public bool WaitUntil(Func<bool> condition)
-            {
-                DateTime end = DateTime.Now.AddSeconds(10);
-                while (DateTime.Now < end)
-                {
-                    if (condition())
-                    {
-                        return true;
-                    }
-                    Thread.Sleep(50);
-                }
-                return false;
-            }
-
-            // Waits until the program has sent a frame starting with body (STX + body ...).
-            public bool WaitSent(string body)
-            {
-                return WaitUntil(() => Sent.Contains("\u0002" + body));
-            }
-
-            public void Dispose()
-            {
-                try
-                {
-                    Form.BeginInvoke((MethodInvoker)delegate { Form.Close(); });
-                    ui.Join(10000);
-                }
-                catch (Exception)
-                {
-                }
-                relay.Stop();
-                try
-                {
-                    board.Kill();
-                }
-                catch (Exception)
-                {
-                }
-                board.Dispose();
-                Environment.SetEnvironmentVariable("SMARTX_COM2", null);
             }
         }
     }
