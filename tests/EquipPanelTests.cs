@@ -250,6 +250,34 @@ namespace ITC81DB.Tests
         }
 
         [Fact]
+        public void MainBoardInitializeWaitsForTheBoardsAnswer()
+        {
+            string removed = run.Get(f => f.PathSDCardRemoveFileFolder);
+            string[] before = Directory.Exists(removed) ? Directory.GetFiles(removed) : new string[0];
+            try
+            {
+                run.Do(f => Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonInitialize"));
+                int mark = run.Board.Length;
+                run.Answer<DialogFormYesNo>(f => Click(f.ChildFormMenu.CenterEquipInitialize, "buttonMainBoardLcd"),
+                    yesNo => Keys(yesNo, "", "buttonYes"));
+
+                Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(CommunicationCommand.Initialization + CommunicationID.MainBoard)), "the initialization was not sent to the main board");
+                Assert.True(run.Get(f => f.ChildFormMenu.Enabled), "the page finished before the board answered");
+                run.Answer("CBI", "", "");
+                Assert.Equal(100, run.Get(f => ((SmartX.SmartProgressBar)f.ChildFormMenu.CenterEquipInitialize.Controls.Find("progressBarInitialize", true)[0]).Value));
+                Assert.False(run.Get(f => f.ChildFormMenu.Enabled));
+            }
+            finally
+            {
+                run.Do(f => f.ChildFormMenu.Enabled = true);
+                foreach (string file in Directory.GetFiles(removed).Except(before))
+                {
+                    File.Delete(file);
+                }
+            }
+        }
+
+        [Fact]
         public void UpdateFromAMemoryWithoutUpdateFilesStopsWithAMessage()
         {
             string memory = FormMain.PathProgramFolder + "Hard Disk";

@@ -300,10 +300,12 @@ namespace ITC81DB.Tests
             ui.Start();
             if (!shown.WaitOne(120000) || failure != null)
             {
+                Dispose();
                 throw new InvalidOperationException("the program did not start", failure);
             }
             if (withBoard && !WaitUntil(() => Get(f => f.IsBootingComplete)))
             {
+                Dispose();
                 throw new InvalidOperationException("the board did not complete booting");
             }
         }
