@@ -317,70 +317,40 @@ namespace ITC81DB.Forms
             this.smartFileIO.WriteStructure(this.ToStructSystemConfigurationItem3(this.SystemConfig3), 1);
         }
 
-        public void SaveSystemConfigurationFile2(SystemConfigurationItem2 item)
+        /// <summary>
+        /// system2.cfg 를 연다. 없으면 항목2, 항목3 기본값으로 만든다 (LoadSystemConfigurationFile3 과 같은 순서).
+        /// </summary>
+        private void OpenSystemConfigurationFile2()
         {
-            string path = "";
-            bool fileExist = false;
-            path = this.PathSDCardSystemFile1Folder + "system2.cfg";
+            string path = this.PathSDCardSystemFile1Folder + "system2.cfg";
             this.smartFileIO.FilePathName = path;
-            FileInfo file = new FileInfo(path);
-            fileExist = file.Exists;
-            if (fileExist == true)
+            bool fileExist = new FileInfo(path).Exists;
+            this.smartFileIO.Open(this.BufferSmartUart);
+            if (fileExist == false)
             {
-                this.smartFileIO.Open(this.BufferSmartUart);
-            }
-            else
-            {
-                this.smartFileIO.Open(this.BufferSmartUart);
                 this.CreateSystemConfigurationFile2();
                 this.CreateSystemConfigurationFile3();
             }
+        }
+
+        public void SaveSystemConfigurationFile2(SystemConfigurationItem2 item)
+        {
+            this.OpenSystemConfigurationFile2();
             this.smartFileIO.WriteStructure(this.ToStructSystemConfigurationItem2(item), 0);
             this.smartFileIO.Close();
         }
 
         public void SaveSystemConfigurationFile3(SystemConfigurationItem3 item)
         {
-            string path = "";
-            bool fileExist = false;
-            path = this.PathSDCardSystemFile1Folder + "system2.cfg";
-            this.smartFileIO.FilePathName = path;
-            FileInfo file = new FileInfo(path);
-            fileExist = file.Exists;
-            if (fileExist == true)
-            {
-                this.smartFileIO.Open(this.BufferSmartUart);
-            }
-            else
-            {
-                this.smartFileIO.Open(this.BufferSmartUart);
-                this.CreateSystemConfigurationFile2();
-                this.CreateSystemConfigurationFile3();
-            }
+            this.OpenSystemConfigurationFile2();
             this.smartFileIO.WriteStructure(this.ToStructSystemConfigurationItem3(item), 1);
             this.smartFileIO.Close();
         }
 
         public void LoadSystemConfigurationFile2()
         {
-            string path = "";
-            bool fileExist = false;
-            path = this.PathSDCardSystemFile1Folder + "system2.cfg";
-            this.smartFileIO.FilePathName = path;
             StructSystemConfigurationItem2 tmp = new StructSystemConfigurationItem2();
-            FileInfo file = new FileInfo(path);
-            fileExist = file.Exists;
-            if (fileExist == true)
-            {
-                this.smartFileIO.Open(this.BufferSmartUart);
-            }
-            else
-            {
-                // 없으면 항목2, 항목3 기본값으로 만든다 (LoadSystemConfigurationFile3 과 같은 순서)
-                this.smartFileIO.Open(this.BufferSmartUart);
-                this.CreateSystemConfigurationFile2();
-                this.CreateSystemConfigurationFile3();
-            }
+            this.OpenSystemConfigurationFile2();
             try
             {
                 tmp = (StructSystemConfigurationItem2)this.smartFileIO.ReadStructure(0, typeof(StructSystemConfigurationItem2));
