@@ -1,8 +1,6 @@
 using System;
-using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using ITC81DB;
@@ -33,14 +31,14 @@ namespace ITC81DB.Tests
             {
                 run.Do(f =>
                 {
-                    OpenBasic(f, "buttonProduct");
+                    Open(f, "buttonBasic", "buttonProduct");
                     ((ListBox)Find(f.ChildFormMenu.CenterBasicProduct, "listBoxProductList")).SelectedIndex = 4;
                     Click(f.ChildFormMenu.CenterBasicProduct, "buttonNameEdit");
                     Type(Find(f.ChildFormMenu.CenterBasicProduct, "textBoxProductName"), "APPLE");
                 });
-                Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct, "labelPassRange"), "1500");
-                Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct, "labelOverRange"), "1600");
-                Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct, "labelUnderRange"), "1400");
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterBasicProduct, "labelPassRange"), "1500"));
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterBasicProduct, "labelOverRange"), "1600"));
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterBasicProduct, "labelUnderRange"), "1400"));
 
                 Assert.Equal("APPLE", run.Get(f => f.CollectionProductItem[4].Name));
                 using (FormMain saved = new FormMain())
@@ -71,11 +69,11 @@ namespace ITC81DB.Tests
             {
                 run.Do(f =>
                 {
-                    OpenBasic(f, "buttonProduct");
+                    Open(f, "buttonBasic", "buttonProduct");
                     Click(f.ChildFormMenu.CenterBasicProduct, "buttonRandomMode");
                 });
                 Assert.True(run.Get(f => f.ChildFormMenu.CenterBasicProduct.ControlRandomMode.Visible));
-                Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct.ControlRandomMode, "labelGroup5Over"), "5300");
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterBasicProduct.ControlRandomMode, "labelGroup5Over"), "5300"));
                 run.Do(f =>
                 {
                     Click(f.ChildFormMenu.CenterBasicProduct.ControlRandomMode, "buttonUsing1");
@@ -122,7 +120,7 @@ namespace ITC81DB.Tests
                         f.SystemConfig2.Barcode = 1;
                         f.SystemConfig1.SerialCOM3Mode = 0;
                         f.ChangeSerialCOM3FrameSeparateType(DataStore.SeparateType.ETXONLY);
-                        OpenBasic(f, "buttonProduct");
+                        Open(f, "buttonBasic", "buttonProduct");
                         ((ListBox)Find(f.ChildFormMenu.CenterBasicProduct, "listBoxProductList")).SelectedIndex = 6;
                         Click(f.ChildFormMenu.CenterBasicProduct, "buttonAddOn");
                     });
@@ -133,7 +131,7 @@ namespace ITC81DB.Tests
                     Assert.True(run.WaitUntil(() => run.Get(f => f.CollectionProductItem[6].LotNo) == "AB-LOT-123"), "the read lot was not taken");
 
                     // characters 4 to 10 of the read text
-                    Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct.ControlLotSetting, "labelExtractDataFrom"), "4");
+                    run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterBasicProduct.ControlLotSetting, "labelExtractDataFrom"), "4"));
                     run.Do(f =>
                     {
                         Click(f.ChildFormMenu.CenterBasicProduct.ControlLotSetting, "buttonCheck");
@@ -178,14 +176,14 @@ namespace ITC81DB.Tests
                 run.Do(f =>
                 {
                     f.SystemConfig1.DatabackupFormat = 0;
-                    OpenBasic(f, "buttonDataBackup");
+                    Open(f, "buttonBasic", "buttonDataBackup");
                     if (!f.SystemConfig1.IsDataBackup)
                     {
                         Click(f.ChildFormMenu.CenterBasicDataBackup, "buttonDataBackupEnable");
                     }
-                    Touch(f.ChildFormMenu, Find(f.ChildFormMenu, "buttonMain"));
+                    Click(f.ChildFormMenu, "buttonMain");
                     Result(f, "5", "so", "01234");
-                    OpenBasic(f, "buttonDataBackup");
+                    Open(f, "buttonBasic", "buttonDataBackup");
                 });
                 string file = run.Get(f => string.Format("{0:yyyyMMdd}_{1}_{2}_Data.csv", DateTime.Now, f.SystemConfig1.EquipmentID, f.CurrentProductItem.Name));
                 Assert.Contains(file, run.Get(f => ((ListBox)Find(f.ChildFormMenu.CenterBasicDataBackup, "listBoxDataList")).Items.Cast<string>().ToArray()));
@@ -229,11 +227,11 @@ namespace ITC81DB.Tests
                         Result(f, "7", "so", "01234");
                         // another product is chosen, so the counts of this one are stored
                         f.ChildFormMainDisplay.ChangeProductNumber(product == 1 ? 2 : 1);
-                        OpenBasic(f, "buttonDataStatistics");
+                        Open(f, "buttonBasic", "buttonDataStatistics");
                     });
                     printer.Accept();
                     int total = run.Get(f => f.CollectionWeightData[product - 1].TotalCount);
-                    Keypad(f => Click(f.ChildFormMenu.CenterBasicDataStatistics, "buttonItemNo"), product.ToString());
+                    run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterBasicDataStatistics, "buttonItemNo"), product.ToString()));
 
                     Assert.Equal((over + 1).ToString(), StatisticsLabel("labelOverCount"));
                     Assert.Equal(total.ToString(), StatisticsLabel("labelTotalCount"));
@@ -267,7 +265,7 @@ namespace ITC81DB.Tests
             {
                 run.Do(f =>
                 {
-                    OpenBasic(f, "buttonDataStatistics");
+                    Open(f, "buttonBasic", "buttonDataStatistics");
                     Click(f.ChildFormMenu.CenterBasicDataStatistics, "buttonBackup");
                 });
 
@@ -286,64 +284,9 @@ namespace ITC81DB.Tests
             }
         }
 
-        [Fact]
-        public void BasicHelpOpensTheChosenPanel()
-        {
-            run.Do(f =>
-            {
-                OpenBasic(f, "buttonHelp");
-                Click(f.ChildFormMenu.CenterBasicHelp, "buttonDataStatistics");
-            });
-
-            Assert.Equal(DataStore.DisplayStore.BasicDataStatistics, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
-            Assert.Equal(0, run.Get(f => f.ChildFormMenu.Controls.GetChildIndex(f.ChildFormMenu.CenterBasicDataStatistics)));
-        }
-
-        // The operator's way in: Menu on the main display, Basic on the menu, then the panel's button
-        // on the bottom bar, each touched where it shows on the screen.
-        static void OpenBasic(FormMain f, string button)
-        {
-            Touch(f.ChildFormMainDisplay, Find(f.ChildFormMainDisplay, "buttonMenu"));
-            Touch(f.ChildFormMenu, Find(f.ChildFormMenu, "buttonBasic"));
-            Touch(f.ChildFormMenu, Find(f.ChildFormMenu.bottomBasic, button));
-        }
-
-        // A touch at the middle of target: the control on top at that point gets the click.
-        static void Touch(Form form, Control target)
-        {
-            Point point = target.PointToScreen(new Point(target.Width / 2, target.Height / 2));
-            Control hit = form;
-            for (Control child = form; child != null; child = hit.GetChildAtPoint(hit.PointToClient(point)))
-            {
-                hit = child;
-            }
-            Click(hit);
-        }
-
         string StatisticsLabel(string label)
         {
             return run.Get(f => Find(f.ChildFormMenu.CenterBasicDataStatistics, label).Text);
-        }
-
-        // Text typed on the on-screen keyboard into a text box, then its Enter key.
-        static void Type(Control box, string text)
-        {
-            box.Text = text;
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(box, new object[] { new KeyPressEventArgs('\r') });
-        }
-
-        // A touch that opens the numeric keypad, the digits typed on it and Enter.
-        void Keypad(Action<FormMain> open, string digits)
-        {
-            run.Answer<DialogFormNumKeyPad>(open, pad =>
-            {
-                foreach (char digit in digits)
-                {
-                    Click(pad, "buttonNumber" + digit);
-                }
-                Click(pad, "buttonEnter");
-            });
         }
     }
 }

@@ -25,13 +25,6 @@ namespace ITC81DB.Tests
             run.Do(f => f.smartForm.Show((int)DataStore.FormStore.FormMenu));
         }
 
-        // A top button of the menu, then a button of the bottom bar it shows.
-        static void Open(FormMain f, string section, Control bottomBar, string button)
-        {
-            Click(f.ChildFormMenu.Controls.Find(section, false)[0]);
-            Click(bottomBar, button);
-        }
-
         static string Write(string address, string data)
         {
             return CommunicationCommand.Write + CommunicationID.MainBoard + address + data;
@@ -52,7 +45,7 @@ namespace ITC81DB.Tests
             {
                 run.Do(f =>
                 {
-                    Open(f, "buttonConfiguration", f.ChildFormMenu.bottomConfiguration, "buttonCountingOutput");
+                    Open(f, "buttonConfiguration", "buttonCountingOutput");
                     ((ComboBox)f.ChildFormMenu.CenterConfiCountingOutput.Controls.Find("comboBox1Mode", true)[0]).SelectedIndex = 3; // Over
                     Click(f.ChildFormMenu.CenterConfiCountingOutput, "checkBox1BuzzerOn");
                 });
@@ -77,7 +70,7 @@ namespace ITC81DB.Tests
         }
 
         [Fact]
-        public void OptionBoardOnePulseWidthIsSavedAndSent()
+        public void OptionBoardSettingsAreSavedAndSent()
         {
             string board = run.Get(f => f.CurrentSystemParameter1.OptionBoard);
             try
@@ -86,51 +79,25 @@ namespace ITC81DB.Tests
                 run.Do(f =>
                 {
                     f.CurrentSystemParameter1.OptionBoard = "0001";
-                    Open(f, "buttonConfiguration", f.ChildFormMenu.bottomConfiguration, "buttonOptionBoard");
+                    Open(f, "buttonConfiguration", "buttonOptionBoard");
                     Click(f.ChildFormMenu.CenterConfiOptionBoard.ControlOPT1, "radioButtonPulseWidth6");
                 });
-
                 Assert.True(run.Get(f => f.ChildFormMenu.CenterConfiOptionBoard.ControlOPT1.Visible));
                 Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Write(CommunicationAddress.OPT1PulseWidth, "0002"))), "the pulse width did not reach the main board");
-                using (FormMain saved = new FormMain())
-                {
-                    SystemParameter2 item = saved.CurrentSystemParameter2;
-                    saved.LoadSystemParameter2File(ref item);
-                    Assert.Equal("2", item.OPT1PulseWidth);
-                }
-            }
-            finally
-            {
-                run.Do(f =>
-                {
-                    f.CurrentSystemParameter1.OptionBoard = board;
-                    f.CurrentSystemParameter2.OPT1PulseWidth = "0";
-                    f.CurrentSystemParameter2.OPT2Port = "0000";
-                    f.SaveSystemParameter2File(f.CurrentSystemParameter2);
-                });
-            }
-        }
 
-        [Fact]
-        public void OptionBoardTwoPortIsSavedAndSent()
-        {
-            string board = run.Get(f => f.CurrentSystemParameter1.OptionBoard);
-            try
-            {
-                int mark = run.Board.Length;
+                // Option board 2 shows its own page.
                 run.Do(f =>
                 {
                     f.CurrentSystemParameter1.OptionBoard = "0002";
-                    Open(f, "buttonConfiguration", f.ChildFormMenu.bottomConfiguration, "buttonOptionBoard");
-                    Control port56 = f.ChildFormMenu.CenterConfiOptionBoard.Controls.OfType<ControlConfiOptionBoard2>().Single().Controls.Find("radioButtonPort56", true)[0];
-                    Click(port56);
+                    Open(f, "buttonConfiguration", "buttonOptionBoard");
+                    Click(f.ChildFormMenu.CenterConfiOptionBoard.Controls.OfType<ControlConfiOptionBoard2>().Single(), "radioButtonPort56");
                 });
-
                 Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Write(CommunicationAddress.OPT2Port, "0001"))), "the port did not reach the main board");
                 using (FormMain saved = new FormMain())
                 {
                     SystemParameter2 item = saved.CurrentSystemParameter2;
                     saved.LoadSystemParameter2File(ref item);
+                    Assert.Equal("2", item.OPT1PulseWidth);
                     Assert.Equal("0001", item.OPT2Port);
                 }
             }
@@ -153,9 +120,8 @@ namespace ITC81DB.Tests
             try
             {
                 int mark = run.Board.Length;
-                run.Do(f => Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonFunction"));
-                run.Answer<DialogFormNumKeyPad>(f => Click(f.ChildFormMenu.CenterEquipFunctionSetting, "labelBuzzerOnTime"),
-                    keypad => Keys(keypad, "250", "buttonEnter"));
+                run.Do(f => Open(f, "buttonEquipment", "buttonFunction"));
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterEquipFunctionSetting, "labelBuzzerOnTime"), "250"));
 
                 Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Write(CommunicationAddress.BuzzerOnTime, "0250"))), "the buzzer time did not reach the main board");
                 using (FormMain saved = new FormMain())
@@ -184,9 +150,16 @@ namespace ITC81DB.Tests
                 int mark = run.Board.Length;
                 // The engineer button appears through the hidden menu of Equipment > Help, after the
                 // hidden-menu code the password pad itself holds (login is off here).
-                run.Do(f => Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonHelp"));
+                run.Do(f => Open(f, "buttonEquipment", "buttonHelp"));
                 run.Answer<DialogFormPasswordKeyPad>(f => Click(f.ChildFormMenu.Controls.Find("buttonHiddenMenu", false)[0]),
-                    pad => Keys(pad, pad.PasswordHiddenMenu, "buttonEnter"));
+                    pad =>
+                    {
+                        foreach (char digit in pad.PasswordHiddenMenu)
+                        {
+                            Click(pad, "buttonNumber" + digit);
+                        }
+                        Click(pad, "buttonEnter");
+                    });
                 Assert.True(run.Get(f => f.ChildFormMenu.bottomEquipment.Controls.Find("buttonEngineerSetting", true)[0].Visible));
                 run.Do(f =>
                 {
@@ -224,11 +197,10 @@ namespace ITC81DB.Tests
                 {
                     f.CollectionProductItem[0].Name = "BEFORE-INIT";
                     f.SaveProductFile(f.CollectionProductItem[0], 0);
-                    Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonInitialize");
+                    Open(f, "buttonEquipment", "buttonInitialize");
                 });
                 int mark = run.Board.Length;
-                run.Answer<DialogFormYesNo>(f => Click(f.ChildFormMenu.CenterEquipInitialize, "buttonLcd"),
-                    yesNo => Keys(yesNo, "", "buttonYes"));
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterEquipInitialize, "buttonLcd")));
 
                 Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(Write(CommunicationAddress.ParameterCount, "0001" + new string('0', 60)))), "the counts were not cleared on the main board");
                 Assert.False(run.Get(f => f.ChildFormMenu.Enabled));
@@ -256,10 +228,9 @@ namespace ITC81DB.Tests
             string[] before = Directory.Exists(removed) ? Directory.GetFiles(removed) : new string[0];
             try
             {
-                run.Do(f => Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonInitialize"));
+                run.Do(f => Open(f, "buttonEquipment", "buttonInitialize"));
                 int mark = run.Board.Length;
-                run.Answer<DialogFormYesNo>(f => Click(f.ChildFormMenu.CenterEquipInitialize, "buttonMainBoardLcd"),
-                    yesNo => Keys(yesNo, "", "buttonYes"));
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterEquipInitialize, "buttonMainBoardLcd")));
 
                 Assert.True(run.WaitUntil(() => run.Board.Substring(mark).Contains(CommunicationCommand.Initialization + CommunicationID.MainBoard)), "the initialization was not sent to the main board");
                 Assert.True(run.Get(f => f.ChildFormMenu.Enabled), "the page finished before the board answered");
@@ -286,12 +257,9 @@ namespace ITC81DB.Tests
             Assert.False(Directory.Exists(Path.Combine(memory, "UpdateFiles")), "a real update folder is present");
             try
             {
-                run.Do(f => Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonUpdate"));
-                IAsyncResult done = run.Begin(f => Click(f.ChildFormMenu.CenterEquipUpdate, "buttonUpdate"));
-                run.Reply<DialogFormYesNo>(yesNo => Keys(yesNo, "", "buttonYes"));
-                // the missing-folder message
-                run.Reply<DialogFormMessage>(message => Keys(message, "", "buttonOK"));
-                run.End(done);
+                run.Do(f => Open(f, "buttonEquipment", "buttonUpdate"));
+                // the question is answered yes, the missing-folder message OK
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterEquipUpdate, "buttonUpdate")));
 
                 Assert.True(run.Get(f => f.ChildFormMenu.CenterEquipUpdate.Controls.Find("buttonUpdate", true)[0].Enabled));
                 Assert.True(run.Get(f => f.ChildFormMenu.Enabled));
@@ -315,15 +283,14 @@ namespace ITC81DB.Tests
             {
                 run.Do(f =>
                 {
-                    Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonSystemLog");
+                    Open(f, "buttonEquipment", "buttonSystemLog");
                     ListBox list = (ListBox)f.ChildFormMenu.CenterEquipSystemLog.Controls.Find("listBoxList", true)[0];
                     list.SelectedIndex = list.Items.IndexOf(Path.GetFileName(log));
                     Click(f.ChildFormMenu.CenterEquipSystemLog, "buttonFileView");
                 });
                 Assert.Equal("second alarm", run.Get(f => ((ListBox)f.ChildFormMenu.CenterEquipSystemLog.Controls.Find("listBoxContents", true)[0]).Items.Cast<object>().Last().ToString()));
 
-                run.Answer<DialogFormYesNo>(f => Click(f.ChildFormMenu.CenterEquipSystemLog, "buttonClear"),
-                    yesNo => Keys(yesNo, "", "buttonYes"));
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterEquipSystemLog, "buttonClear")));
 
                 Assert.False(File.Exists(log));
                 Assert.DoesNotContain(Path.GetFileName(log), run.Get(f => ((ListBox)f.ChildFormMenu.CenterEquipSystemLog.Controls.Find("listBoxList", true)[0]).Items.Cast<object>().Select(i => i.ToString()).ToArray()));
@@ -342,7 +309,10 @@ namespace ITC81DB.Tests
             {
                 run.Do(f =>
                 {
-                    Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonUser");
+                    // the user page shows while login is on, as the saved settings set it at start
+                    f.SystemConfig1.IsLogin = true;
+                    f.ChildFormMenu.bottomEquipment.DefaultSetting();
+                    Open(f, "buttonEquipment", "buttonUser");
                     Click(f.ChildFormMenu.CenterEquipUser, "buttonGroupEditor");
                     Click(f.ChildFormMenu.CenterEquipUserGroupEditor, "checkBoxL1EquipmentSystemLog");
                     Click(f.ChildFormMenu.CenterEquipUserGroupEditor, "buttonSave");
@@ -360,36 +330,11 @@ namespace ITC81DB.Tests
                 {
                     f.CurrentUserGroup.Level1.IsEquipSystemLog = before;
                     f.SaveUserGroupFile(f.CurrentUserGroup);
+                    f.SystemConfig1.IsLogin = false;
+                    f.ChildFormMenu.bottomEquipment.DefaultSetting();
                     Click(f.ChildFormMenu.CenterEquipUserGroupEditor, "buttonBack");
                 });
             }
-        }
-
-        [Fact]
-        public void EquipmentHelpOpensTheChosenPage()
-        {
-            run.Do(f =>
-            {
-                Open(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonHelp");
-                Click(f.ChildFormMenu.CenterEquipHelp, "buttonSystemLog");
-            });
-
-            Assert.Equal(DataStore.DisplayStore.EquipSystemLog, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
-        }
-
-        [Fact]
-        public void InformationHelpOpensTheServicePage()
-        {
-            run.Do(f =>
-            {
-                Open(f, "buttonInformation", f.ChildFormMenu.bottomInformation, "buttonHelp");
-                Click(f.ChildFormMenu.CenterInforHelp, "buttonAS");
-            });
-
-            Assert.Equal(DataStore.DisplayStore.InforAS, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
-            // the service contact written at start-up, in the program's language
-            string company = run.Get(f => f.SystemConfig1.Language) == DataStore.LanguageID.Korean ? "(주)샘플계측" : "SAMPLE SCALE CO,.LTD";
-            Assert.Equal(company, run.Get(f => f.ChildFormMenu.CenterInforAS.Controls.Find("labelCompany", true)[0].Text));
         }
 
         [Fact]
@@ -398,7 +343,7 @@ namespace ITC81DB.Tests
             int mark = run.Board.Length;
             run.Do(f =>
             {
-                Open(f, "buttonInformation", f.ChildFormMenu.bottomInformation, "buttonInformation");
+                Open(f, "buttonInformation", "buttonInformation");
                 f.ChildFormMenu.CenterInforSystem2.DisplayRefresh(f.CurrentSystemStatus);
                 f.ChildFormMenu.CenterInforSystem2.BringToFront();
                 Click(f.ChildFormMenu.CenterInforSystem2, "buttonLoad");
@@ -434,16 +379,6 @@ namespace ITC81DB.Tests
             string under = run.Get(f => Helper.StringToDecimalPlaces("0001234", f.SystemConfig1.DecimalPlaces));
             Assert.Equal(under, run.Get(f => f.ChildFormMenu.CenterInforSystem3.Controls.Find("label996Under", true)[0].Text));
             Assert.Equal("ON", run.Get(f => f.ChildFormMenu.CenterInforSystem3.Controls.Find("label996Using", true)[0].Text));
-        }
-
-        // Presses the named keys of a dialog: each character of digits on its number key, then last.
-        static void Keys(Form dialog, string digits, string last)
-        {
-            foreach (char digit in digits)
-            {
-                Click(dialog.Controls.Find("buttonNumber" + digit, true)[0]);
-            }
-            Click(dialog.Controls.Find(last, true)[0]);
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using ITC81DB.DialogForms;
 using ITC81DB.Forms;
@@ -16,63 +14,17 @@ namespace ITC81DB.Tests
     // are typed on while they are shown; the main board is a loopback listener (SMARTX_COM2).
     public class MainDisplayTests
     {
-        static Control Find(Control parent, string name)
-        {
-            return (Control)parent.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(parent);
-        }
-
-        // Presses button on the display; every keypad it opens gets the next of codes typed and
-        // Enter pressed. A keypad still open when the codes are used up is cancelled, a message is
-        // confirmed.
-        static void PressAndType(FormMainDisplay display, string button, params string[] codes)
-        {
-            int step = 0;
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f is DialogFormMessage);
-                if (message != null)
-                {
-                    Click(Find(message, "buttonOK"));
-                    return;
-                }
-                Form pad = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f is DialogFormPasswordKeyPad || f is DialogFormNumKeyPad));
-                if (pad == null)
-                {
-                    return;
-                }
-                if (step < codes.Length)
-                {
-                    foreach (char digit in codes[step])
-                    {
-                        Click(Find(pad, "buttonNumber" + digit));
-                    }
-                    step++;
-                    Click(Find(pad, "buttonEnter"));
-                }
-                else
-                {
-                    Click(Find(pad, "buttonCancel"));
-                }
-            };
-            timer.Start();
-            try
-            {
-                Click(Find(display, button));
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-        }
-
         [Fact]
         public void LevelPasswordLogsInWithTheRightsOfItsLevelAndLogoutTakesThemAway()
         {
-            NetworkStream board;
-            FormMain main = Boot(out board);
+            using (ProgramRun run = new ProgramRun())
+            {
+                run.Do(main => LogInAndOut(main));
+            }
+        }
+
+        static void LogInAndOut(FormMain main)
+        {
             FormMainDisplay display = main.ChildFormMainDisplay;
             UserPasswordType passwords = main.CurrentSystemStatus.CurrentUserPasswordType;
             string wrong = Enumerable.Range(0, 10000).Select(i => i.ToString("D4"))
@@ -90,7 +42,7 @@ namespace ITC81DB.Tests
             Assert.False(Find(display, "buttonProductNo").Enabled);
 
             // A wrong code keeps the keypad open and nobody logged in; the level 2 code logs in.
-            PressAndType(display, "buttonLogin", wrong, passwords.Level2Password);
+            PressAndType(Find(display, "buttonLogin"), wrong, passwords.Level2Password);
 
             Assert.Equal(DataStore.UserGroup.Level2Engineer, main.CurrentSystemStatus.CurrentUser.Group);
             Assert.True(Find(display, "buttonProductNo").Enabled);
@@ -100,14 +52,14 @@ namespace ITC81DB.Tests
             Assert.True(Find(main.ChildFormMenu.bottomBasic, "buttonTime").Enabled);
             Assert.False(Find(main.ChildFormMenu.bottomBasic, "buttonProduct").Enabled);
 
-            PressAndType(display, "buttonLogin");
+            PressAndType(Find(display, "buttonLogin"));
 
             Assert.Equal(DataStore.UserGroup.LogOut, main.CurrentSystemStatus.CurrentUser.Group);
             Assert.False(Find(display, "buttonProductNo").Enabled);
             Assert.False(Find(display, "buttonSubMenu").Enabled);
 
             // Only a wrong code: the keypad is cancelled and nobody is logged in.
-            PressAndType(display, "buttonLogin", wrong);
+            PressAndType(Find(display, "buttonLogin"), wrong);
 
             Assert.Equal(DataStore.UserGroup.LogOut, main.CurrentSystemStatus.CurrentUser.Group);
         }
@@ -115,8 +67,18 @@ namespace ITC81DB.Tests
         [Fact]
         public void ProductChosenOnTheMainDisplayBecomesCurrentAndGoesToTheBoard()
         {
-            NetworkStream board;
-            FormMain main = Boot(out board);
+            using (ProgramRun run = new ProgramRun())
+            {
+                run.Do(main => ChooseProductFive(main));
+                // The product's parameters go to the board with the product number last.
+                string write = run.SentFrame("Pw00009025");
+                Assert.Equal(Helper.StringZeroFillDigits7("1234"), write.Substring(10 + 7, 7));
+                Assert.EndsWith("0005", write);
+            }
+        }
+
+        static void ChooseProductFive(FormMain main)
+        {
             FormMainDisplay display = main.ChildFormMainDisplay;
             main.SystemConfig1.IsLogin = false;
             main.CurrentUserGroup.NotLogin.IsMainDisplayProductNo = true;
@@ -126,21 +88,16 @@ namespace ITC81DB.Tests
             main.CollectionProductItem[4].PassRange = "1234";
 
             // A number outside the products changes nothing.
-            PressAndType(display, "buttonProductNo", (main.ProductCount + 1).ToString());
+            PressAndType(Find(display, "buttonProductNo"), (main.ProductCount + 1).ToString());
             Assert.NotEqual(main.ProductCount + 1, main.SystemConfig1.ProductNumber);
 
-            PressAndType(display, "buttonProductNo", "5");
+            PressAndType(Find(display, "buttonProductNo"), "5");
 
             Assert.Equal(5, main.SystemConfig1.ProductNumber);
             Assert.Same(main.CollectionProductItem[4], main.CurrentProductItem);
             Assert.Same(main.CollectionJudgmentItem[4], main.CurrentJudgmentSetItem);
             Assert.Same(main.CollectionWeightData[4], main.CurrentWeightData);
             Assert.Equal("Product five", Find(display, "labelProductName").Text);
-            // The product's parameters go to the board with the product number last.
-            string write = NextFrame(board, "Pw00009025");
-            Assert.Equal(Helper.StringZeroFillDigits7("1234"), write.Substring(10 + 7, 7));
-            Assert.EndsWith("0005", write);
-
             // The number is saved: a second program reads product 5 back.
             using (FormMain saved = new FormMain())
             {

@@ -34,9 +34,15 @@ namespace ITC81DB.Tests
             DateTime wanted = new DateTime(2031, 5, 6, 7, 8, 9);
             run.Do(f =>
             {
-                f.ChildFormMenu.DisplayBottomBasic(MenuBottomBasic.Time);
-                f.ChildFormMenu.CenterBasicTime.SetEnteredTime(wanted);
-                Click(f.ChildFormMenu.CenterBasicTime, "buttonSave");
+                Open(f, "buttonBasic", "buttonTime");
+                Control panel = f.ChildFormMenu.CenterBasicTime;
+                PressAndType(Find(panel, "labelYear"), "2031");
+                PressAndType(Find(panel, "labelMonth"), "5");
+                PressAndType(Find(panel, "labelDay"), "6");
+                PressAndType(Find(panel, "labelHour"), "7");
+                PressAndType(Find(panel, "labelMinute"), "8");
+                PressAndType(Find(panel, "labelSecond"), "9");
+                Click(panel, "buttonSave");
             });
 
             Assert.InRange(SystemClock.Now, wanted, wanted.AddMinutes(1));
@@ -118,16 +124,29 @@ namespace ITC81DB.Tests
         }
 
         [Fact]
-        public void ConfigurationHelpOpensTheChosenPage()
+        public void EachSectionsHelpOpensTheChosenPage()
         {
-            run.Do(f =>
+            // section, help page, its button, the page it opens
+            object[][] helps =
             {
-                f.ChildFormMenu.DisplayBottomConfiguration(MenuBottomConfiguration.Help);
-                Click(f.ChildFormMenu.CenterConfiHelp, "buttonSerialCOM4");
-            });
-
-            Assert.Equal(DisplayStore.ConfiSerial, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
-            Assert.Equal(MenuBottomConfiguration.SerialCOM4, run.Get(f => f.ChildFormMenu.CurrentConfigurationMenu()));
+                new object[] { "buttonBasic", "CenterBasicHelp", "buttonDataStatistics", DisplayStore.BasicDataStatistics },
+                new object[] { "buttonConfiguration", "CenterConfiHelp", "buttonSerialCOM4", DisplayStore.ConfiSerial },
+                new object[] { "buttonSystem", "CenterSystemHelp", "buttonAutoZero", DisplayStore.SystemAutoZero },
+                new object[] { "buttonEquipment", "CenterEquipHelp", "buttonSystemLog", DisplayStore.EquipSystemLog },
+                new object[] { "buttonInformation", "CenterInforHelp", "buttonAS", DisplayStore.InforAS },
+            };
+            foreach (object[] help in helps)
+            {
+                run.Do(f =>
+                {
+                    Open(f, (string)help[0], "buttonHelp");
+                    Click((Control)typeof(FormMenu).GetField((string)help[1]).GetValue(f.ChildFormMenu), (string)help[2]);
+                });
+                Assert.Equal((DisplayStore)help[3], run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
+            }
+            // the service contact written at start-up, in the program's language
+            string company = run.Get(f => f.SystemConfig1.Language) == LanguageID.Korean ? "(주)샘플계측" : "SAMPLE SCALE CO,.LTD";
+            Assert.Equal(company, run.Get(f => Find(f.ChildFormMenu.CenterInforAS, "labelCompany").Text));
         }
 
         [Fact]

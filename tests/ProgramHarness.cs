@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using ITC81DB.DialogForms;
 using ITC81DB.Forms;
 using Xunit;
 
@@ -113,48 +114,71 @@ namespace ITC81DB.Tests
             return Helper.DoubleToString(Helper.StringToWeight(weight, f.SystemConfig1.DecimalPlaces), f.SystemConfig1.DecimalPlaces);
         }
 
-        // Boots the program on the calling thread as OnLoad does, with its COM2 port pointed at a
-        // listener of the test.
-        public static FormMain Boot(out NetworkStream board)
+        // The operator's way to a menu page: Menu on the main display, the section's button on the
+        // menu, then the page's button on the bottom bar that section shows.
+        public static void Open(FormMain f, string section, string button)
         {
-            CleanProgramFolder();
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Environment.SetEnvironmentVariable("SMARTX_COM2", "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
-            FormMain form = new FormMain();
-            typeof(Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
-            Assert.True(listener.Server.Poll(5000000, SelectMode.SelectRead), "the program did not connect its COM2 port");
-            TcpClient client = listener.AcceptTcpClient();
-            listener.Stop();
-            client.ReceiveTimeout = 5000;
-            board = client.GetStream();
-            return form;
+            Click(f.ChildFormMainDisplay, "buttonMenu");
+            Click(f.ChildFormMenu, section);
+            Click(f.ChildFormMenu.Controls.Find(button, true).First(c => c.Visible));
         }
 
-        // Next frame the program sent that starts with prefix, without its checksum; other frames
-        // are skipped. Every frame's checksum is checked.
-        public static string NextFrame(NetworkStream board, string prefix)
+        // Clicks control; each dialog it opens is answered from the tick after it shows: a keypad gets
+        // the next of codes typed and Enter (a keypad left once the codes are used up is cancelled),
+        // a message OK, a question Yes.
+        public static void PressAndType(Control control, params string[] codes)
         {
-            while (true)
+            int step = 0;
+            HashSet<Form> seen = new HashSet<Form>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
             {
-                StringBuilder frame = new StringBuilder();
-                int b;
-                while ((b = board.ReadByte()) != 0x02)
+                Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible
+                    && (d is DialogFormMessage || d is DialogFormYesNo || d is DialogFormNumKeyPad || d is DialogFormPasswordKeyPad));
+                if (shown == null || seen.Add(shown))
                 {
-                    Assert.True(b >= 0, "COM2 closed while waiting for " + prefix);
+                    return;
                 }
-                while ((b = board.ReadByte()) != 0x03)
+                if (shown is DialogFormMessage)
                 {
-                    Assert.True(b >= 0, "COM2 closed while waiting for " + prefix);
-                    frame.Append((char)b);
+                    Click(shown, "buttonOK");
                 }
-                string text = frame.ToString();
-                Assert.Equal(Checksum(text.Substring(0, text.Length - 2)), text.Substring(text.Length - 2));
-                if (text.StartsWith(prefix))
+                else if (shown is DialogFormYesNo)
                 {
-                    return text.Substring(0, text.Length - 2);
+                    Click(shown, "buttonYes");
                 }
+                else if (step < codes.Length)
+                {
+                    foreach (char digit in codes[step++])
+                    {
+                        Click(shown, "buttonNumber" + digit);
+                    }
+                    Click(shown, "buttonEnter");
+                }
+                else
+                {
+                    Click(shown, "buttonCancel");
+                }
+            };
+            timer.Start();
+            try
+            {
+                Click(control);
             }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        // Text typed on the on-screen keyboard into a text box, then its Enter key.
+        public static void Type(Control box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(box, new object[] { new KeyPressEventArgs('\r') });
         }
 
         // Everything that arrives until 300 ms pass without a byte (5 s at most).
@@ -396,6 +420,16 @@ namespace ITC81DB.Tests
         public bool WaitSent(string body)
         {
             return WaitUntil(() => Board.Contains("\u0002" + body));
+        }
+
+        // The last frame the program sent whose body starts with body: the body without its checksum.
+        public string SentFrame(string body)
+        {
+            string all = null;
+            int start = -1;
+            Assert.True(WaitUntil(() => (start = (all = Board).LastIndexOf("\u0002" + body)) >= 0 && all.IndexOf('\u0003', start) > 0),
+                body + " was not sent");
+            return all.Substring(start + 1, all.IndexOf('\u0003', start) - start - 3);
         }
 
         // Waits until the program has sent nothing to the board for half a second (10 s at most), so

@@ -38,79 +38,13 @@ namespace ITC81DB.Tests
             run.Do(f => f.CurrentSystemParameter1.EquipmentType = equipmentType);
         }
 
-        // Opens a System page the way its bottom-menu button does.
-        static void Open(FormMain f, string button)
-        {
-            Click(Find(f.ChildFormMenu.bottomSystem, button));
-        }
-
-        // Clicks control; every keypad it opens gets the next of codes typed and Enter pressed, a
-        // keypad left over is cancelled, a message or question is answered with its first button.
-        // A dialog is answered from the tick after it shows, and again while it stays open.
-        static void PressAndType(Control control, params string[] codes)
-        {
-            int step = 0;
-            System.Collections.Generic.Dictionary<Form, bool> typed = new System.Collections.Generic.Dictionary<Form, bool>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
-            {
-                Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && (d is DialogFormMessage || d is DialogFormYesNo || d is DialogFormNumKeyPad));
-                if (shown == null)
-                {
-                    return;
-                }
-                if (!typed.ContainsKey(shown))
-                {
-                    typed[shown] = false;
-                    return;
-                }
-                if (shown is DialogFormMessage)
-                {
-                    Click(Find(shown, "buttonOK"));
-                }
-                else if (shown is DialogFormYesNo)
-                {
-                    Click(Find(shown, "buttonYes"));
-                }
-                else if (!typed[shown] && step < codes.Length)
-                {
-                    foreach (char digit in codes[step])
-                    {
-                        Click(Find(shown, "buttonNumber" + digit));
-                    }
-                    step++;
-                    typed[shown] = true;
-                    Click(Find(shown, "buttonEnter"));
-                }
-                else if (typed[shown])
-                {
-                    Click(Find(shown, "buttonEnter"));
-                }
-                else
-                {
-                    Click(Find(shown, "buttonCancel"));
-                }
-            };
-            timer.Start();
-            try
-            {
-                Click(control);
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-        }
-
         [Fact]
         public void CalibrationStepsSendTheirCommandsAndShowTheBoardsAnswer()
         {
             run.Do(f =>
             {
                 Find(f.ChildFormMenu.CenterSystemCalibration, "labelWeight").ForeColor = System.Drawing.Color.White;
-                Open(f, "buttonCalibration");
+                Open(f, "buttonSystem", "buttonCalibration");
             });
             Assert.Equal(DisplayStore.SystemCalibration, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
 
@@ -127,35 +61,23 @@ namespace ITC81DB.Tests
         }
 
         [Fact]
-        public void CalibrationMaxWeightIsWrittenToTheBoardAndReadBack()
+        public void CalibrationMaxWeightAndDigitAreWrittenToTheBoardAndReadBack()
         {
-            run.Do(f => Open(f, "buttonCalibration"));
+            run.Do(f => Open(f, "buttonSystem", "buttonCalibration"));
             run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterSystemCalibration, "labelMaxWeight"), "12345"));
             Assert.True(run.WaitSent("Pw000Z30010012345"), "the max weight was not written");
+            run.Do(f => Click(Find(f.ChildFormMenu.CenterSystemCalibration, "radioButtonDigit5")));
+            Assert.True(run.WaitSent("Pw000Z3003" + "0005"), "the digit was not written");
 
             // Opening the page again reads the calibration block back from the board.
             run.Do(f =>
             {
                 f.CurrentCalibrationItem.MaxWeight = "";
-                Open(f, "buttonHelp");
-                Open(f, "buttonCalibration");
+                ((SmartX.SmartRadioButton)Find(f.ChildFormMenu.CenterSystemCalibration, "radioButtonDigit1")).Checked = true;
+                Open(f, "buttonSystem", "buttonHelp");
+                Open(f, "buttonSystem", "buttonCalibration");
             });
             Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentCalibrationItem.MaxWeight) == "0012345"));
-        }
-
-        [Fact]
-        public void CalibrationDigitIsWrittenToTheBoardAndShownAgain()
-        {
-            run.Do(f => Open(f, "buttonCalibration"));
-            run.Do(f => Click(Find(f.ChildFormMenu.CenterSystemCalibration, "radioButtonDigit5")));
-            Assert.True(run.WaitSent("Pw000Z3003" + "0005"), "the digit was not written");
-
-            run.Do(f =>
-            {
-                ((SmartX.SmartRadioButton)Find(f.ChildFormMenu.CenterSystemCalibration, "radioButtonDigit1")).Checked = true;
-                Open(f, "buttonHelp");
-                Open(f, "buttonCalibration");
-            });
             Assert.True(run.WaitUntil(() => run.Get(f => ((SmartX.SmartRadioButton)Find(f.ChildFormMenu.CenterSystemCalibration, "radioButtonDigit5")).Checked)),
                 "the board's digit was not shown");
         }
@@ -163,7 +85,7 @@ namespace ITC81DB.Tests
         [Fact]
         public void AutoZeroTimeIsSavedWrittenAndShownFromTheBoard()
         {
-            run.Do(f => Open(f, "buttonAutoZero"));
+            run.Do(f => Open(f, "buttonSystem", "buttonAutoZero"));
             Assert.Equal(DisplayStore.SystemAutoZero, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
             // User setting: the whole block goes to the board, whose read-back enables the inputs.
             run.Do(f => Click(Find(f.ChildFormMenu.CenterSystemAutoZero, "radioButtonMode1UserSetting")));
@@ -174,8 +96,8 @@ namespace ITC81DB.Tests
             run.Do(f =>
             {
                 Find(f.ChildFormMenu.CenterSystemAutoZero, "labelMode1Time").Text = "";
-                Open(f, "buttonHelp");
-                Open(f, "buttonAutoZero");
+                Open(f, "buttonSystem", "buttonHelp");
+                Open(f, "buttonSystem", "buttonAutoZero");
             });
             Assert.True(run.WaitUntil(() => run.Get(f => Find(f.ChildFormMenu.CenterSystemAutoZero, "labelMode1Time").Text) == "0037"));
             using (FormMain saved = new FormMain())
@@ -203,7 +125,7 @@ namespace ITC81DB.Tests
             run.Do(f =>
             {
                 f.CurrentSystemParameter1.EquipmentType = "1";
-                Open(f, "buttonJudgmentSetting");
+                Open(f, "buttonSystem", "buttonJudgmentSetting");
             });
             Assert.Equal(DisplayStore.SystemJudgmentManual, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
 
@@ -221,7 +143,7 @@ namespace ITC81DB.Tests
                 f.CurrentSystemParameter1.EquipmentType = "4";
                 f.CurrentCalibrationItem.Constant = "";
                 Find(f.ChildFormMenu.CenterSystemJudgmentUpdown, "labelConstant").Text = "";
-                Open(f, "buttonJudgmentSetting");
+                Open(f, "buttonSystem", "buttonJudgmentSetting");
             });
             Assert.Equal(DisplayStore.SystemJudgmentUpdown, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
             // The calibration constant the page asks for is shown from the board's answer.
@@ -240,7 +162,7 @@ namespace ITC81DB.Tests
             run.Do(f =>
             {
                 f.CurrentSystemParameter1.EquipmentType = "0";
-                Open(f, "buttonJudgmentSetting");
+                Open(f, "buttonSystem", "buttonJudgmentSetting");
                 Click(Find(f.ChildFormMenu.CenterSystemJudgmentSelect, "buttonAutoMode"));
             });
             Assert.Equal(DisplayStore.SystemJudgmentAuto, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
@@ -254,7 +176,7 @@ namespace ITC81DB.Tests
         [Fact]
         public void SorterTimesAreSavedAndWrittenOnSave()
         {
-            run.Do(f => Open(f, "buttonSorter"));
+            run.Do(f => Open(f, "buttonSystem", "buttonSorter"));
             Assert.Equal(DisplayStore.SystemSorterSetting, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
 
             run.Do(f =>
@@ -278,7 +200,7 @@ namespace ITC81DB.Tests
         [Fact]
         public void ExternalOutputModeIsSavedAndWritten()
         {
-            run.Do(f => Open(f, "buttonExternalOutput"));
+            run.Do(f => Open(f, "buttonSystem", "buttonExternalOutput"));
             Assert.Equal(DisplayStore.SystemExternalOutput, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
 
             int before = run.Get(f => ((ComboBox)Find(f.ChildFormMenu.CenterSystemExternalOutput, "comboBoxExOutput2Mode")).SelectedIndex);
@@ -302,7 +224,7 @@ namespace ITC81DB.Tests
         [Fact]
         public void ExternalInputPinFunctionIsWrittenAndSaved()
         {
-            run.Do(f => Open(f, "buttonExternalInput"));
+            run.Do(f => Open(f, "buttonSystem", "buttonExternalInput"));
             Assert.Equal(DisplayStore.SystemExternalInput, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
 
             int before = run.Get(f => ((ComboBox)Find(f.ChildFormMenu.CenterSystemExternalInput, "comboBoxPIN3")).SelectedIndex);
@@ -326,7 +248,7 @@ namespace ITC81DB.Tests
         [Fact]
         public void IOTestOutputButtonSwitchesTheOutputAndInputReadPollsTheBoard()
         {
-            run.Do(f => Open(f, "buttonIOTest"));
+            run.Do(f => Open(f, "buttonSystem", "buttonIOTest"));
             Assert.Equal(DisplayStore.SystemIOTest, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
 
             run.Do(f => Click(Find(f.ChildFormMenu.CenterSystemIOTest, "buttonOutput1")));
@@ -346,19 +268,6 @@ namespace ITC81DB.Tests
         }
 
         [Fact]
-        public void SystemHelpOpensTheChosenPage()
-        {
-            run.Do(f =>
-            {
-                Open(f, "buttonHelp");
-                Click(Find(f.ChildFormMenu.CenterSystemHelp, "buttonAutoZero"));
-            });
-
-            Assert.Equal(DisplayStore.SystemAutoZero, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
-            Assert.Equal(0, run.Get(f => f.ChildFormMenu.Controls.GetChildIndex(f.ChildFormMenu.CenterSystemAutoZero)));
-        }
-
-        [Fact]
         public void JudgmentSelectChangesTheProductThroughTheBoard()
         {
             int before = run.Get(f => f.SystemConfig1.ProductNumber);
@@ -367,7 +276,7 @@ namespace ITC81DB.Tests
                 run.Do(f =>
                 {
                     f.CurrentSystemParameter1.EquipmentType = "0";
-                    Open(f, "buttonJudgmentSetting");
+                    Open(f, "buttonSystem", "buttonJudgmentSetting");
                 });
                 Assert.Equal(DisplayStore.SystemJudgmentSelect, run.Get(f => f.CurrentSystemStatus.CurrentDisplay));
 

@@ -62,9 +62,6 @@ namespace InModbus
         /// </summary>
         public static int ToBigEndianAndInt(byte[] data)
         {
-            if (data == null || data.Length == 0 || data.Length > 4)
-                throw new ArgumentException("1 to 4 bytes are needed.", "data");
-
             uint value = 0;
 
             for (int i = 0; i < data.Length; i++)
@@ -80,9 +77,6 @@ namespace InModbus
         /// </summary>
         public static float ToBigEndianAndFloat(byte[] data)
         {
-            if (data == null || data.Length != 4)
-                throw new ArgumentException("4 bytes are needed.", "data");
-
             byte[] bytes = new byte[4];
 
             for (int i = 0; i < 4; i++)
@@ -101,11 +95,6 @@ namespace InModbus
         /// </summary>
         public static byte[] MakeRTUCRC(byte[] frame, int length)
         {
-            if (frame == null)
-                throw new ArgumentNullException("frame");
-            if (length < 0 || length > frame.Length)
-                throw new ArgumentOutOfRangeException("length");
-
             ushort crc = 0xFFFF;
 
             for (int i = 0; i < length; i++)
@@ -234,8 +223,6 @@ namespace InModbus
         {
             if (data == null)
                 data = new byte[0];
-            if (data.Length > 250)
-                throw new ArgumentException("Too much register data for one response.", "data");
 
             byte[] frame = new byte[3 + data.Length + 2];
 
@@ -310,8 +297,6 @@ namespace InModbus
         {
             if (data == null)
                 data = new byte[0];
-            if (data.Length > 250)
-                throw new ArgumentException("Too much register data for one response.", "data");
 
             byte[] pdu = new byte[2 + data.Length];
 
@@ -384,11 +369,6 @@ namespace InModbus
                 data = new byte[0];
 
             int registerCount = (data.Length + 1) / 2;
-
-            if (registerCount < 1 || registerCount > MaxWriteRegisters)
-                throw new ArgumentException("1 to 123 registers can be written at once.", "data");
-            if (startAddress < 0 || startAddress + registerCount > 0x10000)
-                throw new ArgumentOutOfRangeException("startAddress");
 
             byte[] pdu = new byte[6 + registerCount * 2];
 

@@ -241,19 +241,6 @@ namespace ITC81DB.Controls
         }
 
         /// <summary>
-        /// Sets the six entry labels (what the keypads do one by one).
-        /// </summary>
-        public void SetEnteredTime(DateTime time)
-        {
-            this.labelYear.Text = time.Year.ToString("0000");
-            this.labelMonth.Text = time.Month.ToString("00");
-            this.labelDay.Text = time.Day.ToString("00");
-            this.labelHour.Text = time.Hour.ToString("00");
-            this.labelMinute.Text = time.Minute.ToString("00");
-            this.labelSecond.Text = time.Second.ToString("00");
-        }
-
-        /// <summary>
         /// Applies the entered date and time. An impossible date shows the range message and
         /// changes nothing.
         /// </summary>

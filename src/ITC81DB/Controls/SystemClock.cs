@@ -10,14 +10,6 @@ namespace ITC81DB.Controls
         private static TimeSpan m_Offset = TimeSpan.Zero;
 
         /// <summary>
-        /// Difference between the time set by the user and the machine's clock.
-        /// </summary>
-        public static TimeSpan Offset
-        {
-            get { return m_Offset; }
-        }
-
-        /// <summary>
         /// The program's time: the machine's clock plus the offset.
         /// </summary>
         public static DateTime Now
