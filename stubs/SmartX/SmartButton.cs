@@ -19,7 +19,7 @@ namespace SmartX
 
         /// <summary>
         /// How a click changes the state. The toggle spellings (TOGGLE, Toggle, ToggleButton, PUSH,
-        /// ALTERNATE, ALTERNATIVE, OnOffButton, SWITCH_BUTTON, FUNCmode, AUTO) flip the state on
+        /// ALTERNATE, ALTERNATIVE, SWITCH_BUTTON, FUNCmode, AUTO) flip the state on
         /// each click; RADIO puts this button down and the other RADIO buttons with the same
         /// GroupID in the same parent up; every other mode is momentary: pressed while held, and a
         /// click leaves ButtonStatus as ButtonDown/ButtonUp last set it.
@@ -213,7 +213,6 @@ namespace SmartX
                     case BUTTONMODE.PUSH:
                     case BUTTONMODE.ALTERNATE:
                     case BUTTONMODE.ALTERNATIVE:
-                    case BUTTONMODE.OnOffButton:
                     case BUTTONMODE.SWITCH_BUTTON:
                     case BUTTONMODE.FUNCmode:
                     case BUTTONMODE.AUTO:
@@ -255,6 +254,12 @@ namespace SmartX
             {
                 this.inClick = false;
             }
+        }
+
+        // A quick second tap arrives as a double click; every tap is a click.
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            this.OnClick(e);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
