@@ -1,5 +1,6 @@
 // Stands in for the outside SmartX UI/I-O library (no registry serves it).
-// SmartLabel: a label that paints its own back colour, border and aligned text.
+// SmartLabel: a label that paints its own back colour (or that of its back picture box), border
+// and aligned text.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -37,7 +38,7 @@ namespace SmartX
             this.BackColor = Color.Transparent;
         }
 
-        /// <summary>Controls whose picture lies behind the label (kept for the designer code).</summary>
+        /// <summary>Controls whose picture lies behind the label; the label paints over the first one's back colour.</summary>
         public Control BackPictureBox { get; set; }
         public Control BackPictureBox1 { get; set; }
         public Control BackPictureBox2 { get; set; }
@@ -113,6 +114,16 @@ namespace SmartX
         {
             base.OnEnabledChanged(e);
             this.Invalidate();
+        }
+
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            Control back = this.BackPictureBox ?? this.BackPictureBox1 ?? this.BackPictureBox2;
+            if (back == null)
+                base.OnPaintBackground(e);
+            else
+                using (SolidBrush brush = new SolidBrush(back.BackColor))
+                    e.Graphics.FillRectangle(brush, this.ClientRectangle);
         }
 
         protected override void OnPaint(PaintEventArgs e)
