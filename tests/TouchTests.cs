@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ITC81DB.DialogForms;
 using Xunit;
 using static ITC81DB.Tests.ProgramHarness;
-using static ITC81DB.DataStore;
 
 namespace ITC81DB.Tests
 {
@@ -42,12 +41,7 @@ namespace ITC81DB.Tests
         [Fact]
         public void QuickTapsOnTheKeypadEnterEveryDigit()
         {
-            run.Do(f =>
-            {
-                f.smartForm.Show((int)FormStore.FormMenu);
-                Click(f.ChildFormMenu, "buttonBasic");
-                Click(f.ChildFormMenu.bottomBasic, "buttonProduct");
-            });
+            run.Do(f => Open(f, "buttonBasic", "buttonProduct"));
             run.Answer<DialogFormNumKeyPad>(f => Click(f.ChildFormMenu.CenterBasicProduct, "labelPassRange"), pad =>
             {
                 // Taps at the middle of keys of one size, each within the double-click time of the
