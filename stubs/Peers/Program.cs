@@ -24,19 +24,18 @@ namespace Peers
 @"Peers.exe listen PORT [--ack]            printer/meter/marker on a COM port, or the TCP server for the
                                           program's Ethernet client mode: listens on 127.0.0.1:PORT and prints
                                           every frame it receives (hex + text); --ack answers each with ACK (06)
-Peers.exe barcode PORT [--stx|--raw]      barcode/RFID reader, OPT2 dispenser: listens, sends each stdin line
-                                          framed with CR LF (default), STX..ETX (--stx) or as it is (--raw)
+Peers.exe barcode PORT [--stx]            barcode/RFID reader, OPT2 dispenser: listens, sends each stdin line
+                                          framed with CR LF, or STX..ETX (--stx)
 Peers.exe modbus-rtu PORT REQ... [--slave N]      Modbus RTU master on a COM port (listens, sends requests)
 Peers.exe modbus-tcp HOST PORT REQ... [--unit N]  Modbus TCP master, connects to the program's server
-Peers.exe tcp-client HOST PORT [--stx|--crlf]     connects to the program's server, prints what it receives,
-                                          sends each stdin line (as it is, or framed)
+Peers.exe tcp-client HOST PORT [--stx]    connects to the program's server, prints what it receives,
+                                          sends each stdin line (as it is, or framed STX..ETX)
 REQ: r3:ADDR:COUNT  r4:ADDR:COUNT  w:ADDR:V[,V..]  wl:ADDR:INT32  wf:ADDR:FLOAT  sleep:MS
-     (ADDR is the register offset the program uses: 10 = 40011)
-Common: --for SECONDS (stop after), --wait SECONDS (how long a master waits for the port, default 30)";
+     (ADDR is the register offset the program uses: 10 = 40011)";
 
         static readonly object Gate = new object();
         static TcpClient current;
-        static int forSeconds, waitSeconds = 30, unit = 1;
+        static int unit = 1;
         static bool ack;
         static string frame;
 
@@ -49,18 +48,12 @@ Common: --for SECONDS (stop after), --wait SECONDS (how long a master waits for 
                 {
                     case "--ack": ack = true; break;
                     case "--stx": frame = "stx"; break;
-                    case "--raw": frame = "raw"; break;
-                    case "--crlf": frame = "crlf"; break;
-                    case "--for": forSeconds = int.Parse(args[++i]); break;
-                    case "--wait": waitSeconds = int.Parse(args[++i]); break;
                     case "--slave":
                     case "--unit": unit = int.Parse(args[++i]); break;
                     default: rest.Add(args[i]); break;
                 }
             }
             if (rest.Count < 2) { Console.Error.WriteLine(Usage); return 2; }
-            if (forSeconds > 0)
-                new Thread(() => { Thread.Sleep(forSeconds * 1000); Environment.Exit(0); }) { IsBackground = true }.Start();
 
             string mode = rest[0];
             try
@@ -149,6 +142,7 @@ Common: --for SECONDS (stop after), --wait SECONDS (how long a master waits for 
             }
             catch (IOException) { }
             catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { } // closed by a newer connection before it was read
             Console.WriteLine("disconnected");
         }
 
@@ -165,7 +159,7 @@ Common: --for SECONDS (stop after), --wait SECONDS (how long a master waits for 
         {
             lock (Gate)
             {
-                DateTime until = DateTime.Now.AddSeconds(waitSeconds);
+                DateTime until = DateTime.Now.AddSeconds(30);
                 while (current == null || !current.Connected)
                 {
                     TimeSpan left = until - DateTime.Now;
