@@ -117,7 +117,7 @@ namespace ITC81DB.Forms
 							if (receivedString.Length != 7 || receivedString.Length < 7 || receivedString[6] != '\u0003') // Incomplete receive
 							{
 								this.CurrentOPT2COM4.IsErrorReceivedData = true;
-								this.TransferSerialCOM4(this.ResponseFrameOPT2());
+								this.TransferSerialCOM4(this.ResponseFrameOPT2(this.CurrentOPT2COM4));
 								return;
 							}
 							// Parsing char to int
@@ -128,7 +128,7 @@ namespace ITC81DB.Forms
 							catch
 							{
 								this.CurrentOPT2COM4.IsErrorReceivedData = true;
-								this.TransferSerialCOM4(this.ResponseFrameOPT2());
+								this.TransferSerialCOM4(this.ResponseFrameOPT2(this.CurrentOPT2COM4));
 								return;
 							}
                             // Exception handling about rule
@@ -136,7 +136,7 @@ namespace ITC81DB.Forms
 							{
 								// Error setting status
 								this.CurrentOPT2COM4.IsErrorSettingStatus = true;
-								this.TransferSerialCOM4(this.ResponseFrameOPT2());
+								this.TransferSerialCOM4(this.ResponseFrameOPT2(this.CurrentOPT2COM4));
 							}
                             else
 							{
@@ -436,7 +436,7 @@ namespace ITC81DB.Forms
 							if (data.Length != 7 || data.Length < 7 || data[6] != '\u0003') // Incomplete receive
 							{
 								this.CurrentOPT2Ethernet.IsErrorReceivedData = true;
-								this.EthernetWeightData(this.ResponseFrameOPT2());
+								this.EthernetWeightData(this.ResponseFrameOPT2(this.CurrentOPT2Ethernet));
 								return;
 							}
 							// Parsing char to int
@@ -447,7 +447,7 @@ namespace ITC81DB.Forms
 							catch
 							{
 								this.CurrentOPT2Ethernet.IsErrorReceivedData = true;
-								this.EthernetWeightData(this.ResponseFrameOPT2());
+								this.EthernetWeightData(this.ResponseFrameOPT2(this.CurrentOPT2Ethernet));
 								return;
 							}
 							// Exception handling about rule
@@ -455,7 +455,7 @@ namespace ITC81DB.Forms
 							{
 								// Error setting status
 								this.CurrentOPT2Ethernet.IsErrorSettingStatus = true;
-								this.EthernetWeightData(this.ResponseFrameOPT2());
+								this.EthernetWeightData(this.ResponseFrameOPT2(this.CurrentOPT2Ethernet));
 							}
                             else
 							{

@@ -1040,22 +1040,22 @@ namespace ITC81DB.Forms
             return '1';
         }
 
-        private string ResponseFrameOPT2()
+        private string ResponseFrameOPT2(SerialOPT2 opt2)
         {
             StringBuilder sb = new StringBuilder();
-            if (CurrentOPT2COM1.IsReceivedData == true)
+            if (opt2.IsReceivedData == true)
             {
-                CurrentOPT2COM1.IsReceivedData = false;
+                opt2.IsReceivedData = false;
                 sb.Append((char)0x02);
-                if (CurrentOPT2COM1.IsErrorReceivedData == true)
+                if (opt2.IsErrorReceivedData == true)
                 {
                     sb.Append("1");
                 }
-                else if (CurrentOPT2COM1.IsErrorSettingStatus == true)
+                else if (opt2.IsErrorSettingStatus == true)
                 {
                     sb.Append("2");
                 }
-                else if (CurrentOPT2COM1.IsFailProductChange == true)
+                else if (opt2.IsFailProductChange == true)
                 {
                     sb.Append("3");
                 }

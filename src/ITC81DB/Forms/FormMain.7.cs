@@ -321,15 +321,15 @@ namespace ITC81DB.Forms
             }
             if (this.SystemConfig1.SerialCOM1Mode == 15)
             {
-                this.TransferSerialCOM1(this.ResponseFrameOPT2());
+                this.TransferSerialCOM1(this.ResponseFrameOPT2(this.CurrentOPT2COM1));
             }
             if (this.SystemConfig1.SerialCOM3Mode == 15)
             {
-                this.TransferSerialCOM3(this.ResponseFrameOPT2());
+                this.TransferSerialCOM3(this.ResponseFrameOPT2(this.CurrentOPT2COM3));
             }
             if (this.SystemConfig1.SerialCOM4Mode == 15)
             {
-                this.TransferSerialCOM4(this.ResponseFrameOPT2());
+                this.TransferSerialCOM4(this.ResponseFrameOPT2(this.CurrentOPT2COM4));
             }
             // int.Parse throws on an empty or non-numeric OptionBoard. The value comes from
             // CurrentSystemParameter1, not from the file that TransferParameter1 loads.

@@ -141,7 +141,7 @@ namespace ITC81DB.Forms
                                 (ReceiveData[6] != (int)DataStore.CharValue.ETX))
                             {
                                 CurrentOPT2COM1.IsErrorReceivedData = true;
-                                TransferSerialCOM1(ResponseFrameOPT2());
+                                TransferSerialCOM1(ResponseFrameOPT2(CurrentOPT2COM1));
                                 return;
                             }
 
@@ -157,7 +157,7 @@ namespace ITC81DB.Forms
                             catch
                             {
                                 CurrentOPT2COM1.IsErrorReceivedData = true;
-                                TransferSerialCOM1(ResponseFrameOPT2());
+                                TransferSerialCOM1(ResponseFrameOPT2(CurrentOPT2COM1));
                                 return;
                             }
 
@@ -167,7 +167,7 @@ namespace ITC81DB.Forms
                             if ((ReceiveData2 < 0) || (ReceiveData2 > 50))
                             {
                                 CurrentOPT2COM1.IsErrorSettingStatus = true;
-                                TransferSerialCOM1(ResponseFrameOPT2());
+                                TransferSerialCOM1(ResponseFrameOPT2(CurrentOPT2COM1));
                                 return;
                             }
 
@@ -622,7 +622,7 @@ namespace ITC81DB.Forms
                                 (ReceiveData[6] != (int)DataStore.CharValue.ETX))
                             {
                                 CurrentOPT2COM3.IsErrorReceivedData = true;
-                                TransferSerialCOM3(ResponseFrameOPT2());
+                                TransferSerialCOM3(ResponseFrameOPT2(CurrentOPT2COM3));
                                 return;
                             }
 
@@ -634,14 +634,14 @@ namespace ITC81DB.Forms
                             catch
                             {
                                 CurrentOPT2COM3.IsErrorReceivedData = true;
-                                TransferSerialCOM3(ResponseFrameOPT2());
+                                TransferSerialCOM3(ResponseFrameOPT2(CurrentOPT2COM3));
                                 return;
                             }
 
                             if ((ReceiveData2 < 0) || (ReceiveData2 > 50))
                             {
                                 CurrentOPT2COM3.IsErrorSettingStatus = true;
-                                TransferSerialCOM3(ResponseFrameOPT2());
+                                TransferSerialCOM3(ResponseFrameOPT2(CurrentOPT2COM3));
                                 return;
                             }
 
