@@ -981,7 +981,7 @@ namespace ITC81DB.Forms
         /// Markoprint
         /// </summary>
         /// <returns>Transfer Data</returns>
-        private byte[] Transfer_11_Markoprint(bool isFillZero, WeightData weight, ProductItem product)
+        private byte[] Transfer_11_Markoprint(bool isFillZero, WeightData weight, ProductItem product, DataStore.MenuBottomConfiguration port)
         {
             // The 50-byte buffer is returned whole; bytes after ETX stay 0. With a 6-character
             // weight and the date on, the line-1 layout takes 37 bytes plus the unit and the other
@@ -994,15 +994,41 @@ namespace ITC81DB.Forms
             string etherTruckTempleteReject = "TZcosmax2.00I;13";
             string todayData = String.Format("{0:yyyy.MM.dd}", DateTime.Now);
 
-
-            // "yyyy.MM.dd" gives 10 characters with literal dots. When today's date is chosen it
-            // is also written back to MarkoprintDateSettingEthernet, so the stored setting follows
-            // the last frame built.
-            if (this.SystemConfig2.IsMarkoprintTodaytDatePrintEthernet == false)
+            // The settings of the port the frame goes to (COM1, COM3, COM4 or Ethernet).
+            int lineNumber = this.SystemConfig2.MarkoprintLineNumberEthernet;
+            bool isDatePrint = this.SystemConfig2.IsMarkoprintDatePrintEthernet;
+            bool isTodayDate = this.SystemConfig2.IsMarkoprintTodaytDatePrintEthernet;
+            string dateSetting = this.SystemConfig2.MarkoprintDateSettingEthernet;
+            if (port == DataStore.MenuBottomConfiguration.SerialCOM1)
             {
-                todayData = this.SystemConfig2.MarkoprintDateSettingEthernet;
+                lineNumber = this.SystemConfig2.MarkoprintLineNumberCOM1;
+                isDatePrint = this.SystemConfig2.IsMarkoprintDatePrintCOM1;
+                isTodayDate = this.SystemConfig2.IsMarkoprintTodaytDatePrintCOM1;
+                dateSetting = this.SystemConfig2.MarkoprintDateSettingCOM1;
             }
-            else
+            else if (port == DataStore.MenuBottomConfiguration.SerialCOM3)
+            {
+                lineNumber = this.SystemConfig2.MarkoprintLineNumberCOM3;
+                isDatePrint = this.SystemConfig2.IsMarkoprintDatePrintCOM3;
+                isTodayDate = this.SystemConfig2.IsMarkoprintTodaytDatePrintCOM3;
+                dateSetting = this.SystemConfig2.MarkoprintDateSettingCOM3;
+            }
+            else if (port == DataStore.MenuBottomConfiguration.SerialCOM4)
+            {
+                lineNumber = this.SystemConfig2.MarkoprintLineNumberCOM4;
+                isDatePrint = this.SystemConfig2.IsMarkoprintDatePrintCOM4;
+                isTodayDate = this.SystemConfig2.IsMarkoprintTodaytDatePrintCOM4;
+                dateSetting = this.SystemConfig2.MarkoprintDateSettingCOM4;
+            }
+
+            // "yyyy.MM.dd" gives 10 characters with literal dots. When today's date is chosen on
+            // Ethernet it is also written back to MarkoprintDateSettingEthernet, so the stored
+            // setting follows the last frame built.
+            if (isTodayDate == false)
+            {
+                todayData = dateSetting;
+            }
+            else if (port == DataStore.MenuBottomConfiguration.Ethernet)
             {
                 this.SystemConfig2.MarkoprintDateSettingEthernet = todayData;
             }
@@ -1012,7 +1038,7 @@ namespace ITC81DB.Forms
             // Line number 1 uses the 16-character template and writes weight and unit, CR, then
             // the date and another CR if enabled, then ETX, and returns here. Any other line
             // number uses the 15-character template.
-            if (this.SystemConfig2.MarkoprintLineNumberEthernet == 1)
+            if (lineNumber == 1)
             {
                 byteBuffer = (new UTF8Encoding()).GetBytes(etherTruckTempleteReject);
 
@@ -1064,13 +1090,13 @@ namespace ITC81DB.Forms
                     byteSend[i + etherTruckTempleteReject.Length + 2] = byteBufferReject[i];
                 }
 
-                if (this.SystemConfig2.IsMarkoprintDatePrintEthernet == false)
+                if (isDatePrint == false)
                 {
                     byteSend[(etherTruckTempleteReject.Length) + (byteBufferReject.Length) + 2] = (byte)0x0D;
 
                     byteSend[(etherTruckTempleteReject.Length) + (byteBufferReject.Length) + 3] = (byte)0x03;
                 }
-                else if (this.SystemConfig2.IsMarkoprintDatePrintEthernet == true)
+                else if (isDatePrint == true)
                 {
                     byteSend[(etherTruckTempleteReject.Length) + (byteBufferReject.Length) + 2] = (byte)0x0D;
 
@@ -1131,7 +1157,7 @@ namespace ITC81DB.Forms
 
             // Here the date comes first and the weight and unit follow with no separator, then one
             // CR and ETX; the line-1 layout puts the weight first with a CR between.
-            if (this.SystemConfig2.IsMarkoprintDatePrintEthernet)
+            if (isDatePrint)
             {
                 byteBuffer = (new UTF8Encoding()).GetBytes(todayData);
                 for (int i = 0; i < byteBuffer.Length; i++)

@@ -334,12 +334,12 @@ namespace ITC81DB.Forms
                                     if (SystemConfig3.IsTransmitWhenPassCOM1 == false)
                                     {
                                         TransferSerialCOM1(Transfer_11_Markoprint(SystemConfig3.IsCharToFillZeroCOM1,
-                                                                                  CurrentWeightData, CurrentProductItem));
+                                                                                  CurrentWeightData, CurrentProductItem, DataStore.MenuBottomConfiguration.SerialCOM1));
                                     }
                                     else if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                     {
                                         TransferSerialCOM1(Transfer_11_Markoprint(SystemConfig3.IsCharToFillZeroCOM1,
-                                                                                  CurrentWeightData, CurrentProductItem));
+                                                                                  CurrentWeightData, CurrentProductItem, DataStore.MenuBottomConfiguration.SerialCOM1));
                                     }
                                     break;
 
@@ -660,12 +660,12 @@ namespace ITC81DB.Forms
                                     if (SystemConfig3.IsTransmitWhenPassCOM3 == false)
                                     {
                                         TransferSerialCOM3(Transfer_11_Markoprint(SystemConfig3.IsCharToFillZeroCOM3,
-                                                                                  CurrentWeightData, CurrentProductItem));
+                                                                                  CurrentWeightData, CurrentProductItem, DataStore.MenuBottomConfiguration.SerialCOM3));
                                     }
                                     else if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                     {
                                         TransferSerialCOM3(Transfer_11_Markoprint(SystemConfig3.IsCharToFillZeroCOM3,
-                                                                                  CurrentWeightData, CurrentProductItem));
+                                                                                  CurrentWeightData, CurrentProductItem, DataStore.MenuBottomConfiguration.SerialCOM3));
                                     }
                                     break;
 
@@ -975,12 +975,12 @@ namespace ITC81DB.Forms
                                     if (SystemConfig3.IsTransmitWhenPassCOM4 == false)
                                     {
                                         TransferSerialCOM4(Transfer_11_Markoprint(SystemConfig3.IsCharToFillZeroCOM4,
-                                                                                  CurrentWeightData, CurrentProductItem));
+                                                                                  CurrentWeightData, CurrentProductItem, DataStore.MenuBottomConfiguration.SerialCOM4));
                                     }
                                     else if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                     {
                                         TransferSerialCOM4(Transfer_11_Markoprint(SystemConfig3.IsCharToFillZeroCOM4,
-                                                                                  CurrentWeightData, CurrentProductItem));
+                                                                                  CurrentWeightData, CurrentProductItem, DataStore.MenuBottomConfiguration.SerialCOM4));
                                     }
                                     break;
 
@@ -1234,7 +1234,7 @@ namespace ITC81DB.Forms
                                                 case 11:
                                                     // Option 11: Markoprint
                                                     EthernetServerSendMessage(clientsInfos, Transfer_11_Markoprint(SystemConfig3.IsCharToFillZeroEthernet,
-                                                                                                                   CurrentWeightData, CurrentProductItem));
+                                                                                                                   CurrentWeightData, CurrentProductItem, DataStore.MenuBottomConfiguration.Ethernet));
                                                     break;
 
                                                 case 12:
@@ -1432,7 +1432,7 @@ namespace ITC81DB.Forms
                                         case 11:
                                             // ---- Option 11: Markoprint ----
                                             EthernetWeightData(Transfer_11_Markoprint(SystemConfig3.IsCharToFillZeroEthernet,
-                                                                                      CurrentWeightData, CurrentProductItem));
+                                                                                      CurrentWeightData, CurrentProductItem, DataStore.MenuBottomConfiguration.Ethernet));
                                             break;
 
                                         case 12:
