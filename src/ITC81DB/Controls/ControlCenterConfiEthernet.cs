@@ -406,6 +406,10 @@ namespace ITC81DB.Controls
         {
             ParentForm.ParentForm.SystemConfig2.EthernetCommMode = mode;
             ParentForm.ParentForm.SaveSystemConfigurationFile2(ParentForm.ParentForm.SystemConfig2);
+            if (mode == (int)SerialMode.f22_Modbus_RTU)
+            {
+                ParentForm.ParentForm.IsOPCModbusUsing = true;
+            }
             this.UpdateDevicePanel();
         }
 

@@ -13,7 +13,8 @@ namespace ITC81DB.Controls
     /// one FormMenu.CurrentConfigurationMenu() names. The user picks the communication mode and
     /// baud rate, both saved in SystemConfig1, and the port is reopened. Below them the device
     /// panel of the chosen mode is shown (Hitachi, Markoprint, Modbus RTU/OPC, MULTi-JET, user
-    /// defined, or the barcode reader on COM3), and the last received text.
+    /// defined, or the barcode reader on COM3; the Printer its print per product on/off), and
+    /// the last received text.
     /// </summary>
     public class ControlCenterConfiSerial : System.Windows.Forms.UserControl
     {
@@ -26,6 +27,7 @@ namespace ITC81DB.Controls
         private SmartLabel labelReceive;
         private System.Windows.Forms.ComboBox comboBoxMode;
         private System.Windows.Forms.ComboBox comboBoxBaudrate;
+        private SmartCheckBox checkBoxPrintPerProduct;
         #endregion
 
         #region Member Variables
@@ -63,6 +65,7 @@ namespace ITC81DB.Controls
             this.labelReceive = new SmartX.SmartLabel();
             this.comboBoxMode = new System.Windows.Forms.ComboBox();
             this.comboBoxBaudrate = new System.Windows.Forms.ComboBox();
+            this.checkBoxPrintPerProduct = new SmartX.SmartCheckBox();
             this.smartGroupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -124,12 +127,23 @@ namespace ITC81DB.Controls
             this.labelReceive.TextHAlign = SmartX.SmartLabel.TextHorAlign.Left;
             this.labelReceive.TextVAlign = SmartX.SmartLabel.TextVerAlign.Middle;
             // 
+            // checkBoxPrintPerProduct (Printer mode: one line per result)
+            // 
+            this.checkBoxPrintPerProduct.Font = new System.Drawing.Font("새굴림", 15F, System.Drawing.FontStyle.Bold);
+            this.checkBoxPrintPerProduct.ForeColor = System.Drawing.Color.White;
+            this.checkBoxPrintPerProduct.Location = new System.Drawing.Point(60, 230);
+            this.checkBoxPrintPerProduct.Name = "checkBoxPrintPerProduct";
+            this.checkBoxPrintPerProduct.Size = new System.Drawing.Size(500, 40);
+            this.checkBoxPrintPerProduct.Text = "Print per product";
+            this.checkBoxPrintPerProduct.Click += new System.EventHandler(this.checkBoxPrintPerProduct_Click);
+            // 
             // ControlCenterConfiSerial
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.FromArgb(46, 46, 46);
             this.Controls.Add(this.smartGroupBox1);
+            this.Controls.Add(this.checkBoxPrintPerProduct);
             this.Name = "ControlCenterConfiSerial";
             this.Size = new System.Drawing.Size(710, 470);
             this.smartGroupBox1.ResumeLayout(false);
@@ -176,12 +190,14 @@ namespace ITC81DB.Controls
                 this.labelTitleMode.Text = "통신 모드";
                 this.labelTitleBaudrate.Text = "통신 속도";
                 this.labelTitleReceive.Text = "수신 데이터";
+                this.checkBoxPrintPerProduct.Text = "개별 인쇄";
             }
             else
             {
                 this.labelTitleMode.Text = "Mode";
                 this.labelTitleBaudrate.Text = "Baud rate";
                 this.labelTitleReceive.Text = "Receive";
+                this.checkBoxPrintPerProduct.Text = "Print per product";
             }
         }
 
@@ -231,6 +247,7 @@ namespace ITC81DB.Controls
             this.ControlUserDefine.Visible = false;
             this.ControlModbusRTU.Visible = false;
             this.ControlMultiJet.Visible = false;
+            this.checkBoxPrintPerProduct.Visible = false;
         }
 
         /// <summary>
@@ -357,6 +374,10 @@ namespace ITC81DB.Controls
             {
                 switch (mode)
                 {
+                    case (int)SerialMode.f3_Printer:
+                        this.checkBoxPrintPerProduct.Checked = ParentForm.ParentForm.SystemConfig1.IsPrintPerProductEnable;
+                        panel = this.checkBoxPrintPerProduct;
+                        break;
                     case (int)SerialMode.f9_Hitachi:
                         this.ControlHitachi.DisplayRefresh(menu);
                         panel = this.ControlHitachi;
@@ -390,7 +411,8 @@ namespace ITC81DB.Controls
 
         /// <summary>
         /// Closes and reopens the port of the menu with the stored settings. Mode 0 leaves it
-        /// closed (OpenSerialCOMx returns at once for mode 0).
+        /// closed (OpenSerialCOMx returns at once for mode 0). RFID (21) frames by CR LF, every
+        /// other mode by a read timeout, as the port starts.
         /// </summary>
         private void ReopenSerialPort(MenuBottomConfiguration menu)
         {
@@ -402,6 +424,10 @@ namespace ITC81DB.Controls
                     {
                         ParentForm.ParentForm.ChangeSerialCOM1FrameSeparateType(SeparateType.ETXONLY);
                     }
+                    else
+                    {
+                        ParentForm.ParentForm.smartSerialPort1.FrameSeparationType = SmartSerialPort.FRAMESEPARATIONTYPES.NONE_FRAME_READ_TIMEOUT;
+                    }
                     ParentForm.ParentForm.OpenSerialCOM1();
                     break;
                 case MenuBottomConfiguration.SerialCOM3:
@@ -410,6 +436,10 @@ namespace ITC81DB.Controls
                     {
                         ParentForm.ParentForm.ChangeSerialCOM3FrameSeparateType(SeparateType.ETXONLY);
                     }
+                    else
+                    {
+                        ParentForm.ParentForm.smartSerialPort3.FrameSeparationType = SmartSerialPort.FRAMESEPARATIONTYPES.NONE_FRAME_READ_TIMEOUT;
+                    }
                     ParentForm.ParentForm.OpenSerialCOM3();
                     break;
                 case MenuBottomConfiguration.SerialCOM4:
@@ -417,6 +447,10 @@ namespace ITC81DB.Controls
                     if (ParentForm.ParentForm.SystemConfig1.SerialCOM4Mode == 21)
                     {
                         ParentForm.ParentForm.ChangeSerialCOM4FrameSeparateType(SeparateType.ETXONLY);
+                    }
+                    else
+                    {
+                        ParentForm.ParentForm.smartSerialPort4.FrameSeparationType = SmartSerialPort.FRAMESEPARATIONTYPES.NONE_FRAME_READ_TIMEOUT;
                     }
                     ParentForm.ParentForm.OpenSerialCOM4();
                     break;
@@ -452,10 +486,12 @@ namespace ITC81DB.Controls
             if (mode == (int)SerialMode.f22_Modbus_RTU)
             {
                 this.ControlModbusRTU.ModbusRTUDefaultSettings();
+                ParentForm.ParentForm.IsOPCModbusUsing = true;
             }
             else if (mode == (int)SerialMode.f16_OPC)
             {
                 this.ControlModbusRTU.OPCSettings();
+                ParentForm.ParentForm.IsOPCModbusUsing = true;
             }
             else if (previous == (int)SerialMode.f22_Modbus_RTU || previous == (int)SerialMode.f16_OPC)
             {
@@ -522,6 +558,12 @@ namespace ITC81DB.Controls
                 return;
             }
             this.ChangeMode(this.comboBoxMode.SelectedIndex);
+        }
+
+        private void checkBoxPrintPerProduct_Click(object sender, EventArgs e)
+        {
+            ParentForm.ParentForm.SystemConfig1.IsPrintPerProductEnable = this.checkBoxPrintPerProduct.Checked;
+            ParentForm.ParentForm.SaveSystemConfigurationFile1(ParentForm.ParentForm.SystemConfig1);
         }
 
         private void comboBoxBaudrate_SelectedIndexChanged(object sender, EventArgs e)

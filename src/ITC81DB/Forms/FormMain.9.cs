@@ -545,6 +545,7 @@ namespace ITC81DB.Forms
 					case 16: //SystemMode.ModbusASCII
 					case 22: //SystemMode.ModbusRTU
 						ChildFormMainDisplay.MainBottomModbusIconAdd (true);
+						IsOPCModbusUsing = true;
 						break;
 					case 21: //SystemMode.User_Defined
 						smartSerialPort1.Baud_Rate = SmartSerialPort.BAUDRATE.bps115200;
@@ -559,6 +560,7 @@ namespace ITC81DB.Forms
 					case 16: //SystemMode.ModbusASCII
 					case 22: //SystemMode.ModbusRTU
 						ChildFormMainDisplay.MainBottomModbusIconAdd (true);
+						IsOPCModbusUsing = true;
 						break;
 					case 21: //SystemMode.User_Defined
 						smartSerialPort3.Baud_Rate = SmartSerialPort.BAUDRATE.bps115200;
@@ -573,6 +575,7 @@ namespace ITC81DB.Forms
 					case 16: //SystemMode.ModbusASCII
 					case 22: //SystemMode.ModbusRTU
 						ChildFormMainDisplay.MainBottomModbusIconAdd (true);
+						IsOPCModbusUsing = true;
 						break;
 					case 21: //SystemMode.User_Defined
 						smartSerialPort4.Baud_Rate = SmartSerialPort.BAUDRATE.bps115200;
@@ -581,6 +584,7 @@ namespace ITC81DB.Forms
 				}
 				OpenSerialCOM4();
 			}
+			if (SystemConfig2.EthernetCommMode == 22) IsOPCModbusUsing = true;
 			
 			TransferParameter1();
 			DefaultSetting2();
