@@ -6,7 +6,17 @@
 // Standard input: one weight per line in display units, e.g. "100.5" (the decimal point is dropped,
 // so type it with the program's decimal places); "start" or "stop" acts as the external START/STOP
 // input. While started, each weight is judged under/pass/over against the ranges last written for
-// the current product and sent as a result frame (SR0) and a live-weight frame (SN0).
+// the current product and sent as a result frame (SR0) and a live-weight frame (SN0), then:
+//   SD0  the reject result of this product and the one before (1 OK = pass, 2 NG = under/over), for
+//        the OPT1 data backup;
+//   SB0  while a sampling count is written (6201 or 9019): samples taken, delay count left (6202),
+//        and the average of the last full sample set minus the product's target (pass range);
+//   SG0 + SF0  in judgment mode (Csg00): the weighing graph (300 ADC points) and the stop weight.
+// The read of 5057 (sensing time) answers product length * 60 / feed speed (ms), from the last
+// product parameters (9025) and feed speed (5005) written.
+// "in 00000101" sets the 8 input states (1 = on) the board reports with ST0: at once while in I/O
+// test mode (Cst00) and as its answer to the read of 7500. "alarm 20000000" sends the 8-digit alarm
+// word as SA0 (hex digits of alarm bits, e.g. 2 in the first digit = load cell error; 00000000 = none).
 //
 // Frame: body + checksum + ETX; the program puts an STX in front of its frames, the board does not
 // (the program's COM2 cuts frames at ETX and expects the command first). Body = command(3)
@@ -37,6 +47,10 @@ namespace MainBoard
         static int zeroOffset;
         static int lastWeight;
         static DateTime lastResult = DateTime.MinValue;
+        static char mode = 'n';          // last mode command Cs?00: n normal, m menu, g judgment, t I/O test, ...
+        static string inputs = "00000000";
+        static char previousReject = '0';
+        static int samples, sampleSum, delays, feedback;
 
         static int Main(string[] args)
         {
@@ -112,6 +126,12 @@ namespace MainBoard
             string address = (body.Length >= 10) ? body.Substring(6, 4) : "";
             string data = (body.Length > 10) ? body.Substring(10) : "";
 
+            if (code.StartsWith("Cs"))
+            {
+                mode = code[2];
+                Console.WriteLine("<- mode {0}", mode);
+                return;
+            }
             switch (code)
             {
                 case "Pw0":
@@ -121,7 +141,7 @@ namespace MainBoard
                 case "Pr0":
                     if (address == "7500")
                     {
-                        Send("ST0", "0", "0", "0", "00000000");
+                        Send("ST0", "0", "0", "0", inputs);
                         break;
                     }
                     if (address == "2004" || address == "9513")
@@ -191,6 +211,12 @@ namespace MainBoard
                 case "9025": // product parameters: under, pass, over, tare (7 each) ... product number last
                     product = Number(data.Substring(data.Length - 4));
                     ranges[product] = new[] { Number(data.Substring(0, 7)), Number(data.Substring(7, 7)), Number(data.Substring(14, 7)), Number(data.Substring(21, 7)) };
+                    values["5005"] = data.Substring(59, 4); // feed speed 1
+                    values["length"] = data.Substring(71, 4); // product length
+                    break;
+                case "9019": // OPT1 sampling count, delay count, ... (4 each first)
+                    values["6201"] = data.Substring(0, 4);
+                    values["6202"] = data.Substring(4, 4);
                     break;
                 case "9024": // under, pass, over, tare (7 each) + product number
                     product = Number(data.Substring(28, 4));
@@ -226,6 +252,8 @@ namespace MainBoard
                     return product.ToString("D4");
                 case "1501":
                     return "0410";
+                case "5057":
+                    return Math.Min(9999, Number(Value("length", 0, "0")) * 60 / Math.Max(1, Number(Value("5005", 0, "0")))).ToString("D4");
                 case "3601":
                     return Value("3601", 7, "0010000");
                 case "3901": // max, balance, digit step (right-aligned with spaces: the program compares it trimmed with 1, 2, 5), constant
@@ -262,6 +290,26 @@ namespace MainBoard
             string line;
             while ((line = Console.ReadLine()) != null)
             {
+                if (line.StartsWith("in ") || line.StartsWith("alarm "))
+                {
+                    lock (sync)
+                    {
+                        if (line.StartsWith("alarm "))
+                        {
+                            Send("SA0", "0", "0", "0", line.Substring(6).Trim());
+                        }
+                        else
+                        {
+                            inputs = line.Substring(3).Trim();
+                            if (mode == 't')
+                            {
+                                Send("ST0", "0", "0", "0", inputs);
+                            }
+                        }
+                        Console.WriteLine("-> {0}", line);
+                    }
+                    continue;
+                }
                 if (line.Trim() == "start" || line.Trim() == "stop")
                 {
                     lock (sync)
@@ -292,12 +340,55 @@ namespace MainBoard
                     DateTime now = DateTime.Now;
                     int speed = (lastResult == DateTime.MinValue) ? 0 : (int)Math.Min(9999, 60000 / Math.Max(1, (now - lastResult).TotalMilliseconds));
                     lastResult = now;
-                    Send("SR0", (transactionID % 10).ToString(), "1", "A", judgment + "000" + WeightText(weight) + Adc(weight) + speed.ToString().PadLeft(4));
+                    string id = (transactionID % 10).ToString();
+                    Send("SR0", id, "1", "A", judgment + "000" + WeightText(weight) + Adc(weight) + speed.ToString().PadLeft(4));
                     transactionID++;
                     SendWeight("sn", weight);
+                    char reject = (judgment == "sp") ? '1' : '2';
+                    Send("SD0", id, "1", "A", "00000000" + previousReject + "000" + reject + "000");
+                    previousReject = reject;
+                    SendFeedback(weight, r[1]);
+                    if (mode == 'g')
+                    {
+                        StringBuilder graph = new StringBuilder("sn000" + WeightText(weight) + Adc(weight));
+                        for (int i = 0; i < 300; i++) // empty, on in 50 points, on the scale, off in 50 points, empty
+                        {
+                            graph.Append(Adc(weight * Math.Max(0, Math.Min(50, Math.Min(i - 50, 250 - i))) / 50));
+                        }
+                        Send("SG0", "0", "0", "A", graph.ToString());
+                        Send("SF0", "0", "0", "A", "sn000" + WeightText(weight) + Adc(weight));
+                    }
                     Console.WriteLine("-> {0} {1} (product {2}: under {3} over {4})", judgment, weight, product, r[0], r[2]);
                 }
             }
+        }
+
+        // Feedback (option board 1): after each result while a sampling count is set, sample it unless
+        // a delay after the last feedback is running; a full set gives feedback = average - target.
+        static void SendFeedback(int weight, int target)
+        {
+            int count = Number(Value("6201", 0, "0"));
+            if (count == 0)
+            {
+                return;
+            }
+            if (delays > 0)
+            {
+                delays--;
+            }
+            else
+            {
+                samples++;
+                sampleSum += weight;
+                if (samples >= count)
+                {
+                    feedback = sampleSum / count - target;
+                    samples = 0;
+                    sampleSum = 0;
+                    delays = Number(Value("6202", 0, "0"));
+                }
+            }
+            Send("SB0", "0", "0", "A", samples.ToString("D4") + delays.ToString("D4") + (feedback < 0 ? "-" : "+") + Math.Abs(feedback).ToString("D7"));
         }
 
         static void SendWeight(string status, int weight)
