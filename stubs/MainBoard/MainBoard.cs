@@ -7,8 +7,9 @@
 // so type it with the program's decimal places); "start" or "stop" acts as the external START/STOP
 // input. While started, each weight is judged under/pass/over against the ranges last written for
 // the current product and sent as a result frame (SR0) and a live-weight frame (SN0), then:
-//   SD0  the reject result of this product and the one before (1 OK = pass, 2 NG = under/over), for
-//        the OPT1 data backup;
+//   SD0  once sorter 1 has acted (its delay + run time, 5102/5103 or with the product parameters
+//        9025): the reject result of this product and the one before (1 OK = pass, 2 NG = under/over),
+//        for the OPT1 data backup;
 //   SB0  while a sampling count is written (6201 or 9019): samples taken, delay count left (6202),
 //        and the average of the last full sample set minus the product's target (pass range);
 //   SG0 + SF0  in judgment mode (Csg00): the weighing graph (300 ADC points) and the stop weight.
@@ -213,6 +214,8 @@ namespace MainBoard
                     ranges[product] = new[] { Number(data.Substring(0, 7)), Number(data.Substring(7, 7)), Number(data.Substring(14, 7)), Number(data.Substring(21, 7)) };
                     values["5005"] = data.Substring(59, 4); // feed speed 1
                     values["length"] = data.Substring(71, 4); // product length
+                    values["5102"] = data.Substring(91, 4); // sorter 1 delay time
+                    values["5103"] = data.Substring(95, 4); // sorter 1 run time
                     break;
                 case "9019": // OPT1 sampling count, delay count, ... (4 each first)
                     values["6201"] = data.Substring(0, 4);
@@ -345,8 +348,10 @@ namespace MainBoard
                     transactionID++;
                     SendWeight("sn", weight);
                     char reject = (judgment == "sp") ? '1' : '2';
-                    Send("SD0", id, "1", "A", "00000000" + previousReject + "000" + reject + "000");
+                    string rejects = "00000000" + previousReject + "000" + reject + "000";
                     previousReject = reject;
+                    int sorter = Number(Value("5102", 0, "0")) + Number(Value("5103", 0, "0"));
+                    new Thread(() => { Thread.Sleep(sorter); lock (sync) { Send("SD0", id, "1", "A", rejects); } }) { IsBackground = true }.Start();
                     SendFeedback(weight, r[1]);
                     if (mode == 'g')
                     {
@@ -388,7 +393,7 @@ namespace MainBoard
                     delays = Number(Value("6202", 0, "0"));
                 }
             }
-            Send("SB0", "0", "0", "A", samples.ToString("D4") + delays.ToString("D4") + (feedback < 0 ? "-" : "+") + Math.Abs(feedback).ToString("D7"));
+            Send("SB0", "0", "0", "A", samples.ToString().PadLeft(4) + delays.ToString().PadLeft(4) + (feedback < 0 ? "-" : "+") + Math.Abs(feedback).ToString("D7"));
         }
 
         static void SendWeight(string status, int weight)
