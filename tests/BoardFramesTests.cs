@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using ITC81DB.DialogForms;
-using ITC81DB.Forms;
 using Xunit;
 using static ITC81DB.Tests.ProgramHarness;
 using static ITC81DB.DataStore;
@@ -15,19 +13,6 @@ namespace ITC81DB.Tests
     public class BoardFramesTests : IDisposable
     {
         readonly BoardRun run = new BoardRun();
-
-        // Types code on the keypad that action opens, then Enter.
-        void Type(Action<FormMain> action, string code)
-        {
-            run.Answer<DialogFormNumKeyPad>(action, pad =>
-            {
-                foreach (char digit in code)
-                {
-                    Click(Find(pad, "buttonNumber" + digit));
-                }
-                Click(Find(pad, "buttonEnter"));
-            });
-        }
 
         // Runs the line (the board's START input) and weighs each weight on the board.
         void Weigh(params string[] weights)
@@ -50,8 +35,11 @@ namespace ITC81DB.Tests
                 f.ChildFormMainDisplay.CurrentBottomMenuControlEnable();
                 Click(f.ChildFormMainDisplay, "buttonFeedback");
             });
-            Type(f => Click(f.ChildFormMainDisplay.MainFeedback, "labelSampleCount"), "2");
-            Type(f => Click(f.ChildFormMainDisplay.MainFeedback, "labelDelayCount"), "1");
+            run.Do(f =>
+            {
+                PressAndType(Find(f.ChildFormMainDisplay.MainFeedback, "labelSampleCount"), "2");
+                PressAndType(Find(f.ChildFormMainDisplay.MainFeedback, "labelDelayCount"), "1");
+            });
             Assert.True(run.WaitSent("Pw00006202" + "0001"), "the delay count was not written");
 
             // Target 200.0: samples 210.0 and 230.0 average 220.0, a deviation of +20.0; one product of delay follows.
@@ -65,11 +53,7 @@ namespace ITC81DB.Tests
         [Fact]
         public void IOTestLampsShowTheBoardsInputs()
         {
-            run.Do(f =>
-            {
-                f.smartForm.Show((int)FormStore.FormMenu);
-                Click(f.ChildFormMenu.bottomSystem, "buttonIOTest");
-            });
+            run.Do(f => Open(f, "buttonSystem", "buttonIOTest"));
             Assert.True(run.WaitSent("Cst00"), "I/O test mode was not sent");
 
             run.TellBoard("in 10000101");
@@ -85,8 +69,7 @@ namespace ITC81DB.Tests
             run.Do(f =>
             {
                 f.CurrentSystemParameter1.EquipmentType = "0";
-                f.smartForm.Show((int)FormStore.FormMenu);
-                Click(f.ChildFormMenu.bottomSystem, "buttonJudgmentSetting");
+                Open(f, "buttonSystem", "buttonJudgmentSetting");
                 Click(f.ChildFormMenu.CenterSystemJudgmentSelect, "buttonAutoMode");
                 Click(f.ChildFormMenu.CenterSystemJudgmentAuto, "buttonNext");
                 Click(f.ChildFormMenu.CenterSystemJudgmentAuto, "buttonNext");
