@@ -74,9 +74,7 @@ namespace ITC81DB.Forms
         {
             int index = this.SystemConfig1.ProductNumber - 1;
 
-            this.CurrentProductItem = this.CollectionProductItem[index];
-            this.CurrentJudgmentSetItem = this.CollectionJudgmentItem[index];
-            this.CurrentWeightData = this.CollectionWeightData[index];
+            this.SetCurrentProduct(this.SystemConfig1.ProductNumber);
             if (this.SystemConfig1.IsAverageTracking)
             {
                 this.LoadAverageTrackingFile(ref this.CurrentAverageTrackingItem, index);
@@ -103,6 +101,16 @@ namespace ITC81DB.Forms
             {
                 this.EthernetServerStart();
             }
+        }
+
+        /// <summary>
+        /// 품번 number 의 품목, 판정 설정, 중량 데이터를 현재 것으로 한다.
+        /// </summary>
+        public void SetCurrentProduct(int number)
+        {
+            this.CurrentProductItem = this.CollectionProductItem[number - 1];
+            this.CurrentJudgmentSetItem = this.CollectionJudgmentItem[number - 1];
+            this.CurrentWeightData = this.CollectionWeightData[number - 1];
         }
 
         #endregion

@@ -45,9 +45,7 @@ namespace ITC81DB.Forms
 
                         this.SystemConfig1.ProductNumber = value;
                         // The product the board reports becomes the current one (the judgment and sorter pages wait for it).
-                        this.CurrentProductItem = this.CollectionProductItem[value - 1];
-                        this.CurrentJudgmentSetItem = this.CollectionJudgmentItem[value - 1];
-                        this.CurrentWeightData = this.CollectionWeightData[value - 1];
+                        this.SetCurrentProduct(value);
 
                         // The first valid count after start-up only marks booting complete and
                         // asks for ParameterCount again. The second reply takes the else branch,

@@ -735,9 +735,7 @@ namespace ITC81DB.Forms
             this.ParentForm.SaveCounterFile(this.ParentForm.CurrentWeightData, this.ParentForm.SystemConfig1.ProductNumber - 1);
 
             this.ParentForm.SystemConfig1.ProductNumber = number;
-            this.ParentForm.CurrentProductItem = this.ParentForm.CollectionProductItem[number - 1];
-            this.ParentForm.CurrentJudgmentSetItem = this.ParentForm.CollectionJudgmentItem[number - 1];
-            this.ParentForm.CurrentWeightData = this.ParentForm.CollectionWeightData[number - 1];
+            this.ParentForm.SetCurrentProduct(number);
             if (this.ParentForm.SystemConfig1.IsAverageTracking)
             {
                 this.ParentForm.LoadAverageTrackingFile(ref this.ParentForm.CurrentAverageTrackingItem, number - 1);
