@@ -1759,8 +1759,8 @@ namespace ITC81DB.Forms
         /// <summary>
         /// Leaves the menu for the main screen. The steps run in this order: stop the Ethernet
         /// server timer, close the main screen's hidden menu, drop the Ethernet client when
-        /// EthernetOperationMode is 2, push feedback limits to the board, refresh the main screen,
-        /// then show it.
+        /// EthernetOperationMode is 2, push feedback limits and the current product's parameters to
+        /// the board, refresh the main screen, then show it.
         /// </summary>
         private void buttonMain_Click(object sender, EventArgs e)
         {
@@ -1821,6 +1821,10 @@ namespace ITC81DB.Forms
                 writeData = Helper.StringZeroFillDigits7(this.ParentForm.CurrentSystemParameter2.OPT1UnderRange);
                 this.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.OPT1UnderRange, writeData);
             }
+
+            // The product page saves limits to its file only: the board gets the current product's
+            // parameters on the way back.
+            this.ParentForm.TransferProductParameter(this.ParentForm.SystemConfig1.ProductNumber);
 
             // The main display is refreshed before it is shown. The next line casts this.Owner to
             // FormMain, so this form must be shown with a FormMain owner. If it is not, the cast
