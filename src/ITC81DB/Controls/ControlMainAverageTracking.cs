@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
+using ITC81DB.DialogForms;
 using ITC81DB.Forms;
 
 namespace ITC81DB.Controls
@@ -12,6 +13,7 @@ namespace ITC81DB.Controls
     /// SystemConfig2.AverageTrackingCount weights; the panel shows their number, their average and
     /// the tracking limits of the current product. An average outside the limits is shown red.
     /// Weights and limits are in stored units (no decimal point), as in the product item.
+    /// Touching the count or a limit opens the keypad for it.
     /// </summary>
     public class ControlMainAverageTracking : UserControl
     {
@@ -104,6 +106,11 @@ namespace ITC81DB.Controls
         /// </summary>
         public void UpdateDisplayAverageTracking(WeightData data)
         {
+            // No count set yet (0): nothing is tracked.
+            if (this.ParentForm.ParentForm.SystemConfig2.AverageTrackingCount == 0)
+            {
+                return;
+            }
             this.ParentForm.ParentForm.CurrentAverageTrackingItem.SetValue(Int32.Parse(data.WeightString.Trim()),
                 this.ParentForm.ParentForm.SystemConfig2.AverageTrackingCount);
 
@@ -132,6 +139,47 @@ namespace ITC81DB.Controls
             else
             {
                 this.labelAverage.ForeColor = Color.White;
+            }
+        }
+
+        /// <summary>
+        /// The number of passed weights averaged, saved in system configuration 2. The weights
+        /// kept so far are dropped.
+        /// </summary>
+        private void labelCount_Click(object sender, EventArgs e)
+        {
+            FormMain main = this.ParentForm.ParentForm;
+            DialogFormNumKeyPad pad = new DialogFormNumKeyPad(main.SystemConfig2.AverageTrackingCount.ToString(), 4, 0, false, main.SystemConfig1.Language);
+
+            if (pad.ShowDialog() == DialogResult.OK)
+            {
+                main.SystemConfig2.AverageTrackingCount = pad.IntValue;
+                main.SaveSystemConfigurationFile2(main.SystemConfig2);
+                main.CurrentAverageTrackingItem.DataClear();
+                this.UpdateDisplay(main.CurrentAverageTrackingItem);
+            }
+        }
+
+        /// <summary>
+        /// The under or over limit of the average, saved for the current product.
+        /// </summary>
+        private void labelLimit_Click(object sender, EventArgs e)
+        {
+            FormMain main = this.ParentForm.ParentForm;
+            DialogFormNumKeyPad pad = new DialogFormNumKeyPad(((Control)sender).Text, (int)DialogFormNumKeyPad.NUMBER_TYPE.Double_LimitedNotSign, main.SystemConfig1.DecimalPlaces, false, main.SystemConfig1.Language);
+
+            if (pad.ShowDialog() == DialogResult.OK)
+            {
+                if (sender == this.labelLimitUnder)
+                {
+                    main.CurrentAverageTrackingItem.LimitUnder = pad.StringValue.Replace(".", "");
+                }
+                else
+                {
+                    main.CurrentAverageTrackingItem.LimitOver = pad.StringValue.Replace(".", "");
+                }
+                main.SaveAverageTrackingFile(main.CurrentAverageTrackingItem, main.SystemConfig1.ProductNumber - 1);
+                this.UpdateDisplay(main.CurrentAverageTrackingItem);
             }
         }
 
@@ -172,6 +220,9 @@ namespace ITC81DB.Controls
             this.labelLimitOver = this.CreateLabel("labelLimitOver", 560, 60, 130, 30, 17F, SmartLabel.TextHorAlign.Right);
             this.labelTitleLimitUnder = this.CreateLabel("labelTitleLimitUnder", 400, 120, 160, 30, 13F, SmartLabel.TextHorAlign.Left);
             this.labelLimitUnder = this.CreateLabel("labelLimitUnder", 560, 120, 130, 30, 17F, SmartLabel.TextHorAlign.Right);
+            this.labelCount.Click += new EventHandler(this.labelCount_Click);
+            this.labelLimitOver.Click += new EventHandler(this.labelLimit_Click);
+            this.labelLimitUnder.Click += new EventHandler(this.labelLimit_Click);
 
             this.Controls.Add(this.labelTitle);
             this.Controls.Add(this.labelTitleCount);
