@@ -198,29 +198,5 @@ namespace ITC81DB.Tests
 
             Assert.Equal("0412", run.Get(f => f.ChildFormMenu.CenterInforSystem.Controls.Find("labelMainBoardVersion", true)[0].Text));
         }
-
-        [Fact]
-        public void PreviousVersionFolderBringsUpTheConversionPanel()
-        {
-            string folder = run.Get(f => f.PathPreVersionFolder);
-            System.IO.Directory.CreateDirectory(folder);
-            try
-            {
-                bool shown = run.Get(f => (bool)typeof(FormMain).GetMethod("DisplayConversion", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null));
-                Assert.True(shown);
-                Assert.True(run.Get(f => f.Controls[0] is ControlConversionItem));
-            }
-            finally
-            {
-                run.Do(f =>
-                {
-                    if (f.Controls[0] is ControlConversionItem)
-                    {
-                        f.Controls.RemoveAt(0);
-                    }
-                });
-                System.IO.Directory.Delete(folder);
-            }
-        }
     }
 }

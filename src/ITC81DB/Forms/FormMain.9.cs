@@ -591,10 +591,10 @@ namespace ITC81DB.Forms
 			}
 			
 			CheckCurrentVersionIniFile();
-			// 이전 버전 폴더가 있으면 변환 화면부터 (끝나면 변환 화면이 메인 화면을 띄운다)
-			if (DisplayConversion() == true) return;
 			smartForm.Show(1);
 			ChildFormMainDisplay.CurrentBottomMenuControlEnable();
+			// 이전 버전 폴더가 있으면 메인 화면 위에 변환 화면을 띄운다
+			DisplayConversion();
 		}
 		
 	

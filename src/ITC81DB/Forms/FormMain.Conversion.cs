@@ -6,23 +6,21 @@ namespace ITC81DB.Forms
     public partial class FormMain : Form
     {
         /// <summary>
-        /// Old-version conversion (FormStore.ControlConversion). Called at the end of OnLoad, while
-        /// this form is being shown and no child form is: when a previous version's folder
-        /// exists, the conversion panel is put on top of this form instead of showing the main
-        /// display; the panel itself shows the main display (smartForm.Show(1)) when the
-        /// conversion ends. Returns true when the panel was shown.
+        /// Old-version conversion (FormStore.ControlConversion). Called at the end of OnLoad, after
+        /// the main display is shown: when a previous version's folder exists, the conversion
+        /// panel is put on top of the main display; the panel brings the main display forward
+        /// (smartForm.Show(1)) and hides itself when the conversion ends.
         /// </summary>
-        private bool DisplayConversion()
+        private void DisplayConversion()
         {
             if (this.CheckPreVersionFolder() == false)
             {
-                return false;
+                return;
             }
 
             ControlConversionItem conversion = new ControlConversionItem(this);
-            this.Controls.Add(conversion);
+            this.ChildFormMainDisplay.Controls.Add(conversion);
             conversion.BringToFront();
-            return true;
         }
     }
 }
