@@ -229,10 +229,22 @@ namespace ITC81DB.Forms
         /// The board reports its run state with "CBS" (started) or "CBT" (stopped), its answer to
         /// Cbs00/Cbt00 whoever sent them (menu, main display, Modbus, timers) and to its own
         /// external START/STOP inputs. The program's state and the screens follow that report.
+        /// A stop saves the current product's counts; a start begins the sensor-error watch
+        /// (SensorErrorDetectingTime seconds, 0 = off), which the board's next result frame ends.
         /// </summary>
         private void UpdateEquipmentStatus(DataStore.EquipmentStatus status)
         {
             this.CurrentSystemStatus.Equipment = status;
+            this.timerSensorError.Enabled = false;
+            if (status == DataStore.EquipmentStatus.Stop)
+            {
+                this.SaveCounterFile(this.CurrentWeightData, this.SystemConfig1.ProductNumber - 1);
+            }
+            else if (this.SystemConfig3.SensorErrorDetectingTime > 0)
+            {
+                this.timerSensorError.Interval = this.SystemConfig3.SensorErrorDetectingTime * 1000;
+                this.timerSensorError.Enabled = true;
+            }
             this.Update30000ModbusItem();
             this.ChildFormMainDisplay.UpdateEquipmentStatusDisplay(status);
             this.ChildFormMenu.UpdateEquipmentStatusDisplay(status);

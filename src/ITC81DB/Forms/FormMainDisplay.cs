@@ -837,7 +837,8 @@ namespace ITC81DB.Forms
         }
 
         /// <summary>
-        /// Board alarms decoded into AlarmList, shown in the alarm bar until they clear.
+        /// Board alarms decoded into AlarmList, shown in the alarm bar until they clear, and
+        /// written to the alarm log.
         /// </summary>
         public void UpdateDisplayAlarmView(AlarmList alarm, string receivedAlarm)
         {
@@ -858,10 +859,15 @@ namespace ITC81DB.Forms
 
             this.labelAlarm.Text = text.Trim();
             this.labelAlarm.Visible = alarm.Flag;
+            if (alarm.Flag)
+            {
+                this.ParentForm.PrintAlarm(receivedAlarm, this.labelAlarm.Text);
+            }
         }
 
         /// <summary>
-        /// An alarm raised by this program (e.g. the sensor error timer) in the alarm bar.
+        /// An alarm raised by this program (e.g. the sensor error timer) in the alarm bar and the
+        /// alarm log.
         /// </summary>
         public void AlarmOccurs(string korean, string english, string value)
         {
@@ -874,6 +880,7 @@ namespace ITC81DB.Forms
                 this.labelAlarm.Text = string.Format("{0} {1}", english, value);
             }
             this.labelAlarm.Visible = true;
+            this.ParentForm.PrintAlarm(value, english);
         }
 
         /// <summary>
@@ -895,6 +902,8 @@ namespace ITC81DB.Forms
         #region Event Handler
         private void buttonMenu_Click(object sender, EventArgs e)
         {
+            // The menu's statistics read the counter file.
+            this.ParentForm.SaveCounterFile(this.ParentForm.CurrentWeightData, this.ParentForm.SystemConfig1.ProductNumber - 1);
             this.ParentForm.ChildFormMenu.DisplayRefresh(this.ParentForm.CurrentSystemStatus);
             // 2 = DataStore.FormStore.FormMenu
             this.ParentForm.smartForm.Show(2);
