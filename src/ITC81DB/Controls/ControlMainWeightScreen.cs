@@ -146,8 +146,8 @@ namespace ITC81DB.Controls
             {
                 case JudgmentStatus.Under:
                     this.labelJudgment.Text = "UNDER";
-                    this.labelJudgment.ForeColor = Color.Yellow;
-                    this.labelWeight.ForeColor = Color.Yellow;
+                    this.labelJudgment.ForeColor = Color.Red;
+                    this.labelWeight.ForeColor = Color.Red;
                     break;
                 case JudgmentStatus.Pass:
                     this.labelJudgment.Text = "PASS";
@@ -156,8 +156,8 @@ namespace ITC81DB.Controls
                     break;
                 case JudgmentStatus.Over:
                     this.labelJudgment.Text = "OVER";
-                    this.labelJudgment.ForeColor = Color.Red;
-                    this.labelWeight.ForeColor = Color.Red;
+                    this.labelJudgment.ForeColor = Color.Yellow;
+                    this.labelWeight.ForeColor = Color.Yellow;
                     break;
                 case JudgmentStatus.Empty:
                     this.labelJudgment.Text = "";
@@ -166,8 +166,8 @@ namespace ITC81DB.Controls
                 default:
                     // Double, Metal, ExNg, ExNg1, ExNg2, LengthError
                     this.labelJudgment.Text = data.JudgmentStatus.ToString().ToUpper();
-                    this.labelJudgment.ForeColor = Color.Orange;
-                    this.labelWeight.ForeColor = Color.Orange;
+                    this.labelJudgment.ForeColor = Color.Red;
+                    this.labelWeight.ForeColor = Color.Red;
                     break;
             }
 
