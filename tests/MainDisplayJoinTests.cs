@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ITC81DB.Controls;
-using ITC81DB.DialogForms;
 using ITC81DB.Forms;
 using SmartX;
 using Xunit;
@@ -22,9 +21,12 @@ namespace ITC81DB.Tests
         [Fact]
         public void UnderLimitEditedInTheMenuJudgesOnTheBoard()
         {
-            run.Do(f => OpenMenu(f, "buttonBasic", f.ChildFormMenu.bottomBasic, "buttonProduct"));
-            Keypad(f => Click(f.ChildFormMenu.CenterBasicProduct, "labelUnderRange"), "1500");
-            run.Do(f => Click(f.ChildFormMenu, "buttonMain"));
+            run.Do(f =>
+            {
+                Open(f, "buttonBasic", "buttonProduct");
+                PressAndType(Find(f.ChildFormMenu.CenterBasicProduct, "labelUnderRange"), "1500");
+                Click(f.ChildFormMenu, "buttonMain");
+            });
             Start();
 
             Weigh("1300");
@@ -41,7 +43,7 @@ namespace ITC81DB.Tests
             run.Do(f => Click(f.ChildFormMainDisplay, "buttonStop"));
             Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentSystemStatus.Equipment) == EquipmentStatus.Stop), "the line did not stop");
 
-            run.Do(f => OpenMenu(f, "buttonBasic", f.ChildFormMenu.bottomBasic, "buttonDataStatistics"));
+            run.Do(f => Open(f, "buttonBasic", "buttonDataStatistics"));
 
             Assert.Equal("2", run.Get(f => Find(f.ChildFormMenu.CenterBasicDataStatistics, "labelPassCount").Text));
         }
@@ -49,14 +51,14 @@ namespace ITC81DB.Tests
         [Fact]
         public void AverageTrackingAveragesThePassesAndEveryPassIsListed()
         {
-            run.Do(f => OpenMenu(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonFunction"));
-            run.Answer<DialogFormYesNo>(f => Click(f.ChildFormMenu.CenterEquipFunctionSetting, "buttonAverageTracking"), d => Click(d, "buttonYes"));
             run.Do(f =>
             {
+                Open(f, "buttonEquipment", "buttonFunction");
+                PressAndType(Find(f.ChildFormMenu.CenterEquipFunctionSetting, "buttonAverageTracking"));
                 Click(f.ChildFormMenu, "buttonMain");
                 Click(f.ChildFormMainDisplay, "buttonAverageTracking");
+                PressAndType(Find(f.ChildFormMainDisplay.MainAverageTracking, "labelCount"), "3");
             });
-            Keypad(f => Click(f.ChildFormMainDisplay.MainAverageTracking, "labelCount"), "3");
             Start();
 
             Weigh("2050");
@@ -104,9 +106,12 @@ namespace ITC81DB.Tests
         [Fact]
         public void NoResultAfterTheStartRaisesTheSensorErrorAndStops()
         {
-            run.Do(f => OpenMenu(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonFunction"));
-            Keypad(f => Click(f.ChildFormMenu.CenterEquipFunctionSetting, "labelSensorErrorDetectingTime"), "1");
-            run.Do(f => Click(f.ChildFormMenu, "buttonMain"));
+            run.Do(f =>
+            {
+                Open(f, "buttonEquipment", "buttonFunction");
+                PressAndType(Find(f.ChildFormMenu.CenterEquipFunctionSetting, "labelSensorErrorDetectingTime"), "1");
+                Click(f.ChildFormMenu, "buttonMain");
+            });
             Start();
 
             Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentSystemStatus.Equipment) == EquipmentStatus.Stop), "the sensor error did not stop the line");
@@ -116,9 +121,10 @@ namespace ITC81DB.Tests
         [Fact]
         public void BoardAlarmIsWrittenToTheAlarmLog()
         {
-            run.Answer("SA0", "", "20000000");
+            run.TellBoard("alarm 20000000");
+            Assert.True(run.WaitUntil(() => run.Get(f => Find(f.ChildFormMainDisplay, "labelAlarm").Visible)), "the alarm was not shown");
 
-            run.Do(f => OpenMenu(f, "buttonEquipment", f.ChildFormMenu.bottomEquipment, "buttonSystemLog"));
+            run.Do(f => Open(f, "buttonEquipment", "buttonSystemLog"));
             ListBox files = run.Get(f => (ListBox)Find(f.ChildFormMenu.CenterEquipSystemLog, "listBoxList"));
             run.Do(f =>
             {
@@ -135,13 +141,6 @@ namespace ITC81DB.Tests
             run.Dispose();
         }
 
-        static void OpenMenu(FormMain f, string section, Control bottomBar, string button)
-        {
-            Click(f.ChildFormMainDisplay, "buttonMenu");
-            Click(f.ChildFormMenu, section);
-            Click(bottomBar, button);
-        }
-
         void Start()
         {
             run.Do(f => Click(f.ChildFormMainDisplay, "buttonStart"));
@@ -154,18 +153,6 @@ namespace ITC81DB.Tests
             int total = run.Get(f => f.CurrentWeightData.TotalCount);
             run.TellBoard(weight);
             Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentWeightData.TotalCount) > total), "no result for " + weight);
-        }
-
-        void Keypad(Action<FormMain> open, string digits)
-        {
-            run.Answer<DialogFormNumKeyPad>(open, pad =>
-            {
-                foreach (char digit in digits)
-                {
-                    Click(pad, "buttonNumber" + digit);
-                }
-                Click(pad, "buttonEnter");
-            });
         }
     }
 }
