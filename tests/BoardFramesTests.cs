@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 using static ITC81DB.Tests.ProgramHarness;
 using static ITC81DB.DataStore;
@@ -13,17 +14,6 @@ namespace ITC81DB.Tests
     public class BoardFramesTests : IDisposable
     {
         readonly BoardRun run = new BoardRun();
-
-        // Runs the line (the board's START input) and weighs each weight on the board.
-        void Weigh(params string[] weights)
-        {
-            run.TellBoard("start");
-            Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentSystemStatus.Equipment) == EquipmentStatus.Start), "the line did not start");
-            foreach (string weight in weights)
-            {
-                run.TellBoard(weight);
-            }
-        }
 
         [Fact]
         public void FeedbackPanelShowsTheSamplesDelayAndDeviationOfTheWeighedProducts()
@@ -43,7 +33,9 @@ namespace ITC81DB.Tests
             Assert.True(run.WaitSent("Pw00006202" + "0001"), "the delay count was not written");
 
             // Target 200.0: samples 210.0 and 230.0 average 220.0, a deviation of +20.0; one product of delay follows.
-            Weigh("2100", "2300");
+            run.Start();
+            run.Weigh("2100");
+            run.Weigh("2300");
 
             Assert.True(run.WaitUntil(() => run.Get(f => Find(f.ChildFormMainDisplay.MainFeedback, "labelCurrentFeedback").Text) == "+20.0"), "no feedback was shown");
             Assert.Equal("0", run.Get(f => Find(f.ChildFormMainDisplay.MainFeedback, "labelCurrentSampleCount").Text));
@@ -78,7 +70,8 @@ namespace ITC81DB.Tests
             // The board's product: length 100 mm at feed speed 60 passes its sensor in 100 ms.
             Assert.Equal(new[] { 100, 60 }, run.Get(f => new[] { f.CurrentJudgmentSetItem.ProductLength, f.CurrentJudgmentSetItem.FeedSpeed1 }));
 
-            Weigh("1500");
+            run.Start();
+            run.Weigh("1500");
 
             Assert.True(run.WaitUntil(() => run.Get(f => Find(f.ChildFormMenu.CenterSystemJudgmentAuto, "labelSensingTime").Text) == "100"), "step 3 got no sensing time");
             Assert.Equal("150.0", run.Get(f => Find(f.ChildFormMenu.CenterSystemJudgmentManual, "labelWeightValue").Text));
@@ -87,13 +80,24 @@ namespace ITC81DB.Tests
         }
 
         [Fact]
-        public void BoardAlarmShowsOnTheMainDisplayUntilItClears()
+        public void BoardAlarmShowsOnTheMainDisplayUntilItClearsAndIsLogged()
         {
             run.TellBoard("alarm 20000000");
             Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentAlarmList.IsLoadCellError && Find(f.ChildFormMainDisplay, "labelAlarm").Visible)), "the alarm was not shown");
 
             run.TellBoard("alarm 00000000");
             Assert.True(run.WaitUntil(() => run.Get(f => !f.CurrentAlarmList.IsLoadCellError && !Find(f.ChildFormMainDisplay, "labelAlarm").Visible)), "the alarm did not clear");
+
+            // Equipment > System log lists the alarm file and shows the alarm word in it.
+            run.Do(f => Open(f, "buttonEquipment", "buttonSystemLog"));
+            ListBox files = run.Get(f => (ListBox)Find(f.ChildFormMenu.CenterEquipSystemLog, "listBoxList"));
+            run.Do(f =>
+            {
+                files.SelectedItem = files.Items.Cast<string>().Single(name => name.Contains("Alarm"));
+                Click(f.ChildFormMenu.CenterEquipSystemLog, "buttonFileView");
+            });
+            Assert.Contains(run.Get(f => ((ListBox)Find(f.ChildFormMenu.CenterEquipSystemLog, "listBoxContents")).Items.Cast<string>().ToArray()),
+                line => line.Contains(",20000000,"));
         }
 
         [Fact]
@@ -108,9 +112,10 @@ namespace ITC81DB.Tests
             string folder = run.Get(f => f.PathDataBackupFolder);
             Func<string[]> lines = () => Directory.Exists(folder) ? Directory.GetFiles(folder, "*_Data.csv").SelectMany(File.ReadAllLines).ToArray() : new string[0];
             // Each result is buffered until the board's reject result after sorter 1 has acted.
-            Weigh("1500");
+            run.Start();
+            run.Weigh("1500");
             Assert.True(run.WaitUntil(() => lines().Length == 2), "the first result was not backed up");
-            run.TellBoard("3500");
+            run.Weigh("3500");
             Assert.True(run.WaitUntil(() => lines().Length == 3), "the second result was not backed up");
             Assert.EndsWith(",150.0," + DateTime.Now.ToString("yyyy-MM-dd"), string.Join(",", lines()[1].Split(',').Take(6)));
             Assert.EndsWith(",Pass,OK", lines()[1]);

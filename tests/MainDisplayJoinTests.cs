@@ -27,9 +27,9 @@ namespace ITC81DB.Tests
                 PressAndType(Find(f.ChildFormMenu.CenterBasicProduct, "labelUnderRange"), "1500");
                 Click(f.ChildFormMenu, "buttonMain");
             });
-            Start();
+            run.Start();
 
-            Weigh("1300");
+            run.Weigh("1300");
 
             Assert.Equal(JudgmentStatus.Under, run.Get(f => f.CurrentWeightData.JudgmentStatus));
         }
@@ -37,9 +37,9 @@ namespace ITC81DB.Tests
         [Fact]
         public void MenuStatisticsShowThePassesJustWeighed()
         {
-            Start();
-            Weigh("2000");
-            Weigh("2000");
+            run.Start();
+            run.Weigh("2000");
+            run.Weigh("2000");
             run.Do(f => Click(f.ChildFormMainDisplay, "buttonStop"));
             Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentSystemStatus.Equipment) == EquipmentStatus.Stop), "the line did not stop");
 
@@ -59,11 +59,11 @@ namespace ITC81DB.Tests
                 Click(f.ChildFormMainDisplay, "buttonAverageTracking");
                 PressAndType(Find(f.ChildFormMainDisplay.MainAverageTracking, "labelCount"), "3");
             });
-            Start();
+            run.Start();
 
-            Weigh("2050");
-            Weigh("2100");
-            Weigh("1950");
+            run.Weigh("2050");
+            run.Weigh("2100");
+            run.Weigh("1950");
 
             Assert.Equal("203.3", run.Get(f => Find(f.ChildFormMainDisplay.MainAverageTracking, "labelAverage").Text));
             Assert.Equal(3, run.Get(f => ((SmartListBox)Find(f.ChildFormMainDisplay.MainList, "smartListBox")).Items.Count));
@@ -112,47 +112,15 @@ namespace ITC81DB.Tests
                 PressAndType(Find(f.ChildFormMenu.CenterEquipFunctionSetting, "labelSensorErrorDetectingTime"), "1");
                 Click(f.ChildFormMenu, "buttonMain");
             });
-            Start();
+            run.Start();
 
             Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentSystemStatus.Equipment) == EquipmentStatus.Stop), "the sensor error did not stop the line");
             Assert.Equal("센서 에러 ---", run.Get(f => Find(f.ChildFormMainDisplay, "labelAlarm").Text));
         }
 
-        [Fact]
-        public void BoardAlarmIsWrittenToTheAlarmLog()
-        {
-            run.TellBoard("alarm 20000000");
-            Assert.True(run.WaitUntil(() => run.Get(f => Find(f.ChildFormMainDisplay, "labelAlarm").Visible)), "the alarm was not shown");
-
-            run.Do(f => Open(f, "buttonEquipment", "buttonSystemLog"));
-            ListBox files = run.Get(f => (ListBox)Find(f.ChildFormMenu.CenterEquipSystemLog, "listBoxList"));
-            run.Do(f =>
-            {
-                files.SelectedItem = files.Items.Cast<string>().Single(name => name.Contains("Alarm"));
-                Click(f.ChildFormMenu.CenterEquipSystemLog, "buttonFileView");
-            });
-
-            Assert.Contains(run.Get(f => ((ListBox)Find(f.ChildFormMenu.CenterEquipSystemLog, "listBoxContents")).Items.Cast<string>().ToArray()),
-                line => line.Contains(",20000000,"));
-        }
-
         public void Dispose()
         {
             run.Dispose();
-        }
-
-        void Start()
-        {
-            run.Do(f => Click(f.ChildFormMainDisplay, "buttonStart"));
-            Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentSystemStatus.Equipment) == EquipmentStatus.Start), "the line did not start");
-        }
-
-        // A weight put on the board's scale; returns once the program has taken its result.
-        void Weigh(string weight)
-        {
-            int total = run.Get(f => f.CurrentWeightData.TotalCount);
-            run.TellBoard(weight);
-            Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentWeightData.TotalCount) > total), "no result for " + weight);
         }
     }
 }

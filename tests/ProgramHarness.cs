@@ -598,5 +598,20 @@ namespace ITC81DB.Tests
         public BoardRun() : base(true)
         {
         }
+
+        // Start on the main display; returns once the board reports the line running.
+        public void Start()
+        {
+            Do(f => ProgramHarness.Click(f.ChildFormMainDisplay, "buttonStart"));
+            Assert.True(WaitUntil(() => Get(f => f.CurrentSystemStatus.Equipment) == DataStore.EquipmentStatus.Start), "the line did not start");
+        }
+
+        // A weight put on the board's scale; returns once the program has taken its result.
+        public void Weigh(string weight)
+        {
+            int total = Get(f => f.CurrentWeightData.TotalCount);
+            TellBoard(weight);
+            Assert.True(WaitUntil(() => Get(f => f.CurrentWeightData.TotalCount) > total), "no result for " + weight);
+        }
     }
 }

@@ -106,11 +106,6 @@ namespace ITC81DB.Controls
         /// </summary>
         public void UpdateDisplayAverageTracking(WeightData data)
         {
-            // No count set yet (0): nothing is tracked.
-            if (this.ParentForm.ParentForm.SystemConfig2.AverageTrackingCount == 0)
-            {
-                return;
-            }
             this.ParentForm.ParentForm.CurrentAverageTrackingItem.SetValue(Int32.Parse(data.WeightString.Trim()),
                 this.ParentForm.ParentForm.SystemConfig2.AverageTrackingCount);
 
