@@ -317,26 +317,25 @@ namespace SmartX
             else
                 image = down ? (this.downImage ?? this.upImage) : this.upImage;
 
+            // The face colour lies under the picture, so a button whose pictures are blank
+            // placeholders still shows where it is.
+            Color face = this.buttonColor;
+            if (!this.Enabled)
+                face = ControlPaint.Light(face);
+            else if (down)
+                face = ControlPaint.Dark(face);
+            using (SolidBrush brush = new SolidBrush(face))
+                g.FillRectangle(brush, bounds);
             if (image != null)
             {
                 SmartPaint.DrawImage(g, image, bounds, this.buttonImageAutoSize);
             }
-            else
+            else if (this.outlinePixel > 0)
             {
-                Color face = this.buttonColor;
-                if (!this.Enabled)
-                    face = ControlPaint.Light(face);
-                else if (down)
-                    face = ControlPaint.Dark(face);
-                using (SolidBrush brush = new SolidBrush(face))
-                    g.FillRectangle(brush, bounds);
-                if (this.outlinePixel > 0)
+                using (Pen pen = new Pen(ControlPaint.Dark(this.buttonColor), this.outlinePixel))
                 {
-                    using (Pen pen = new Pen(ControlPaint.Dark(this.buttonColor), this.outlinePixel))
-                    {
-                        pen.Alignment = System.Drawing.Drawing2D.PenAlignment.Inset;
-                        g.DrawRectangle(pen, 0, 0, bounds.Width - 1, bounds.Height - 1);
-                    }
+                    pen.Alignment = System.Drawing.Drawing2D.PenAlignment.Inset;
+                    g.DrawRectangle(pen, 0, 0, bounds.Width - 1, bounds.Height - 1);
                 }
             }
 
