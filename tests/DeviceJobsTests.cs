@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using ITC81DB;
@@ -150,12 +149,7 @@ namespace ITC81DB.Tests
         public void RfidTagFromPeersShowsOnTheSerialPanel()
         {
             int port = FreePort();
-            string exe = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(exe, "stubs/Peers/bin/Debug/net48/Peers.exe")))
-            {
-                exe = Path.GetDirectoryName(exe.TrimEnd('/'));
-            }
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(exe, "stubs/Peers/bin/Debug/net48/Peers.exe") + "\" barcode " + port)
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + StandIn("Peers") + "\" barcode " + port)
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,

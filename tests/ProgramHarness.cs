@@ -86,6 +86,23 @@ namespace ITC81DB.Tests
             return port;
         }
 
+        // stubs/<name>/bin/Debug/net48/<name>.exe above the test assembly or the current folder.
+        public static string StandIn(string name)
+        {
+            foreach (string start in new[] { AppDomain.CurrentDomain.BaseDirectory, Environment.CurrentDirectory })
+            {
+                for (DirectoryInfo dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
+                {
+                    string exe = Path.Combine(dir.FullName, "stubs", name, "bin", "Debug", "net48", name + ".exe");
+                    if (File.Exists(exe))
+                    {
+                        return exe;
+                    }
+                }
+            }
+            throw new FileNotFoundException("build stubs/" + name + " first");
+        }
+
         // The main board's checksum: the XOR of the body's bytes, two capital hex digits.
         public static string Checksum(string body)
         {
@@ -282,7 +299,7 @@ namespace ITC81DB.Tests
             {
                 boardPort = ProgramHarness.FreePort();
                 board = new Process();
-                board.StartInfo = new ProcessStartInfo("mono", "\"" + BoardExe() + "\" " + boardPort)
+                board.StartInfo = new ProcessStartInfo("mono", "\"" + ProgramHarness.StandIn("MainBoard") + "\" " + boardPort)
                 {
                     UseShellExecute = false,
                     RedirectStandardInput = true,
@@ -332,23 +349,6 @@ namespace ITC81DB.Tests
                 Dispose();
                 throw new InvalidOperationException("the board did not complete booting");
             }
-        }
-
-        // stubs/MainBoard/bin/Debug/net48/MainBoard.exe above the test assembly or the current folder.
-        static string BoardExe()
-        {
-            foreach (string start in new[] { AppDomain.CurrentDomain.BaseDirectory, Environment.CurrentDirectory })
-            {
-                for (DirectoryInfo dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                {
-                    string exe = Path.Combine(dir.FullName, "stubs", "MainBoard", "bin", "Debug", "net48", "MainBoard.exe");
-                    if (File.Exists(exe))
-                    {
-                        return exe;
-                    }
-                }
-            }
-            throw new FileNotFoundException("build stubs/MainBoard first");
         }
 
         // Takes the program's COM2 connections; what the program sends is kept and, with a board,
