@@ -103,6 +103,10 @@ namespace ITC81DB.Tests
 
                 // STX, no error (0), line stopped (1), current product, ETX
                 Assert.Equal("\u000201" + product.ToString("00") + "\u0003", Encoding.ASCII.GetString(dispenser.Read()));
+
+                // products are numbered from 1: 00 gets the setting-error reply
+                dispenser.Send(Encoding.ASCII.GetBytes("\u000200000\u0003"));
+                Assert.StartsWith("\u00022", Encoding.ASCII.GetString(dispenser.Read()));
             }
         }
 

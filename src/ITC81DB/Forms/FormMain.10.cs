@@ -132,7 +132,7 @@ namespace ITC81DB.Forms
 								return;
 							}
                             // Exception handling about rule
-                            if (index < 0 || index > 50)
+                            if (index < 1 || index > 50)
 							{
 								// Error setting status
 								this.CurrentOPT2COM4.IsErrorSettingStatus = true;
@@ -451,7 +451,7 @@ namespace ITC81DB.Forms
 								return;
 							}
 							// Exception handling about rule
-							if (num < 0 || num > 50)
+							if (num < 1 || num > 50)
 							{
 								// Error setting status
 								this.CurrentOPT2Ethernet.IsErrorSettingStatus = true;

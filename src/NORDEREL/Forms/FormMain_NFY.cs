@@ -161,10 +161,10 @@ namespace ITC81DB.Forms
                                 return;
                             }
 
-                            // The accepted range is 0 to 50 inclusive. "-1" parses, but it fails
+                            // The accepted range is 1 to 50 inclusive. "00" and "-1" parse, but they fail
                             // here, so it sets the setting-error flag and not the receive-error
                             // flag.
-                            if ((ReceiveData2 < 0) || (ReceiveData2 > 50))
+                            if ((ReceiveData2 < 1) || (ReceiveData2 > 50))
                             {
                                 CurrentOPT2COM1.IsErrorSettingStatus = true;
                                 TransferSerialCOM1(ResponseFrameOPT2(CurrentOPT2COM1));
@@ -616,7 +616,7 @@ namespace ITC81DB.Forms
                         {
                             CurrentOPT2COM3.IsReceivedData = true;
 
-                            // Same 7-character STX/ETX frame and 0 to 50 product range as on COM1.
+                            // Same 7-character STX/ETX frame and 1 to 50 product range as on COM1.
                             // The error paths return before the barcode handling.
                             if ((ReceiveData.Length != 7) || (ReceiveData.Length < 7) ||
                                 (ReceiveData[6] != (int)DataStore.CharValue.ETX))
@@ -638,7 +638,7 @@ namespace ITC81DB.Forms
                                 return;
                             }
 
-                            if ((ReceiveData2 < 0) || (ReceiveData2 > 50))
+                            if ((ReceiveData2 < 1) || (ReceiveData2 > 50))
                             {
                                 CurrentOPT2COM3.IsErrorSettingStatus = true;
                                 TransferSerialCOM3(ResponseFrameOPT2(CurrentOPT2COM3));
