@@ -76,7 +76,7 @@ namespace ITC81DB
 
         /// <summary>
         /// Two passes run per language: images first, then texts and the reading-conditions items.
-        /// Czech changes nothing and keeps the designer images and texts.
+        /// Czech keeps the designer images and texts and only fills the reading-conditions items.
         /// </summary>
         public void InitializeDesign()
         {
@@ -176,6 +176,14 @@ namespace ITC81DB
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
             {
+                this.comboBoxReadingConditions.SelectedIndexChanged -= new EventHandler(comboBoxReadingConditions_SelectedIndexChanged);
+                this.comboBoxReadingConditions.Items.Clear();
+                this.comboBoxReadingConditions.Items.Add("Standard");
+                this.comboBoxReadingConditions.Items.Add("Cartons");
+                this.comboBoxReadingConditions.Items.Add("Low Contrast");
+                this.comboBoxReadingConditions.Items.Add("High Skew Angles");
+                this.comboBoxReadingConditions.SelectedIndex = 0;
+                this.comboBoxReadingConditions.SelectedIndexChanged += new EventHandler(comboBoxReadingConditions_SelectedIndexChanged);
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Russian)
             {
@@ -446,9 +454,13 @@ namespace ITC81DB
                 case 0x64: // Enter : Fail
                     this.ParentForm.ParentForm.TransferSerialCOM3RawData(Barcode.ExitTerminalMode);
                     break;
-                // Both exit replies end the same way: command mode off, the other menus enabled,
-                // and the panel back to its disconnected state.
+                // Both exit replies end the same way: the close's timeout stopped, command mode
+                // off, the other menus enabled, and the panel back to its disconnected state. After
+                // a failed connect the splash is still up, and its timeout stays armed to close it.
                 case 0x58: // Exit : Success
+                    if (!this.IsSplashStart)
+                        this.timeOut.Enabled = false;
+
                     this.ParentForm.ParentForm.CurrentBarcode.IsCommandMode = false;
 
                     this.ParentForm.UpdateMenuExceptBarcodeDisplay(true);
@@ -457,6 +469,9 @@ namespace ITC81DB
                     this.ConnectButtonInitiaization();
                     break;
                 case 0x5B: // Exit : Fail
+                    if (!this.IsSplashStart)
+                        this.timeOut.Enabled = false;
+
                     this.ParentForm.ParentForm.CurrentBarcode.IsCommandMode = false;
 
                     this.ParentForm.UpdateMenuExceptBarcodeDisplay(true);
@@ -784,7 +799,8 @@ namespace ITC81DB
             this.ParentForm.UpdateMenuExceptBarcodeDisplay(false);
 
             // Raised means not connected: this click starts the handshake. Otherwise it asks to
-            // leave programming mode, and the exit reply resets the panel.
+            // leave programming mode, and the exit reply resets the panel, or timeOut does when no
+            // reply comes within 5000 ms.
             if (this.buttonConnect.ButtonStatus == SmartButton.BUTSTATUS.up)
             {
                 this.ParentForm.ParentForm.TransferSerialCOM3RawData(Barcode.EnterHostMode);
@@ -800,7 +816,10 @@ namespace ITC81DB
                 this.timerLoading.Enabled = true;
             }
             else
+            {
                 this.ParentForm.ParentForm.TransferSerialCOM3RawData(Barcode.ExitProgrammingMode);
+                this.timeOut.Enabled = true;
+            }
         }
 
         private void buttonLoad_Click(object sender, EventArgs e)
@@ -841,9 +860,9 @@ namespace ITC81DB
 
         private void comboBoxFrequency_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // This sends the list position, not the hertz value. For example "0.1" is index 0, "1"
-            // is index 4 and "1.5" is index 5.
-            SettingBarcodeValue(BarcodeShortCut.Frequency, this.comboBoxFrequency.SelectedIndex);
+            // This sends the hertz value times ten, not the list position. For example "0.1" goes
+            // out as 1, "1" as 10 and "1.5" as 15.
+            SettingBarcodeValue(BarcodeShortCut.Frequency, (int)Math.Round(double.Parse(this.comboBoxFrequency.SelectedItem.ToString()) * 10));
 
             if (this.ParentForm.ParentForm.CurrentBarcode.IsCommandMode && this.buttonSave.Visible == false)
             {
@@ -938,7 +957,7 @@ namespace ITC81DB
         #region Event Methods
 
         /// <summary>
-        /// No reply arrived within 5000 ms, either for the handshake or for a single command.
+        /// No reply arrived within 5000 ms, for the handshake, a single command or the close.
         /// </summary>
         private void timeOut_Tick(object sender, EventArgs e)
         {
