@@ -528,7 +528,7 @@ namespace ITC81DB.Controls
 					{
 						// Pulls the start up to keep 14 characters. For example, length 20, start
 						// 1 and entry 18 give a start of 5, so the range is 5 to 18.
-						if (dialogFormNumKeyPad.IntValue - num > 13)
+						if (int.Parse(this.labelExtractDataTo.Text) - num > 13)
 						{
 							this.labelExtractDataFrom.Text = (int.Parse(this.labelExtractDataTo.Text) - 13).ToString();
 						}
