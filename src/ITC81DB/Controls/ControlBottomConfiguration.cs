@@ -79,6 +79,7 @@ namespace ITC81DB.Controls
             CollectionButtonMenu.Add(this.buttonEthernet);
             CollectionButtonMenu.Add(this.buttonOption);
             CollectionButtonMenu.Add(this.buttonOptionBoard);
+            CollectionButtonMenu.Add(this.buttonCountingOutput);
         }
 
         /// <summary>
