@@ -48,6 +48,8 @@ namespace ITC81DB.Controls
             CollectionButtonMenu.Add(buttonUser);
             CollectionButtonMenu.Add(buttonTest);
             CollectionButtonMenu.Add(buttonSystemLog);
+            CollectionButtonMenu.Add(buttonFunction);
+            CollectionButtonMenu.Add(buttonEngineerSetting);
 
 
             if (ParentForm.ParentForm.SystemConfig1.IsLogin == true)
