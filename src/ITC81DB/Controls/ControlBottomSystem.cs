@@ -145,6 +145,7 @@ namespace ITC81DB.Controls
             this.CollectionButtonMenu.Add(this.buttonAutoZero);
             this.CollectionButtonMenu.Add(this.buttonExternalOutput);
             this.CollectionButtonMenu.Add(this.buttonIOTest);
+            this.CollectionButtonMenu.Add(this.buttonExternalInput);
         }
 
         protected override void Dispose(bool disposing)
