@@ -114,8 +114,14 @@ namespace ITC81DB.Controls
             }
             catch
             {
-                // This catches every exception, not only a name clash, and retries with the next
-                // suffix.
+                // Retries with the next suffix only while the target name is already taken; any
+                // other failure is passed on to the caller.
+                string target = (FileIndex == 0) ? fileName : fileName.Insert(fileName.Length - 4, "_" + FileIndex.ToString());
+                if (!File.Exists(target))
+                {
+                    FileIndex = 0;
+                    throw;
+                }
                 FileIndex = FileIndex + 1;
                 FileCopy(file, fileName);
             }
@@ -317,7 +323,7 @@ namespace ITC81DB.Controls
             if (dlgYesNo.ShowDialog() == DialogResult.Yes)
             {                
                 // Deleting everything shows the loading splash and reports errors through the
-                // message dialog. Deleting the selected file does neither.
+                // message dialog. Deleting the selected file shows no splash but reports errors the same way.
                 if (listBoxDataList.SelectedIndex == -1)
                 {
                     SmartSplash smartSplash = new SmartSplash();
@@ -350,17 +356,26 @@ namespace ITC81DB.Controls
                 }
                 else if (listBoxDataList.SelectedIndex >= 0)
                 {
-                    files = dirInfo.GetFiles();
-                    foreach (FileInfo file in files)
+                    try
                     {
-                        if (file.Name.Contains(listBoxDataList.SelectedItem.ToString()))
+                        files = dirInfo.GetFiles();
+                        foreach (FileInfo file in files)
                         {
-                            listBoxDataList.Items.Remove(file.Name);
-                            file.Delete();
-                            break;
+                            if (file.Name.Contains(listBoxDataList.SelectedItem.ToString()))
+                            {
+                                listBoxDataList.Items.Remove(file.Name);
+                                file.Delete();
+                                break;
+                            }
                         }
+                        labelFileCount.Text = listBoxDataList.Items.Count.ToString();
                     }
-                    labelFileCount.Text = listBoxDataList.Items.Count.ToString();
+                    catch
+                    {
+                        labelFileCount.Text = listBoxDataList.Items.Count.ToString();
+                        DialogFormMessage dlgData = new DialogFormMessage(6, ParentForm.ParentForm.SystemConfig1.Language);
+                        dlgData.ShowDialog();
+                    }
                 }
             } 
         }
