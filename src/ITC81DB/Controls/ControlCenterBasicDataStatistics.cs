@@ -198,9 +198,18 @@ namespace ITC81DB.Controls
             // Nothing is cleared unless the operator answers Yes.
             if (new DialogFormYesNo(this.ParentForm.ParentForm.SystemConfig1.Language, 8).ShowDialog() == DialogResult.Yes)
             {
-                // Clearing goes through the main display. The counters and product are then
-                // reloaded from file, so the screen shows what was actually stored.
-                this.ParentForm.ParentForm.ChildFormMainDisplay.ClearCurrentData();
+                // The configured product is cleared through the main display, and any other shown
+                // product is cleared in the program's counts and in its counter file. The counters
+                // and product are then reloaded from file, so the screen shows what was actually stored.
+                if (this.SelectedProductNo == this.ParentForm.ParentForm.SystemConfig1.ProductNumber)
+                {
+                    this.ParentForm.ParentForm.ChildFormMainDisplay.ClearCurrentData();
+                }
+                else
+                {
+                    this.ParentForm.ParentForm.CollectionWeightData[this.SelectedProductNo - 1].ClearCount();
+                    this.ParentForm.ParentForm.SaveCounterFile(this.ParentForm.ParentForm.CollectionWeightData[this.SelectedProductNo - 1], this.SelectedProductNo - 1);
+                }
                 // Product numbers are 1-based and the files are indexed from 0. For example,
                 // product 1 reads index 0.
                 this.ParentForm.ParentForm.LoadCounterFile(ref this.SelectedWeightData, this.SelectedProductNo - 1);
