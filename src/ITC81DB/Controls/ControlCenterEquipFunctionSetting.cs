@@ -135,18 +135,18 @@ namespace ITC81DB.Controls
                 labelTitleBarcodeLog.Text = "Barcode Log";
 
                 //Image
-                buttonLogin.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
-                buttonLogin.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
-                buttonRFIDSpeedwayR420.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
-                buttonRFIDSpeedwayR420.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
-                buttonAverageTracking.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
-                buttonAverageTracking.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
-                buttonStartStopLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
-                buttonStartStopLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
-                buttonCommunicationLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
-                buttonCommunicationLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
-                buttonBarcodeLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
-                buttonBarcodeLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
+                buttonLogin.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
+                buttonLogin.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
+                buttonRFIDSpeedwayR420.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
+                buttonRFIDSpeedwayR420.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
+                buttonAverageTracking.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
+                buttonAverageTracking.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
+                buttonStartStopLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
+                buttonStartStopLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
+                buttonCommunicationLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
+                buttonCommunicationLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
+                buttonBarcodeLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENGD));
+                buttonBarcodeLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00ENG));
 
             }
             else if (this.ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
@@ -229,18 +229,18 @@ namespace ITC81DB.Controls
                 labelTitleBarcodeLog.Text = "Barcode Log";
 
                 //Image
-                buttonLogin.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
-                buttonLogin.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
-                buttonRFIDSpeedwayR420.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
-                buttonRFIDSpeedwayR420.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
-                buttonAverageTracking.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
-                buttonAverageTracking.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
-                buttonStartStopLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
-                buttonStartStopLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
-                buttonCommunicationLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
-                buttonCommunicationLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
-                buttonBarcodeLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
-                buttonBarcodeLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
+                buttonLogin.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
+                buttonLogin.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
+                buttonRFIDSpeedwayR420.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
+                buttonRFIDSpeedwayR420.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
+                buttonAverageTracking.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
+                buttonAverageTracking.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
+                buttonStartStopLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
+                buttonStartStopLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
+                buttonCommunicationLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
+                buttonCommunicationLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
+                buttonBarcodeLog.DownImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DED));
+                buttonBarcodeLog.UpImage = new Bitmap((Image)imgClass.GetImage(Class1.ButtonImages.buttonSystemCommon00DE));
             }
             else if (this.ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Spanish)
             {
