@@ -140,7 +140,28 @@ namespace ITC81DB.Controls
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
             {
-                // Not Exist Czech
+                // Not Exist Czech, so the English item lists are used
+                for (int i = 0; i < CollectionComboBox.Count; i++)
+                {
+                    CollectionComboBox[i].Items.Clear();
+                    CollectionComboBox[i].Items.Add("None");
+                    CollectionComboBox[i].Items.Add("Metal");
+                    CollectionComboBox[i].Items.Add("START");
+                    CollectionComboBox[i].Items.Add("STOP");
+                    CollectionComboBox[i].Items.Add("Discharge Check A");
+                    CollectionComboBox[i].Items.Add("Air Check");
+                    CollectionComboBox[i].Items.Add("Door Check");
+                    CollectionComboBox[i].Items.Add("Stopper");
+                    CollectionComboBox[i].Items.Add("Windproof Cover Check");
+                    CollectionComboBox[i].Items.Add("External Operating");
+                    CollectionComboBox[i].Items.Add("Dispenser Entry1");
+                    CollectionComboBox[i].Items.Add("Dispenser Entry2");
+                    CollectionComboBox[i].Items.Add("Stack up Check");
+                    CollectionComboBox[i].Items.Add("ExNG1");
+                    CollectionComboBox[i].Items.Add("ExNG2");
+                    CollectionComboBox[i].Items.Add("External Input Check");
+                    CollectionComboBox[i].Items.Add("Discharge Check B");
+                }
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Russian)
             {
