@@ -428,6 +428,8 @@ namespace ITC81DB.Controls
                 ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime = (int)time2;
                 labelJudgmentDelayTime.Text = ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime.ToString();
 
+                ParentForm.ParentForm.SaveJudgmentSetFile(ParentForm.ParentForm.CurrentJudgmentSetItem, ParentForm.ParentForm.SystemConfig1.ProductNumber - 1);
+
                 // Both new delays reach the board together in one product transfer, not as
                 // separate address writes.
                 ParentForm.ParentForm.TransferProductParameter(ParentForm.ParentForm.SystemConfig1.ProductNumber);
@@ -592,8 +594,11 @@ namespace ITC81DB.Controls
             refADC = int.Parse(this.RefrenceADC);
             to = 120 - refADC;
 
+            CollectionGraphDataTemp.Clear();
+
             for (int i = 0; i < values.Count; i++)
             {
+                CollectionGraphDataTemp.Add(values[i]);
                 realADC = values[i] + to;
 
                 // 240 is the height passed to SetChartCfg in DrawInitialize, and values above it
@@ -872,7 +877,7 @@ namespace ITC81DB.Controls
                         for (int i = 995; i < 1000; i++)
                         {
                             judgmentSetItem = ParentForm.ParentForm.CollectionJudgmentItem[i];
-                            judgmentSetItem.DoubleDelayTime = dialog.IntValue;
+                            judgmentSetItem.DoubleDelayTime = ParentForm.ParentForm.CurrentJudgmentSetItem.DoubleDelayTime;
                             ParentForm.ParentForm.SaveJudgmentSetFile(judgmentSetItem, i);
                         }
                     }
@@ -1042,7 +1047,7 @@ namespace ITC81DB.Controls
                 // The step is computed from the delay before the 50 change below, and both
                 // divisions are integer. Example: a delay of 1000 gives 1000 / 150 = 6, then 100 /
                 // 6 = 16 samples per press.
-                pointStep = movDis * 2 / (ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime / 150);
+                pointStep = movDis * 2 / Math.Max(1, ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime / 150);
                 // Moving the trace left lengthens the judgment delay by 50, and moving it right
                 // shortens it by 50. MovePoint counts the net presses, so the shift drawn below is
                 // cumulative across presses.
@@ -1052,8 +1057,8 @@ namespace ITC81DB.Controls
             {
                 MovePoint++;
 
-                pointStep = movDis * 2 / (ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime / 150);
-                ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime -= (int)movDis;
+                pointStep = movDis * 2 / Math.Max(1, ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime / 150);
+                ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime = Math.Max(0, ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime - movDis);
             }
 
             labelJudgmentDelayTime.Text = ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime.ToString();
@@ -1151,6 +1156,11 @@ namespace ITC81DB.Controls
             CaptureJudgmentSetItem.DoubleDelayTime = ParentForm.ParentForm.CurrentJudgmentSetItem.DoubleDelayTime;
             CaptureJudgmentSetItem.JudgmentCount = ParentForm.ParentForm.CurrentJudgmentSetItem.JudgmentCount;
             CaptureJudgmentSetItem.FeedSpeed1 = ParentForm.ParentForm.CurrentJudgmentSetItem.FeedSpeed1;
+            CaptureJudgmentSetItem.FeedSpeed2 = ParentForm.ParentForm.CurrentJudgmentSetItem.FeedSpeed2;
+            CaptureJudgmentSetItem.FeedSpeed3 = ParentForm.ParentForm.CurrentJudgmentSetItem.FeedSpeed3;
+            CaptureJudgmentSetItem.AutoJudgment1 = ParentForm.ParentForm.CurrentJudgmentSetItem.AutoJudgment1;
+            CaptureJudgmentSetItem.AutoJudgment2 = ParentForm.ParentForm.CurrentJudgmentSetItem.AutoJudgment2;
+            CaptureJudgmentSetItem.AutoJudgment3 = ParentForm.ParentForm.CurrentJudgmentSetItem.AutoJudgment3;
             CaptureJudgmentSetItem.DynamicCorrection = ParentForm.ParentForm.CurrentJudgmentSetItem.DynamicCorrection;
             CaptureJudgmentSetItem.Sorter1Mode = ParentForm.ParentForm.CurrentJudgmentSetItem.Sorter1Mode;
             CaptureJudgmentSetItem.Sorter1DelayTime = ParentForm.ParentForm.CurrentJudgmentSetItem.Sorter1DelayTime;
