@@ -69,7 +69,7 @@ namespace ITC81DB.Controls
         /// <summary>
         /// Captures the current product's values into CaptureJudgmentSetItem. The button text then
         /// shows the source product number, and that text doubles as the "something was copied"
-        /// flag checked by the paste handlers. FeedSpeed2/3 and the AutoJudgment fields are not
+        /// flag checked by the paste handlers. FeedSpeed2/3 and the AutoJudgment fields are also
         /// captured here.
         /// </summary>
         private void buttonCopy_Click(object sender, EventArgs e)
@@ -90,6 +90,11 @@ namespace ITC81DB.Controls
             this.CaptureJudgmentSetItem.DescendDelayTime = this.ParentForm.ParentForm.CurrentJudgmentSetItem.DescendDelayTime;
             this.CaptureJudgmentSetItem.AscendDelayTime = this.ParentForm.ParentForm.CurrentJudgmentSetItem.AscendDelayTime;
             this.CaptureJudgmentSetItem.ProductLength = this.ParentForm.ParentForm.CurrentJudgmentSetItem.ProductLength;
+            this.CaptureJudgmentSetItem.FeedSpeed2 = this.ParentForm.ParentForm.CurrentJudgmentSetItem.FeedSpeed2;
+            this.CaptureJudgmentSetItem.FeedSpeed3 = this.ParentForm.ParentForm.CurrentJudgmentSetItem.FeedSpeed3;
+            this.CaptureJudgmentSetItem.AutoJudgment1 = this.ParentForm.ParentForm.CurrentJudgmentSetItem.AutoJudgment1;
+            this.CaptureJudgmentSetItem.AutoJudgment2 = this.ParentForm.ParentForm.CurrentJudgmentSetItem.AutoJudgment2;
+            this.CaptureJudgmentSetItem.AutoJudgment3 = this.ParentForm.ParentForm.CurrentJudgmentSetItem.AutoJudgment3;
         }
 
         private void buttonDown_Click(object sender, EventArgs e)
