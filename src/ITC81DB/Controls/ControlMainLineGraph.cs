@@ -673,14 +673,19 @@ namespace ITC81DB.Controls
             {
 
                 // While repeat check is active, the new over limit is bounded by the repeat-check
-                // LimitOver. The comparison uses the value as typed, before Deviation mode adds
-                // the target.
+                // LimitOver. In Deviation mode the comparison uses the target plus the entered
+                // offset.
                 if (ParentForm.ParentForm.CurrentRepeatCheckItem.State == "1")
                 {
+                    double limitCheckValue = formNum.doubleValue;
+                    if (ParentForm.ParentForm.CurrentSystemStatus.CurrentWeightInputMode == DataStore.WeightInputMode.Deviation)
+                    {
+                        limitCheckValue = Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem.PassRange, ParentForm.ParentForm.SystemConfig1.DecimalPlaces) + formNum.doubleValue;
+                    }
                     // With CheckOver "0", an entry below LimitOver is refused with message 30.
                     if (ParentForm.ParentForm.CurrentRepeatCheckItem.CheckOver == "0")
                     {
-                        if (formNum.doubleValue < Helper.StringToWeight(ParentForm.ParentForm.CurrentRepeatCheckItem.LimitOver, ParentForm.ParentForm.SystemConfig1.DecimalPlaces))
+                        if (limitCheckValue < Helper.StringToWeight(ParentForm.ParentForm.CurrentRepeatCheckItem.LimitOver, ParentForm.ParentForm.SystemConfig1.DecimalPlaces))
                         {
                             DialogFormMessage dlg = new DialogFormMessage(30, ParentForm.ParentForm.SystemConfig1.Language);
                             dlg.ShowDialog();
@@ -690,7 +695,7 @@ namespace ITC81DB.Controls
                     else
                     {
                         // Otherwise an entry above LimitOver is refused with message 29.
-                        if (formNum.doubleValue > Helper.StringToWeight(ParentForm.ParentForm.CurrentRepeatCheckItem.LimitOver, ParentForm.ParentForm.SystemConfig1.DecimalPlaces))
+                        if (limitCheckValue > Helper.StringToWeight(ParentForm.ParentForm.CurrentRepeatCheckItem.LimitOver, ParentForm.ParentForm.SystemConfig1.DecimalPlaces))
                         {
                             DialogFormMessage dlg = new DialogFormMessage(29, ParentForm.ParentForm.SystemConfig1.Language);
                             dlg.ShowDialog();
