@@ -1806,18 +1806,18 @@ namespace ITC81DB.Controls
             if (item.ExternalOut2Mode == "10")
             {
                 // temp counts how many of the earlier contacts are visible. Rows moved here go to
-                // y = 146, 182, 218 or 254, which are 36 pixels apart. For example, with only
-                // contacts 2 and 4 set to "10", contact 2 goes to 146 and contact 4 to 182.
+                // y = 169, 205, 241 or 277, which are 36 pixels apart. For example, with only
+                // contacts 2 and 4 set to "10", contact 2 goes to 169 and contact 4 to 205.
                 if (temp == 1)
                 {
-                    this.labelTitleDryContact2.Location = new Point(388, 182);
-                    this.buttonDry2.Location = new Point(624, 182);
+                    this.labelTitleDryContact2.Location = new Point(388, 205);
+                    this.buttonDry2.Location = new Point(624, 205);
 
                 }
                 else if (temp == 0)
                 {
-                    this.labelTitleDryContact2.Location = new Point(388, 146);
-                    this.buttonDry2.Location = new Point(624, 146);
+                    this.labelTitleDryContact2.Location = new Point(388, 169);
+                    this.buttonDry2.Location = new Point(624, 169);
                 }
 
                 this.labelTitleDryContact2.Visible = true;
@@ -1834,18 +1834,18 @@ namespace ITC81DB.Controls
             {
                 if (temp == 2)
                 {
-                    this.labelTitleDryContact3.Location = new Point(388, 218);
-                    this.buttonDry3.Location = new Point(624, 218);
+                    this.labelTitleDryContact3.Location = new Point(388, 241);
+                    this.buttonDry3.Location = new Point(624, 241);
                 }
                 else if (temp == 1)
                 {
-                    this.labelTitleDryContact3.Location = new Point(388, 182);
-                    this.buttonDry3.Location = new Point(624, 182);
+                    this.labelTitleDryContact3.Location = new Point(388, 205);
+                    this.buttonDry3.Location = new Point(624, 205);
                 }
                 else if (temp == 0)
                 {
-                    this.labelTitleDryContact3.Location = new Point(388, 146);
-                    this.buttonDry3.Location = new Point(624, 146);
+                    this.labelTitleDryContact3.Location = new Point(388, 169);
+                    this.buttonDry3.Location = new Point(624, 169);
                 }
 
                 this.labelTitleDryContact3.Visible = true;
@@ -1862,23 +1862,23 @@ namespace ITC81DB.Controls
             {
                 if (temp == 3)
                 {
-                    this.labelTitleDryContact4.Location = new Point(388, 254);
-                    this.buttonDry4.Location = new Point(624, 254);
+                    this.labelTitleDryContact4.Location = new Point(388, 277);
+                    this.buttonDry4.Location = new Point(624, 277);
                 }
                 else if (temp == 2)
                 {
-                    this.labelTitleDryContact4.Location = new Point(388, 218);
-                    this.buttonDry4.Location = new Point(624, 218);
+                    this.labelTitleDryContact4.Location = new Point(388, 241);
+                    this.buttonDry4.Location = new Point(624, 241);
                 }
                 else if (temp == 1)
                 {
-                    this.labelTitleDryContact4.Location = new Point(388, 182);
-                    this.buttonDry4.Location = new Point(624, 182);
+                    this.labelTitleDryContact4.Location = new Point(388, 205);
+                    this.buttonDry4.Location = new Point(624, 205);
                 }
                 else if (temp == 0)
                 {
-                    this.labelTitleDryContact4.Location = new Point(388, 146);
-                    this.buttonDry4.Location = new Point(624, 146);
+                    this.labelTitleDryContact4.Location = new Point(388, 169);
+                    this.buttonDry4.Location = new Point(624, 169);
                 }
 
                 this.labelTitleDryContact4.Visible = true;
