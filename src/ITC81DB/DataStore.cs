@@ -1533,10 +1533,11 @@ namespace ITC81DB
         {
             int deqValue = 0;
 
-            // At most one value is dropped per call, and only when the queue length equals
-            // trackingCount exactly. With trackingCount 3 and values 10, 20, 30 (sum 60), adding
-            // 40 drops 10 and the sum becomes 90.
-            if (this.QueueWeight.Count == trackingCount)
+            // The oldest values are dropped while the queue length is at least trackingCount.
+            // With trackingCount 3 and values 10, 20, 30 (sum 60), adding
+            // 40 drops 10 and the sum becomes 90. With trackingCount 0 the queue runs empty and
+            // Dequeue throws.
+            while (this.QueueWeight.Count >= trackingCount)
             {
                 // 추적 카운트만큼 찼으면 가장 오래된 값을 뺀다.
                 deqValue = this.QueueWeight.Dequeue();
