@@ -614,7 +614,8 @@ namespace ITC81DB.DialogForms
 			//어쨋든 널이면 안됨
 			if (value[0] == '+')
 			{
-				value.Remove(0, 1);
+				value = value.Remove(0, 1);
+				this.labelScreen.Text = value;
 			}
 
 			// The sign is taken from the first character, so the value must hold at least one
@@ -764,7 +765,7 @@ namespace ITC81DB.DialogForms
 			{
 				// Leading zeros drop out here, so "000123" shows as 123, and the digit limit
 				// counts only the digits left after parsing.
-				temp = int.Parse(value);
+				temp = value.Length == 0 ? 0 : int.Parse(value);
 
 				if (DecimalPlaces == 0)
 				{
