@@ -850,11 +850,15 @@ namespace ITC81DB.Forms
 
         #region Client
 
+        // Set from the start of a receive thread until its connection is up or, after a failed
+        // attempt, until its cleanup has finished.
+        private volatile bool IsEthernetClientConnecting = false;
+
         public void EthernetClientConnect()
         {
-            // A new receive thread is started only while no connection is active.
+            // A new receive thread is started only while no connection is active or being attempted.
             // IsEthernetThreadStop is cleared by the thread itself once the connection is up.
-            if (IsEthernetThreadStop)
+            if (IsEthernetThreadStop && !IsEthernetClientConnecting)
             {
                 if (!SystemConfig2.IsEthernetEnable)
                 {
@@ -874,14 +878,22 @@ namespace ITC81DB.Forms
                     Thread t1 = new Thread(new ThreadStart(EthernetClientReceiveThread));
                     // A background thread does not keep the process alive when the form closes.
                     t1.IsBackground = true;
+                    IsEthernetClientConnecting = true;
                     t1.Start();
 
                     IsUsingTimerEthernetPing(true);
                 }
                 catch
                 {
+                    IsEthernetClientConnecting = false;
                     TextStatusOut(">Thread Error");
                 }
+            }
+            else if (IsEthernetClientConnecting)
+            {
+                // The attempt in progress goes on alone; the ping timer a disconnect stopped runs
+                // again.
+                IsUsingTimerEthernetPing(true);
             }
         }
 
@@ -926,6 +938,7 @@ namespace ITC81DB.Forms
                 // Cleared only after the connection succeeds, so a failed attempt leaves the
                 // client ready to retry.
                 IsEthernetThreadStop = false;
+                IsEthernetClientConnecting = false;
 
                 // Data stored by EthernetWeightData while no connection existed is sent once,
                 // right after connecting. The flag is cleared first so the data is not sent twice.
@@ -987,6 +1000,8 @@ namespace ITC81DB.Forms
                     EthernetNetStream.Close();
                 if (EthernetTcpClient != null)
                     EthernetTcpClient.Close();
+
+                IsEthernetClientConnecting = false;
             }
         }
 
