@@ -292,10 +292,9 @@ namespace ITC81DB.Forms
             builder.Append(Helper.StringZeroFillDigits4(productNumber.ToString()));
             this.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.SystemParameterWriteAll, builder.ToString());
             string productCode = "";
-            // Numbers above 100 keep only their last two digits, so 123 gives "23" and 1000 gives
-            // "00". Exactly 100 takes the other branch and prints as "100", three digits, because
-            // the "00" format only sets a minimum width.
-            if (productNumber > 100)
+            // Numbers from 100 up keep only their last two digits, so 123 gives "23" and 1000 gives
+            // "00". Exactly 100 gives "00" as well.
+            if (productNumber >= 100)
             {
                 productCode = productNumber.ToString().Substring(productNumber.ToString().Length - 2, 2);
             }
@@ -313,11 +312,11 @@ namespace ITC81DB.Forms
             }
             if (this.SystemConfig1.SerialCOM3Mode == 14)
             {
-                this.TransferSerialCOM3(this.Transfer_14_OPT1(this.SystemConfig3.IsCharToFillZeroCOM1, "200" + productCode));
+                this.TransferSerialCOM3(this.Transfer_14_OPT1(this.SystemConfig3.IsCharToFillZeroCOM3, "200" + productCode));
             }
             if (this.SystemConfig1.SerialCOM4Mode == 14)
             {
-                this.TransferSerialCOM4(this.Transfer_14_OPT1(this.SystemConfig3.IsCharToFillZeroCOM1, "200" + productCode));
+                this.TransferSerialCOM4(this.Transfer_14_OPT1(this.SystemConfig3.IsCharToFillZeroCOM4, "200" + productCode));
             }
             if (this.SystemConfig1.SerialCOM1Mode == 15)
             {
