@@ -572,7 +572,7 @@ namespace ITC81DB.Forms
 
 
         /// <summary>
-        /// Writes only slot 3, the logged-out rights, and copies every flag from item.
+        /// Writes only slot 3, the logged-out rights. User setting is forced rather than copied from item.
         /// </summary>
         public void SaveUserGroupFile_NotLogin(UserGroupItem item)
         {
@@ -614,10 +614,10 @@ namespace ITC81DB.Forms
             m_Struct.IsEquipFunctionSetting = item.IsEquipFunctionSetting;
             m_Struct.IsEquipInitialize = item.IsEquipInitialize;
             m_Struct.IsEquipUpdate = item.IsEquipUpdate;
-            // Here user and engineer settings are copied from item. The full save always stores
-            // both as denied for the logged-out slot, so the value in slot 3 depends on which
-            // method last wrote it.
-            m_Struct.IsEquipUserSetting = item.IsEquipUserSetting;
+            // User settings are always stored as denied for the logged-out slot, as in the full
+            // save. Engineer setting is copied from item, whereas the full save always stores it
+            // as denied, so that value in slot 3 depends on which method last wrote it.
+            m_Struct.IsEquipUserSetting = false;
             m_Struct.IsEquipEngineerSetting = item.IsEquipEngineerSetting;
             m_Struct.IsInforAS = item.IsInforAS;
             m_Struct.IsInforSystem = item.IsInforSystem;
