@@ -222,11 +222,12 @@ namespace ITC81DB.Forms
                 DialogFormMessage1.ShowDialog();
                 this.smartFileIO.Close();
             }
+            this.smartFileIO.Close();
 
             //P1
             StructCounterItem2 structCounterItem2;
-            // The path is reset before reopening, because the first file was closed either in the
-            // catch or is still the current target.
+            // The path is reset before reopening, because the first file has been closed by this
+            // point.
             FileName = this.PathSDCardSystemFile2Folder + @"counterItem2.int";
             this.smartFileIO.FilePathName = FileName;
             test1 = new FileInfo(FileName);
@@ -325,6 +326,7 @@ namespace ITC81DB.Forms
                 DialogFormMessage1.ShowDialog();
                 this.smartFileIO.Close();
             }
+            this.smartFileIO.Close();
             //P1
             StructCounterItem2 structCounterItem2;
             FileName = this.PathSDCardSystemFile2Folder + @"counterItem2.int";
