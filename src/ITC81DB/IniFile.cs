@@ -25,7 +25,7 @@ namespace ITC81DB
         /// </summary>
         public static string GetIni(string IpAppName, string IpKeyName, string IpDefault, string filePath)
         {
-            string result = "";
+            string result = IpDefault;
             string[] splitIni;
             try
             {
@@ -62,7 +62,7 @@ namespace ITC81DB
             }
             catch (Exception)
             {
-                return "";
+                return IpDefault;
             }
         }
 
@@ -82,6 +82,7 @@ namespace ITC81DB
                     {
                         int a;
                         int b;
+                        string[] rawLines = buffer.Split('\n');
                         string[] splitBuff = buffer.Split('\n');
                         for (int i = 0; i < splitBuff.Length; i++)
                         {
@@ -94,7 +95,12 @@ namespace ITC81DB
                                 // The trimmed line length excludes '\r', so replacing "PORT=10"
                                 // with "PORT=20" keeps the line break intact.
                                 a = splitBuff[i].Length;
-                                b = buffer.IndexOf(IpKeyName, 0);
+                                b = 0;
+                                for (int j = 0; j < i; j++)
+                                {
+                                    b += rawLines[j].Length + 1;
+                                }
+                                b += rawLines[i].Length - rawLines[i].TrimStart().Length;
                                 buffer = buffer.Remove(b, a);
                                 buffer = buffer.Insert(b, IpKeyName + "=" + IpValue);
                                 break;
