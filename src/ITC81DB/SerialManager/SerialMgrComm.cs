@@ -211,12 +211,14 @@ namespace ITC81DB.SerialManager
             // unmanaged memory.
             IntPtr CommPort = Marshal.StringToBSTR(commPort.ToString());
             DLL_SerialMgr_PortOpen(CommPort, BaudRate, stopBit, parity, dataBit);
+            Marshal.FreeBSTR(CommPort);
         }
 
         public static void serialPortClose(string commPort)
         {
             IntPtr CommPort = Marshal.StringToBSTR(commPort.ToString());
             DLL_SerialMgr_PortClose(CommPort);
+            Marshal.FreeBSTR(CommPort);
         }
 
         public static void serialPortMessageByte(string commport, byte[] data, int length)
@@ -233,6 +235,7 @@ namespace ITC81DB.SerialManager
             DLL_SerialMgr_PortSendMsg(CommPort, ptr, length);
 
             Marshal.FreeHGlobal(ptr);
+            Marshal.FreeBSTR(CommPort);
         }
 
         public static void serialPortMessage(string commPort, string Message)
@@ -258,6 +261,7 @@ namespace ITC81DB.SerialManager
             DLL_SerialMgr_PortSendMsg(CommPort, ptr, length);
 
             Marshal.FreeHGlobal(ptr);
+            Marshal.FreeBSTR(CommPort);
         }
 
         /// <summary>
@@ -276,6 +280,7 @@ namespace ITC81DB.SerialManager
             DLL_SerialMgr_PortSendMsg(CommPort, ptr, length);
 
             Marshal.FreeHGlobal(ptr);
+            Marshal.FreeBSTR(CommPort);
         }
     }
 }
