@@ -160,6 +160,43 @@ namespace ITC81DB
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
             {
+                smartGroupBox1.Image = new System.Drawing.Bitmap(imageClass.GetImage(NORDEREL_ImageDll.Class1.ButtonImages.ConfigurationCounter_Title));
+
+                comboBox1Mode.Items.Add("None");
+                comboBox1Mode.Items.Add("Pass");
+                comboBox1Mode.Items.Add("NG");
+                comboBox1Mode.Items.Add("Over");
+                comboBox1Mode.Items.Add("Under");
+                comboBox1Mode.Items.Add("ExNG");
+                comboBox1Mode.Items.Add("Metal");
+                comboBox1Mode.Items.Add("Double");
+                comboBox1Mode.Items.Add("ExNG1");
+                comboBox1Mode.Items.Add("ExNG2");
+
+                comboBox2Mode.Items.Add("None");
+                comboBox2Mode.Items.Add("Pass");
+                comboBox2Mode.Items.Add("NG");
+                comboBox2Mode.Items.Add("Over");
+                comboBox2Mode.Items.Add("Under");
+                comboBox2Mode.Items.Add("ExNG");
+                comboBox2Mode.Items.Add("Metal");
+                comboBox2Mode.Items.Add("Double");
+                comboBox2Mode.Items.Add("ExNG1");
+                comboBox2Mode.Items.Add("ExNG2");
+
+                this.checkBox1ConveyorStop.Text = this.checkBox2ConveyorStop.Text = "Equipment stop";
+                this.checkBox1BuzzerOn.Text = this.checkBox2BuzzerOn.Text = "Buzzering";
+                this.checkBox1ExternalOutput.Text = this.checkBox2ExternalOutput.Text = "External output";
+                this.checkBox1AutoReset.Text = this.checkBox2AutoReset.Text = "Auto reset";
+                this.checkBoxSequentialMode.Text = "Cross mode";
+
+                this.labelHelp1.Font = new Font("새굴림", 9, FontStyle.Regular);
+                this.labelHelp1.Text = "- Equipment stop : Equipment stop when counted by the set number";
+                this.labelHelp2.Text = "- Buzzering : Buzzering when counted by set number(Time : Buzzer ON time)";
+                this.labelHelp3.Text = "- External output : Signal output to external output contact when measured by";
+                this.labelHelp4.Text = "the number of modes ('Counting Output 1 or 2' setting)";
+                this.labelHelp5.Text = "- Auto reset : When the 'judgment value >= set value', the count initialize";
+                this.labelHelp6.Text = "- Cross mode : 2 progress after 1 condition is met, 1 progress again after 2 conditions are met";
               
 
             }
