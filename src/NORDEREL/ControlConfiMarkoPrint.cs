@@ -245,6 +245,7 @@ namespace ITC81DB
                 textBoxMarkoprint.Text = ParentForm.ParentForm.SystemConfig2.MarkoprintDateSettingCOM4;
             }
 
+            buttonMarkoprintInput.Enabled = !checkBoxTodayDate.Checked;
             // Reattached only after all Checked values are set. See the detach above.
             this.radioButtonLine1.Click += new EventHandler(this.radioButtonLine_Click);
             this.radioButtonLine2.Click += new EventHandler(this.radioButtonLine_Click);
