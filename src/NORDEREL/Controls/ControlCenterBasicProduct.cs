@@ -744,12 +744,12 @@ namespace ITC81DB.Controls
 			this.buttonSortByProductNo.Visible = bValue;
 		}
 		/// <summary>
-		/// Products 991 and 992 keep their lot number. This matches the disabled edit buttons for
-		/// those two slots in barcode mode.
+		/// In barcode mode, products 991 and 992 keep their lot number. This matches the disabled
+		/// edit buttons for those two slots in barcode mode.
 		/// </summary>
 		public void SaveLOTToProductItem(string lot)
 		{
-			if (this.SelectedProductNo != 991 && this.SelectedProductNo != 992)
+			if (this.ParentForm.ParentForm.SystemConfig2.Barcode == 0 || (this.SelectedProductNo != 991 && this.SelectedProductNo != 992))
 			{
 				this.textBoxLotNo.Text = (lot);
 				this.SelectedProductItem.LotNo = (lot);
@@ -984,8 +984,8 @@ namespace ITC81DB.Controls
 		{
 			if (e.KeyChar == '\r')
 			{
-				// SaveLOTToProductItem does nothing for 991 and 992, but the keyboard is still
-				// closed and the inputs re-enabled.
+				// In barcode mode SaveLOTToProductItem does nothing for 991 and 992, but the
+				// keyboard is still closed and the inputs re-enabled.
 				this.SaveLOTToProductItem(this.textBoxLotNo.Text);
 
 				e.Handled = true;
