@@ -106,7 +106,7 @@ namespace ITC81DB.Controls
 
         #region Functions
         /// <summary>
-        /// OptionBoard must parse as an integer here; UpdateDisplay instead falls back to 0. Values
+        /// A missing or non-numeric OptionBoard falls back to 0 here, as in UpdateDisplay. Values
         /// other than 1 or 2 initialize no panel, but the bottom menu is still refreshed.
         /// </summary>
         public void InitializeDesign()
@@ -114,7 +114,8 @@ namespace ITC81DB.Controls
             int boardNo = 0;
 
             //Board Number 확인
-            boardNo = int.Parse(ParentForm.ParentForm.CurrentSystemParameter1.OptionBoard);
+            if (!int.TryParse(ParentForm.ParentForm.CurrentSystemParameter1.OptionBoard, out boardNo))
+                boardNo = 0;
 
             if (boardNo == 1)
             {
