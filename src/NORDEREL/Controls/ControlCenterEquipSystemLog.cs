@@ -123,9 +123,16 @@ namespace ITC81DB.Controls
             }
             catch
             {
-                // Any failed copy is retried under the next suffix, so a name already taken on the
-                // hard disk gives _1, then _2, and so on. FileIndex goes back to 0 after a
+                // A copy that fails because the name is already taken on the hard disk is retried
+                // under the next suffix, giving _1, then _2, and so on. Any other failure resets
+                // FileIndex and is passed on to the caller. FileIndex goes back to 0 after a
                 // successful copy, so the next file starts without a suffix.
+                string target = FileIndex == 0 ? fileName : fileName.Insert(fileName.Length - 4, "_" + FileIndex.ToString());
+                if (!File.Exists(target))
+                {
+                    FileIndex = 0;
+                    throw;
+                }
                 FileIndex++;
                 FileCopy(file, fileName);
             }
@@ -317,6 +324,8 @@ namespace ITC81DB.Controls
                 sp.Finish();
                 DialogFormMessage alarm = new DialogFormMessage(5, ParentForm.ParentForm.SystemConfig1.Language);
                 alarm.ShowDialog();
+                if (ParentForm.ParentForm.SystemConfig3.IsStartStopLog == true)
+                    ParentForm.ParentForm.smartFileStartStopLog.Open();
                 return;
             }
 
@@ -356,6 +365,9 @@ namespace ITC81DB.Controls
                         sp.Finish();
                         DialogFormMessage alarm = new DialogFormMessage(6, ParentForm.ParentForm.SystemConfig1.Language);
                         alarm.ShowDialog();
+                        listBoxList.SelectedIndexChanged += new System.EventHandler(listBoxList_SelectedIndexChanged);
+                        if (ParentForm.ParentForm.SystemConfig3.IsStartStopLog == true)
+                            ParentForm.ParentForm.smartFileStartStopLog.Open();
                         return;
                     }
                 }
@@ -386,6 +398,9 @@ namespace ITC81DB.Controls
                         sp.Finish();
                         DialogFormMessage alarm = new DialogFormMessage(6, ParentForm.ParentForm.SystemConfig1.Language);
                         alarm.ShowDialog();
+                        listBoxList.SelectedIndexChanged += new System.EventHandler(listBoxList_SelectedIndexChanged);
+                        if (ParentForm.ParentForm.SystemConfig3.IsStartStopLog == true)
+                            ParentForm.ParentForm.smartFileStartStopLog.Open();
                         return;
                     }
 
@@ -488,6 +503,8 @@ namespace ITC81DB.Controls
                             sp.Finish();
                             DialogFormMessage message = new DialogFormMessage(6, ParentForm.ParentForm.SystemConfig1.Language);
                             message.ShowDialog();
+                            if (ParentForm.ParentForm.SystemConfig3.IsStartStopLog == true)
+                                ParentForm.ParentForm.smartFileStartStopLog.Open();
                             return;
                         }
                     }
@@ -516,6 +533,8 @@ namespace ITC81DB.Controls
                             sp.Finish();
                             DialogFormMessage message = new DialogFormMessage(6, ParentForm.ParentForm.SystemConfig1.Language);
                             message.ShowDialog();
+                            if (ParentForm.ParentForm.SystemConfig3.IsStartStopLog == true)
+                                ParentForm.ParentForm.smartFileStartStopLog.Open();
                             return;
                         }
                     }
@@ -553,6 +572,9 @@ namespace ITC81DB.Controls
 
             listBoxContents.Items.Clear();
             listBoxList.SelectedIndexChanged += new System.EventHandler(listBoxList_SelectedIndexChanged);
+
+            if (ParentForm.ParentForm.SystemConfig3.IsStartStopLog == true)
+                ParentForm.ParentForm.smartFileStartStopLog.Open();
         }
 
 
