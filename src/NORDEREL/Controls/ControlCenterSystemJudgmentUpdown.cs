@@ -764,8 +764,8 @@ namespace ITC81DB.Controls
             }
             // Text still holds the judgment delay here. A double delay above it is pulled down to
             // the judgment delay, then sent as four digits and saved to the current product's
-            // slot. This runs for every equipment type.
-            if (int.Parse(text) < item.DoubleDelayTime)
+            // slot. Equipment type 6 is exempt, as in the edit handlers.
+            if (int.Parse(this.ParentForm.ParentForm.CurrentSystemParameter1.EquipmentType) != 6 && int.Parse(text) < item.DoubleDelayTime)
             {
                 num = item.JudgmentDelayTime;
                 text = Helper.StringZeroFillDigits4(num.ToString());
