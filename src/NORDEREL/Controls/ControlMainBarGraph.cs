@@ -279,19 +279,19 @@ namespace ITC81DB.Controls
 
             if (decimalPlaces == 0)
             {
-                TempValue = int.Parse(string.Format("{0}", weight));
+                TempValue = (int)Math.Round(weight);
             }
             else if (decimalPlaces == 1)
             {
-                TempValue = int.Parse(string.Format("{0}", weight * 10));
+                TempValue = (int)Math.Round(weight * 10);
             }
             else if (decimalPlaces == 2)
             {
-                TempValue = int.Parse(string.Format("{0}", weight * 100));
+                TempValue = (int)Math.Round(weight * 100);
             }
             else if (decimalPlaces == 3)
             {
-                TempValue = int.Parse(string.Format("{0}", weight * 1000));
+                TempValue = (int)Math.Round(weight * 1000);
             }
 
             if (progressBar.Value != TempValue) progressBar.Value = TempValue;
