@@ -1294,7 +1294,8 @@ namespace ITC81DB.Forms
                                                 case 21:
                                                     // In server mode, option 21 sends the RFID result
                                                     // message. In client mode it sends nothing and only
-                                                    // drops the first queued tag.
+                                                    // drops the first queued tag when the main display
+                                                    // removal does not.
                                                     EthernetServerSendMessage(clientsInfos, Transfer_21_ImpinjSpeedwayR420ToPC(SystemConfig3.IsCharToFillZeroEthernet, CurrentWeightData));                                                    
                                                     break;
 
@@ -1491,9 +1492,11 @@ namespace ITC81DB.Forms
                                         case 21:
                                             // This removal is separate from the main display
                                             // removal further down, which runs whenever
-                                            // IsRFIDSpeedwayR420 is set. With both active, one
-                                            // result takes two tags off the queue.
-                                            if (CurrentRFID.Count() > 0)
+                                            // IsRFIDSpeedwayR420 is set. It is skipped when that
+                                            // removal will run, so one result takes one tag.
+                                            if ((CurrentRFID.Count() > 0)
+                                                && ((SystemConfig2.IsRFIDSpeedwayR420 == false)
+                                                    || (CurrentSystemStatus.CurrentDisplay != DataStore.DisplayStore.MainDisplay)))
                                             {
                                                 CurrentRFID.RemoveIndex(0);
                                             }
