@@ -447,7 +447,7 @@ namespace ITC81DB.Forms
                 case (int)SerialInfo.SerialDevice.MACSA:
                         // MACSA replies are text frames that start with STX and carry 0x15 at
                         // index 3 and 'T' at index 6.
-                        if (ReceiveData[0] == (int)DataStore.CharValue.STX)
+                        if ((ReceiveData.Length >= 7) && (ReceiveData[0] == (int)DataStore.CharValue.STX))
                         {
                             if ((ReceiveData[3] == 0x15) && (ReceiveData[6] == 'T'))
                             {
@@ -883,7 +883,7 @@ namespace ITC81DB.Forms
                     }
 
                 case (int)SerialInfo.SerialDevice.MACSA:
-                    if (ReceiveData[0] == (int)DataStore.CharValue.STX)
+                    if ((ReceiveData.Length >= 7) && (ReceiveData[0] == (int)DataStore.CharValue.STX))
                     {
                         if ((ReceiveData[3] == 0x15) && (ReceiveData[6] == 'T'))
                         {
