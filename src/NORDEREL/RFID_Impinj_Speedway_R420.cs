@@ -49,7 +49,7 @@ namespace ITC81DB
 
             // CompareToBARCD compares this string for equality with a 44-character bit slice, so
             // no tag can Pass unless this comes out exactly 44 characters long.
-            this.BARCD_Binary = Helper.DecToBin(BARCD.PadLeft(44, '0'));
+            this.BARCD_Binary = Helper.DecToBin(BARCD).PadLeft(44, '0');
             // Padded to 3 bits to match the 3-bit filter slice (tag bits 8 to 10); e.g. a filter
             // of 1 gives "001".
             this.BARCD_EPC_Filter = Helper.DecToBin(Epc_Filter).PadLeft(3, '0');
