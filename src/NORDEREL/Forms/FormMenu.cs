@@ -29,8 +29,7 @@ namespace ITC81DB.Forms
         // Datastore - Setting
         private MenuSide           SelectedSideMenu;
         /// <summary>
-        /// These are the top buttons CurrentControlEnable switches together. buttonConfiguration is
-        /// not in this list, so that method leaves it as it is.
+        /// These are the top buttons CurrentControlEnable switches together.
         /// </summary>
         private Collection<SmartButton>  CollectionButtonMenu;
 
@@ -316,6 +315,7 @@ namespace ITC81DB.Forms
             this.CollectionButtonMenu = new Collection<SmartButton>();
             this.CollectionButtonMenu.Clear();
             this.CollectionButtonMenu.Add(this.buttonBasic);
+            this.CollectionButtonMenu.Add(this.buttonConfiguration);
             this.CollectionButtonMenu.Add(this.buttonSystem);
             this.CollectionButtonMenu.Add(this.buttonEquipment);
             this.CollectionButtonMenu.Add(this.buttonInformation);
