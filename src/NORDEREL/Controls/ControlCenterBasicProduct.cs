@@ -860,7 +860,7 @@ namespace ITC81DB.Controls
 				this.listBoxProductList.SelectedIndex = this.SelectedProductNo - 1;
 				this.listBoxProductList.SelectedIndexChanged += new System.EventHandler(this.listBoxProductList_SelectedIndexChanged);
 
-				if (this.SelectedProductNo == 991 || this.SelectedProductNo == 992)
+				if (this.ParentForm.ParentForm.SystemConfig2.Barcode != 0 && (this.SelectedProductNo == 991 || this.SelectedProductNo == 992))
 				{
 					this.buttonNameEdit.Enabled = false;
 					this.buttonLotEdit.Enabled = false;
