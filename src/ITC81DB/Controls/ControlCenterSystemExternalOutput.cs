@@ -151,6 +151,40 @@ namespace ITC81DB.Controls
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Czech)
             {
+                // No Czech texts exist, so the English item lists are used
+                this.comboBoxExOutput1Mode.SelectedIndexChanged -= new EventHandler(this.comboBoxExOutput1Mode_SelectedIndexChanged);
+                this.comboBoxExOutput2Mode.SelectedIndexChanged -= new EventHandler(this.comboBoxExOutput2Mode_SelectedIndexChanged);
+                this.comboBoxExOutput3Mode.SelectedIndexChanged -= new EventHandler(this.comboBoxExOutput3Mode_SelectedIndexChanged);
+                this.comboBoxExOutput4Mode.SelectedIndexChanged -= new EventHandler(this.comboBoxExOutput4Mode_SelectedIndexChanged);
+                this.comboBoxExOutput9Mode.SelectedIndexChanged -= new EventHandler(this.comboBoxExOutput9Mode_SelectedIndexChanged);
+                this.comboBoxExOutput10Mode.SelectedIndexChanged -= new EventHandler(this.comboBoxExOutput10Mode_SelectedIndexChanged);
+
+                for (int i = 0; i < this.CollectionComboBox.Count; i++)
+                {
+                    this.CollectionComboBox[i].Items.Clear();
+                    this.CollectionComboBox[i].Items.Add("None");
+                    this.CollectionComboBox[i].Items.Add("Over");
+                    this.CollectionComboBox[i].Items.Add("Under");
+                    this.CollectionComboBox[i].Items.Add("NG");
+                    this.CollectionComboBox[i].Items.Add("Pass");
+                    this.CollectionComboBox[i].Items.Add("Run");
+                    this.CollectionComboBox[i].Items.Add("Count");
+                    this.CollectionComboBox[i].Items.Add("Counting output1");
+                    this.CollectionComboBox[i].Items.Add("Counting output2");
+                    this.CollectionComboBox[i].Items.Add("ExNG");
+                    this.CollectionComboBox[i].Items.Add("Latch control");
+                    this.CollectionComboBox[i].Items.Add("Stopper");
+                    this.CollectionComboBox[i].Items.Add("External input");
+                    this.CollectionComboBox[i].Items.Add("Alarm(Level)");
+                    this.CollectionComboBox[i].Items.Add("Alarm(Pulse)");
+                }
+
+                this.comboBoxExOutput1Mode.SelectedIndexChanged += new EventHandler(this.comboBoxExOutput1Mode_SelectedIndexChanged);
+                this.comboBoxExOutput2Mode.SelectedIndexChanged += new EventHandler(this.comboBoxExOutput2Mode_SelectedIndexChanged);
+                this.comboBoxExOutput3Mode.SelectedIndexChanged += new EventHandler(this.comboBoxExOutput3Mode_SelectedIndexChanged);
+                this.comboBoxExOutput4Mode.SelectedIndexChanged += new EventHandler(this.comboBoxExOutput4Mode_SelectedIndexChanged);
+                this.comboBoxExOutput9Mode.SelectedIndexChanged += new EventHandler(this.comboBoxExOutput9Mode_SelectedIndexChanged);
+                this.comboBoxExOutput10Mode.SelectedIndexChanged += new EventHandler(this.comboBoxExOutput10Mode_SelectedIndexChanged);
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Russian)
             {
