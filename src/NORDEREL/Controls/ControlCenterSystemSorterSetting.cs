@@ -159,6 +159,24 @@ namespace ITC81DB.Controls
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
             {
+                // No Czech texts exist, so the English item lists are used
+                this.comboBoxSorterA.SelectedIndexChanged -= new System.EventHandler(this.comboBoxSorterA_SelectedIndexChanged);
+                this.comboBoxSorterA.Items.Clear();
+                this.comboBoxSorterA.Items.Add("None");
+                this.comboBoxSorterA.Items.Add("Over");
+                this.comboBoxSorterA.Items.Add("Under");
+                this.comboBoxSorterA.Items.Add("NG");
+                this.comboBoxSorterA.SelectedIndex = 1;
+                this.comboBoxSorterA.SelectedIndexChanged += new System.EventHandler(this.comboBoxSorterA_SelectedIndexChanged);
+
+                this.comboBoxSorterB.SelectedIndexChanged -= new System.EventHandler(this.comboBoxSorterB_SelectedIndexChanged);
+                this.comboBoxSorterB.Items.Clear();
+                this.comboBoxSorterB.Items.Add("None");
+                this.comboBoxSorterB.Items.Add("Over");
+                this.comboBoxSorterB.Items.Add("Under");
+                this.comboBoxSorterB.Items.Add("NG");
+                this.comboBoxSorterB.SelectedIndex = 2;
+                this.comboBoxSorterB.SelectedIndexChanged += new System.EventHandler(this.comboBoxSorterB_SelectedIndexChanged);
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Russian)
             {
