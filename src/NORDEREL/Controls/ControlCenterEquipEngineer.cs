@@ -213,6 +213,28 @@ namespace ITC81DB.Controls
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Czech)
             {
+                // No Czech texts exist, so the English item lists are used
+                comboBoxEquipmentType.SelectedIndexChanged -= new EventHandler(comboBoxEquipmentType_SelectedIndexChanged);
+                comboBoxEquipmentType.Items.Clear();
+                comboBoxEquipmentType.Items.Add("Conveyor");
+                comboBoxEquipmentType.Items.Add("Stop-Weight");
+                comboBoxEquipmentType.Items.Add("Updown");
+                comboBoxEquipmentType.SelectedIndexChanged += new EventHandler(comboBoxEquipmentType_SelectedIndexChanged);
+
+                comboBoxOptionBoard.SelectedIndexChanged -= new EventHandler(comboBoxOptionBoard_SelectedIndexChanged);
+                comboBoxOptionBoard.Items.Clear();
+                comboBoxOptionBoard.Items.Add("None");
+                comboBoxOptionBoard.Items.Add("OPT1");
+                comboBoxOptionBoard.Items.Add("OPT2");
+                comboBoxOptionBoard.SelectedIndexChanged += new EventHandler(comboBoxOptionBoard_SelectedIndexChanged);
+
+                comboBoxBarcode.SelectedIndexChanged -= new EventHandler(comboBoxBarcode_SelectedIndexChanged);
+                comboBoxBarcode.Items.Clear();
+                comboBoxBarcode.Items.Add("None");
+                comboBoxBarcode.Items.Add("STD1");
+                comboBoxBarcode.Items.Add("DS4800/DS5100");
+                comboBoxBarcode.Items.Add("Cognex DM150Q");
+                comboBoxBarcode.SelectedIndexChanged += new EventHandler(comboBoxBarcode_SelectedIndexChanged);
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Russian)
             {
