@@ -147,6 +147,44 @@ namespace ITC81DB.Tests
             }
         }
 
+        // The barcode reader on COM3 is programmed from its panel: a frequency chosen there goes out
+        // in tenths of a hertz, as the panel reads it back from the reader.
+        [Fact]
+        public void BarcodeReaderGetsTheFrequencyChosenOnItsPanel()
+        {
+            using (Device reader = new Device())
+            {
+                Environment.SetEnvironmentVariable("SMARTX_COM3", reader.Endpoint);
+                try
+                {
+                    run.Do(f =>
+                    {
+                        f.SystemConfig2.Barcode = 1;
+                        f.ChildFormMenu.DisplayBottomConfiguration(MenuBottomConfiguration.SerialCOM3);
+                    });
+                    reader.Accept();
+                    reader.Read();
+
+                    // "1.5" Hz
+                    run.Do(f => ((ComboBox)Find(f.ChildFormMenu.CenterConfiSerial.ControlBarcode, "comboBoxFrequency")).SelectedIndex = 5);
+
+                    Assert.Equal("SS 5364:15", Encoding.ASCII.GetString(reader.Read()).Trim());
+                    reader.Send(Encoding.ASCII.GetBytes("Y 15\r\n"));
+                    Assert.True(run.WaitUntil(() => run.Get(f => Find(f.ChildFormMenu.CenterConfiSerial.ControlBarcode, "labelStatus").Text) == "> Success : Frequency"));
+                }
+                finally
+                {
+                    run.Do(f =>
+                    {
+                        f.SystemConfig2.Barcode = 0;
+                        f.CloseSerialCOM3();
+                        f.smartSerialPort3.FrameSeparationType = SmartX.SmartSerialPort.FRAMESEPARATIONTYPES.NONE_FRAME_READ_TIMEOUT;
+                    });
+                    Environment.SetEnvironmentVariable("SMARTX_COM3", null);
+                }
+            }
+        }
+
         // stubs/Peers as the RFID reader: choosing mode 21 closes and opens the port twice within
         // milliseconds, and the reader's next tag line still reaches the panel.
         [Fact]
