@@ -61,6 +61,44 @@ namespace ITC81DB.Tests
             }
         }
 
+        // Outside barcode mode products 991 and 992 are ordinary products.
+        [Fact]
+        public void LotOfProduct991EditedOutsideBarcodeModeIsSaved()
+        {
+            ProductItem before = run.Get(f => { ProductItem item = new ProductItem(); f.LoadProductFile(ref item, 990); return item; });
+            try
+            {
+                run.Do(f =>
+                {
+                    f.SystemConfig2.Barcode = 0;
+                    Open(f, "buttonBasic", "buttonProduct");
+                });
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterBasicProduct, "buttonItemNo"), "991"));
+                Assert.True(run.Get(f => Find(f.ChildFormMenu.CenterBasicProduct, "buttonLotEdit").Enabled));
+                run.Do(f =>
+                {
+                    Click(f.ChildFormMenu.CenterBasicProduct, "buttonLotEdit");
+                    Type(Find(f.ChildFormMenu.CenterBasicProduct, "textBoxLotNo"), "LOT-991");
+                });
+
+                Assert.Equal("LOT-991", run.Get(f => f.CollectionProductItem[990].LotNo));
+                using (FormMain saved = new FormMain())
+                {
+                    ProductItem item = new ProductItem();
+                    saved.LoadProductFile(ref item, 990);
+                    Assert.Equal("LOT-991", item.LotNo);
+                }
+            }
+            finally
+            {
+                run.Do(f =>
+                {
+                    f.SaveProductFile(before, 990);
+                    f.ReLoadProductFile();
+                });
+            }
+        }
+
         [Fact]
         public void RandomModeSavedOnItsPanelReachesTheBoardAndTheFiles()
         {
