@@ -1238,6 +1238,11 @@ namespace ITC81DB.Controls
             this.CaptureJudgmentSetItem.DescendDelayTime = this.ParentForm.ParentForm.CurrentJudgmentSetItem.DescendDelayTime;
             this.CaptureJudgmentSetItem.AscendDelayTime = this.ParentForm.ParentForm.CurrentJudgmentSetItem.AscendDelayTime;
             this.CaptureJudgmentSetItem.ProductLength = this.ParentForm.ParentForm.CurrentJudgmentSetItem.ProductLength;
+            this.CaptureJudgmentSetItem.FeedSpeed2 = this.ParentForm.ParentForm.CurrentJudgmentSetItem.FeedSpeed2;
+            this.CaptureJudgmentSetItem.FeedSpeed3 = this.ParentForm.ParentForm.CurrentJudgmentSetItem.FeedSpeed3;
+            this.CaptureJudgmentSetItem.AutoJudgment1 = this.ParentForm.ParentForm.CurrentJudgmentSetItem.AutoJudgment1;
+            this.CaptureJudgmentSetItem.AutoJudgment2 = this.ParentForm.ParentForm.CurrentJudgmentSetItem.AutoJudgment2;
+            this.CaptureJudgmentSetItem.AutoJudgment3 = this.ParentForm.ParentForm.CurrentJudgmentSetItem.AutoJudgment3;
         }
 
         /// <summary>
@@ -1300,8 +1305,6 @@ namespace ITC81DB.Controls
                     structJudgmentSetItem.DoubleDelayTime = this.CaptureJudgmentSetItem.DoubleDelayTime;
                     structJudgmentSetItem.JudgmentCount = this.CaptureJudgmentSetItem.JudgmentCount;
                     structJudgmentSetItem.FeedSpeed1 = this.CaptureJudgmentSetItem.FeedSpeed1;
-                    // FeedSpeed2, FeedSpeed3 and AutoJudgment1..3 are not captured by Copy. They
-                    // are written with whatever new JudgmentSetItem() left in the capture.
                     structJudgmentSetItem.FeedSpeed2 = this.CaptureJudgmentSetItem.FeedSpeed2;
                     structJudgmentSetItem.FeedSpeed3 = this.CaptureJudgmentSetItem.FeedSpeed3;
                     structJudgmentSetItem.DynamicCorrection = this.CaptureJudgmentSetItem.DynamicCorrection;
