@@ -136,6 +136,29 @@ namespace ITC81DB.Tests
         }
 
         [Fact]
+        public void ManualJudgmentPasteAllSavesTheCopiedFeedSpeedsAndAutoJudgment()
+        {
+            run.Do(f =>
+            {
+                f.CurrentSystemParameter1.EquipmentType = "1";
+                Open(f, "buttonSystem", "buttonJudgmentSetting");
+                f.CurrentJudgmentSetItem.FeedSpeed2 = 45;
+                f.CurrentJudgmentSetItem.AutoJudgment1 = 150;
+                Click(f.ChildFormMenu.CenterSystemJudgmentManual, "buttonCopy");
+                Click(f.ChildFormMenu.CenterSystemJudgmentManual, "buttonPasteAll");
+            });
+
+            // Every product's record gets the copied product's values, not the defaults (60, 100).
+            JudgmentSetItem other = new JudgmentSetItem();
+            using (FormMain saved = new FormMain())
+            {
+                saved.LoadJudgmentSetFile(ref other, run.Get(f => f.SystemConfig1.ProductNumber) == 1 ? 1 : 0);
+            }
+            Assert.Equal(new[] { 45, 150 }, new[] { SavedJudgment().FeedSpeed2, SavedJudgment().AutoJudgment1 });
+            Assert.Equal(new[] { 45, 150 }, new[] { other.FeedSpeed2, other.AutoJudgment1 });
+        }
+
+        [Fact]
         public void UpdownJudgmentShowsTheBoardsConstantAndSavesTheDescendDelay()
         {
             run.Do(f =>
