@@ -503,6 +503,7 @@ namespace ITC81DB.Controls
                             sp.Finish();
                             DialogFormMessage message = new DialogFormMessage(6, ParentForm.ParentForm.SystemConfig1.Language);
                             message.ShowDialog();
+                            listBoxList.SelectedIndexChanged += new System.EventHandler(listBoxList_SelectedIndexChanged);
                             if (ParentForm.ParentForm.SystemConfig3.IsStartStopLog == true)
                                 ParentForm.ParentForm.smartFileStartStopLog.Open();
                             return;
@@ -533,6 +534,7 @@ namespace ITC81DB.Controls
                             sp.Finish();
                             DialogFormMessage message = new DialogFormMessage(6, ParentForm.ParentForm.SystemConfig1.Language);
                             message.ShowDialog();
+                            listBoxList.SelectedIndexChanged += new System.EventHandler(listBoxList_SelectedIndexChanged);
                             if (ParentForm.ParentForm.SystemConfig3.IsStartStopLog == true)
                                 ParentForm.ParentForm.smartFileStartStopLog.Open();
                             return;
