@@ -295,6 +295,37 @@ namespace ITC81DB.Tests
         }
 
         [Fact]
+        public void StatisticsClearEmptiesTheShownProductOnly()
+        {
+            int product = run.Get(f => f.SystemConfig1.ProductNumber);
+            int other = product == 1 ? 2 : 1;
+            try
+            {
+                run.Do(f =>
+                {
+                    f.ChildFormMainDisplay.ChangeProductNumber(other);
+                    Result(f, "8", "sp", "01000");
+                    f.ChildFormMainDisplay.ChangeProductNumber(product);
+                    Result(f, "9", "sp", "01000");
+                    Open(f, "buttonBasic", "buttonDataStatistics");
+                });
+                int total = run.Get(f => f.CurrentWeightData.TotalCount);
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterBasicDataStatistics, "buttonItemNo"), other.ToString()));
+
+                run.Do(f => PressAndType(Find(f.ChildFormMenu.CenterBasicDataStatistics, "buttonClear")));
+
+                Assert.Equal("0", StatisticsLabel("labelTotalCount"));
+                Assert.Equal(total, run.Get(f => f.CurrentWeightData.TotalCount));
+                run.Do(f => f.ChildFormMainDisplay.ChangeProductNumber(other));
+                Assert.Equal(0, run.Get(f => f.CurrentWeightData.TotalCount));
+            }
+            finally
+            {
+                run.Do(f => f.ChildFormMainDisplay.ChangeProductNumber(product));
+            }
+        }
+
+        [Fact]
         public void StatisticsBackupWritesTheReportOfTheShownProduct()
         {
             string folder = run.Get(f => f.PathDataBackupFolder);
