@@ -277,12 +277,15 @@ namespace ITC81DB.Tests
         public void SystemLogListsShowsAndDeletesALog()
         {
             string log = run.Get(f => f.PathDataBackupFolder) + "Alarm_EquipPanelTests.txt";
+            string startStopLog = run.Get(f => f.PathDataBackupFolder) + "StartStopLog.txt";
             Directory.CreateDirectory(Path.GetDirectoryName(log));
             File.WriteAllText(log, "first alarm\r\nsecond alarm\r\n");
             try
             {
                 run.Do(f =>
                 {
+                    Open(f, "buttonEquipment", "buttonFunction");
+                    Click(f.ChildFormMenu.CenterEquipFunctionSetting, "buttonStartStopLog");
                     Open(f, "buttonEquipment", "buttonSystemLog");
                     ListBox list = (ListBox)f.ChildFormMenu.CenterEquipSystemLog.Controls.Find("listBoxList", true)[0];
                     list.SelectedIndex = list.Items.IndexOf(Path.GetFileName(log));
@@ -294,10 +297,22 @@ namespace ITC81DB.Tests
 
                 Assert.False(File.Exists(log));
                 Assert.DoesNotContain(Path.GetFileName(log), run.Get(f => ((ListBox)f.ChildFormMenu.CenterEquipSystemLog.Controls.Find("listBoxList", true)[0]).Items.Cast<object>().Select(i => i.ToString()).ToArray()));
+
+                // The start/stop log goes on after the clear.
+                run.Do(f => Click(f.ChildFormMainDisplay, "buttonStart"));
+                run.Do(f => f.smartFileStartStopLog.Close());
+                Assert.Contains("FormMainDisplay-buttonStart_Click", File.ReadAllText(startStopLog));
             }
             finally
             {
+                run.Do(f =>
+                {
+                    f.smartFileStartStopLog.Close();
+                    f.SystemConfig3.IsStartStopLog = false;
+                    f.SaveSystemConfigurationFile3(f.SystemConfig3);
+                });
                 File.Delete(log);
+                File.Delete(startStopLog);
             }
         }
 
