@@ -89,6 +89,27 @@ namespace ITC81DB.Tests
         }
 
         [Fact]
+        public void Opt1OnCom1GetsTheCodeOfTheNewProduct()
+        {
+            using (Device box = new Device())
+            {
+                Environment.SetEnvironmentVariable("SMARTX_COM1", box.Endpoint);
+                run.Do(f =>
+                {
+                    f.SystemConfig1.SerialCOM1Mode = 14; // OPT1
+                    f.OpenSerialCOM1();
+                });
+                box.Accept();
+
+                // STX "200" + the product number's last two digits ETX
+                run.Do(f => f.ChildFormMainDisplay.ChangeProductNumber(100));
+                Assert.Equal("\u000220000\u0003", Encoding.ASCII.GetString(box.Read()));
+                run.Do(f => f.ChildFormMainDisplay.ChangeProductNumber(1));
+                Assert.Equal("\u000220001\u0003", Encoding.ASCII.GetString(box.Read()));
+            }
+        }
+
+        [Fact]
         public void EthernetClientSendsTheResultToItsHost()
         {
             using (Device host = new Device())
