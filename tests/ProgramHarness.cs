@@ -344,7 +344,8 @@ namespace ITC81DB.Tests
                 Dispose();
                 throw new InvalidOperationException("the program did not start", failure);
             }
-            if (withBoard && !WaitUntil(() => Get(f => f.IsBootingComplete)))
+            // Booting is complete at the first product number reply; the second one, asked for then, ends the chain.
+            if (withBoard && !(WaitUntil(() => Get(f => f.IsBootingComplete)) && WaitQuiet()))
             {
                 Dispose();
                 throw new InvalidOperationException("the board did not complete booting");
