@@ -2,7 +2,7 @@ namespace ITC81DB
 {
     /// <summary>
     /// Serial devices by their SystemConfigurationItem1.SerialCOMxMode number (the SerialMode
-    /// table in DataStore). The numbers are those the COM4 handler in FormMain.10.cs switches on.
+    /// table in DataStore). The numbers are those the COM4 handler in FormMain.EventHandlers.cs switches on.
     /// </summary>
     public class SerialInfo
     {
