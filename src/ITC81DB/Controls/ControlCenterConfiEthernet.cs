@@ -372,12 +372,12 @@ namespace ITC81DB.Controls
 
         private void StartLink()
         {
-            if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == 1)
+            if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == (int)EthernetOperationMode.Server)
             {
                 ParentForm.ParentForm.EthernetServerStart();
                 this.timerServer.Enabled = true;
             }
-            else if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == 2)
+            else if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == (int)EthernetOperationMode.Client)
             {
                 ParentForm.ParentForm.EthernetClientConnect();
             }
@@ -388,11 +388,11 @@ namespace ITC81DB.Controls
         /// </summary>
         private void RestartLink()
         {
-            if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == 1)
+            if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == (int)EthernetOperationMode.Server)
             {
                 ParentForm.ParentForm.EthernetServerStop();
             }
-            else if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == 2)
+            else if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == (int)EthernetOperationMode.Client)
             {
                 ParentForm.ParentForm.EthernetClientDisconnect();
             }
@@ -499,7 +499,7 @@ namespace ITC81DB.Controls
             this.DisplayHiddenMenu(false);
             this.UpdateDisplay();
 
-            if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == 1)
+            if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == (int)EthernetOperationMode.Server)
             {
                 this.timerServer.Enabled = true;
             }
@@ -595,7 +595,7 @@ namespace ITC81DB.Controls
                 return;
             }
 
-            if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == 1)
+            if (ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == (int)EthernetOperationMode.Server)
             {
                 this.labelStatus.Text = string.Format("Server : {0}", ParentForm.ParentForm.SystemConfig2.EthernetLocalPort);
             }

@@ -420,7 +420,7 @@ namespace ITC81DB.Controls
             {
                 case MenuBottomConfiguration.SerialCOM1:
                     ParentForm.ParentForm.CloseSerialCOM1();
-                    if (ParentForm.ParentForm.SystemConfig1.SerialCOM1Mode == 21)
+                    if (ParentForm.ParentForm.SystemConfig1.SerialCOM1Mode == (int)SerialMode.f21_Impinj_Speedway_R420)
                     {
                         ParentForm.ParentForm.ChangeSerialCOM1FrameSeparateType(SeparateType.ETXONLY);
                     }
@@ -432,7 +432,7 @@ namespace ITC81DB.Controls
                     break;
                 case MenuBottomConfiguration.SerialCOM3:
                     ParentForm.ParentForm.CloseSerialCOM3();
-                    if (ParentForm.ParentForm.SystemConfig1.SerialCOM3Mode == 21)
+                    if (ParentForm.ParentForm.SystemConfig1.SerialCOM3Mode == (int)SerialMode.f21_Impinj_Speedway_R420)
                     {
                         ParentForm.ParentForm.ChangeSerialCOM3FrameSeparateType(SeparateType.ETXONLY);
                     }
@@ -444,7 +444,7 @@ namespace ITC81DB.Controls
                     break;
                 case MenuBottomConfiguration.SerialCOM4:
                     ParentForm.ParentForm.CloseSerialCOM4();
-                    if (ParentForm.ParentForm.SystemConfig1.SerialCOM4Mode == 21)
+                    if (ParentForm.ParentForm.SystemConfig1.SerialCOM4Mode == (int)SerialMode.f21_Impinj_Speedway_R420)
                     {
                         ParentForm.ParentForm.ChangeSerialCOM4FrameSeparateType(SeparateType.ETXONLY);
                     }

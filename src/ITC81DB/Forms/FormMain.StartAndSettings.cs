@@ -97,7 +97,7 @@ namespace ITC81DB.Forms
             this.smartThreadSerialPort2OverRun.Priority = System.Threading.ThreadPriority.Normal;
             this.smartThreadSerialPort2OverRun.Start();
 
-            if (this.SystemConfig2.EthernetOperationMode == 1) // Server
+            if (this.SystemConfig2.EthernetOperationMode == (int)DataStore.EthernetOperationMode.Server)
             {
                 this.EthernetServerStart();
             }
@@ -562,7 +562,7 @@ namespace ITC81DB.Forms
 
             switch (this.SystemConfig2.EthernetOperationMode)
             {
-                case 1: // Server
+                case (int)DataStore.EthernetOperationMode.Server:
                     if (this.smartTCPMultiServer.ClientInfoList != null)
                     {
                         foreach (SmartTCPMultiServer.CLIENTSINFOS client in this.smartTCPMultiServer.ClientInfoList)
@@ -571,7 +571,7 @@ namespace ITC81DB.Forms
                         }
                     }
                     break;
-                case 2: // Client
+                case (int)DataStore.EthernetOperationMode.Client:
                     this.EthernetSendMessage(message);
                     break;
                 default:

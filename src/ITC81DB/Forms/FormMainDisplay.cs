@@ -905,8 +905,7 @@ namespace ITC81DB.Forms
             // The menu's statistics read the counter file.
             this.ParentForm.SaveCounterFile(this.ParentForm.CurrentWeightData, this.ParentForm.SystemConfig1.ProductNumber - 1);
             this.ParentForm.ChildFormMenu.DisplayRefresh(this.ParentForm.CurrentSystemStatus);
-            // 2 = DataStore.FormStore.FormMenu
-            this.ParentForm.smartForm.Show(2);
+            this.ParentForm.smartForm.Show((int)FormStore.FormMenu);
         }
 
         private void buttonStart_Click(object sender, EventArgs e)
