@@ -334,13 +334,13 @@ namespace ITC81DB.Controls
             this.ControlModbusTCP.Visible = false;
             this.ControlMultiJet.Visible = false;
 
-            if (commMode == (int)SerialMode.f22_Modbus_RTU || commMode == (int)SerialMode.f16_OPC)
+            if (commMode == (int)EthernetMode.f22_Modbus_TCP || commMode == (int)EthernetMode.f16_OPC)
             {
                 this.ControlModbusTCP.DisplayRefresh(MenuBottomConfiguration.Ethernet);
                 this.ControlModbusTCP.Visible = true;
                 this.ControlModbusTCP.BringToFront();
             }
-            else if (commMode == (int)SerialMode.f24_MULTi_JET)
+            else if (commMode == (int)EthernetMode.f24_MULTi_JET)
             {
                 this.ControlMultiJet.DisplayRefresh(MenuBottomConfiguration.Ethernet);
                 this.ControlMultiJet.Visible = true;
@@ -406,7 +406,7 @@ namespace ITC81DB.Controls
         {
             ParentForm.ParentForm.SystemConfig2.EthernetCommMode = mode;
             ParentForm.ParentForm.SaveSystemConfigurationFile2(ParentForm.ParentForm.SystemConfig2);
-            if (mode == (int)SerialMode.f22_Modbus_RTU)
+            if (mode == (int)EthernetMode.f22_Modbus_TCP)
             {
                 ParentForm.ParentForm.IsOPCModbusUsing = true;
             }

@@ -584,7 +584,7 @@ namespace ITC81DB.Forms
 				}
 				OpenSerialCOM4();
 			}
-			if (SystemConfig2.EthernetCommMode == 22) IsOPCModbusUsing = true;
+			if (SystemConfig2.EthernetCommMode == (int)DataStore.EthernetMode.f22_Modbus_TCP) IsOPCModbusUsing = true;
 			
 			TransferParameter1();
 			DefaultSetting2();
