@@ -259,7 +259,7 @@ namespace ITC81DB.Tests
                     int over = run.Get(f => f.CurrentWeightData.OverCount);
                     run.Do(f =>
                     {
-                        f.SystemConfig1.SerialCOM1Mode = 3; // printer
+                        f.SystemConfig1.SerialCOM1Mode = (int)DataStore.SerialMode.f3_Printer;
                         f.OpenSerialCOM1();
                         Result(f, "6", "sp", "01000");
                         Result(f, "7", "so", "01234");

@@ -50,7 +50,7 @@ namespace ITC81DB.Tests
             using (Device printer = new Device())
             {
                 Environment.SetEnvironmentVariable("SMARTX_COM1", printer.Endpoint);
-                Choose(MenuBottomConfiguration.SerialCOM1, 3);
+                Choose(MenuBottomConfiguration.SerialCOM1, (int)SerialMode.f3_Printer);
                 run.Do(f => Click(f.ChildFormMenu.CenterConfiSerial, "checkBoxPrintPerProduct"));
                 printer.Accept();
 
@@ -72,7 +72,7 @@ namespace ITC81DB.Tests
             using (Device marker = new Device())
             {
                 Environment.SetEnvironmentVariable("SMARTX_COM4", marker.Endpoint);
-                Choose(MenuBottomConfiguration.SerialCOM4, 11);
+                Choose(MenuBottomConfiguration.SerialCOM4, (int)SerialMode.f11_Markoprint);
                 run.Do(f =>
                 {
                     Click(f.ChildFormMenu.CenterConfiSerial.ControlMarkoprint, "radioButtonLine2");
@@ -95,7 +95,7 @@ namespace ITC81DB.Tests
             using (Device dispenser = new Device())
             {
                 Environment.SetEnvironmentVariable("SMARTX_COM3", dispenser.Endpoint);
-                Choose(MenuBottomConfiguration.SerialCOM3, 15);
+                Choose(MenuBottomConfiguration.SerialCOM3, (int)SerialMode.f15_OPT2);
                 dispenser.Accept();
                 int product = run.Get(f => f.CurrentProductItem.Number);
 
@@ -113,11 +113,11 @@ namespace ITC81DB.Tests
         [Fact]
         public void ModbusMasterIsAnsweredOnAPortThatWasRfidBefore()
         {
-            Choose(MenuBottomConfiguration.SerialCOM1, 21);
+            Choose(MenuBottomConfiguration.SerialCOM1, (int)SerialMode.f21_Impinj_Speedway_R420);
             using (Device master = new Device())
             {
                 Environment.SetEnvironmentVariable("SMARTX_COM1", master.Endpoint);
-                Choose(MenuBottomConfiguration.SerialCOM1, 22);
+                Choose(MenuBottomConfiguration.SerialCOM1, (int)SerialMode.f22_Modbus_RTU);
                 master.Accept();
 
                 // slave 1, read holding registers 40013..40014, CRC
@@ -134,7 +134,7 @@ namespace ITC81DB.Tests
             using (Device master = new Device())
             {
                 Environment.SetEnvironmentVariable("SMARTX_COM3", master.Endpoint);
-                Choose(MenuBottomConfiguration.SerialCOM3, 22);
+                Choose(MenuBottomConfiguration.SerialCOM3, (int)SerialMode.f22_Modbus_RTU);
                 master.Accept();
                 run.Do(f => Result(f, "5", "sp", "01000"));
 
@@ -207,7 +207,7 @@ namespace ITC81DB.Tests
                     Assert.True(WaitUntil(() => { lock (output) { return output.ToString().Contains("listening"); } }));
                     Environment.SetEnvironmentVariable("SMARTX_COM1", "127.0.0.1:" + port);
 
-                    Choose(MenuBottomConfiguration.SerialCOM1, 21);
+                    Choose(MenuBottomConfiguration.SerialCOM1, (int)SerialMode.f21_Impinj_Speedway_R420);
                     Assert.True(WaitUntil(() => { lock (output) { return output.ToString().Split(new[] { "connected:" }, StringSplitOptions.None).Length >= 3; } }));
                     reader.StandardInput.WriteLine("E2003412B802011526370B49");
 

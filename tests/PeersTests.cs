@@ -46,7 +46,7 @@ namespace ITC81DB.Tests
                 Environment.SetEnvironmentVariable("SMARTX_COM3", plc.Endpoint);
                 run.Do(f =>
                 {
-                    f.SystemConfig1.SerialCOM3Mode = 22;
+                    f.SystemConfig1.SerialCOM3Mode = (int)DataStore.SerialMode.f22_Modbus_RTU;
                     f.SystemConfig2.ModbusSlaveIDCOM3 = 1;
                     f.OpenSerialCOM3();
                 });
@@ -71,7 +71,7 @@ namespace ITC81DB.Tests
                 Environment.SetEnvironmentVariable("SMARTX_COM1", meter.Endpoint);
                 run.Do(f =>
                 {
-                    f.SystemConfig1.SerialCOM1Mode = 1; // STD1
+                    f.SystemConfig1.SerialCOM1Mode = (int)DataStore.SerialMode.f1_STD1;
                     f.OpenSerialCOM1();
                 });
                 meter.Accept();
@@ -96,7 +96,7 @@ namespace ITC81DB.Tests
                 Environment.SetEnvironmentVariable("SMARTX_COM1", box.Endpoint);
                 run.Do(f =>
                 {
-                    f.SystemConfig1.SerialCOM1Mode = 14; // OPT1
+                    f.SystemConfig1.SerialCOM1Mode = (int)DataStore.SerialMode.f14_OPT1;
                     f.OpenSerialCOM1();
                 });
                 box.Accept();
@@ -116,8 +116,8 @@ namespace ITC81DB.Tests
             {
                 run.Do(f =>
                 {
-                    f.SystemConfig2.EthernetOperationMode = 2; // client
-                    f.SystemConfig2.EthernetCommMode = 2;      // remote
+                    f.SystemConfig2.EthernetOperationMode = (int)DataStore.EthernetOperationMode.Client;
+                    f.SystemConfig2.EthernetCommMode = (int)DataStore.EthernetMode.f2_Remote;
                     f.SystemConfig2.EthernetAddress = "127.0.0.1";
                     f.SystemConfig2.EthernetHostPort = host.Port;
                 });
@@ -136,8 +136,8 @@ namespace ITC81DB.Tests
             int port = FreePort();
             run.Do(f =>
             {
-                f.SystemConfig2.EthernetOperationMode = 1; // server
-                f.SystemConfig2.EthernetCommMode = 22;     // Modbus TCP
+                f.SystemConfig2.EthernetOperationMode = (int)DataStore.EthernetOperationMode.Server;
+                f.SystemConfig2.EthernetCommMode = (int)DataStore.EthernetMode.f22_Modbus_TCP;
                 f.SystemConfig2.EthernetLocalPort = port;
                 f.EthernetServerStart();
             });
