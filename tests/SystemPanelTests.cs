@@ -110,7 +110,11 @@ namespace ITC81DB.Tests
         // The saved judgment settings of the current product, as a second program loads them.
         JudgmentSetItem SavedJudgment()
         {
-            int index = run.Get(f => f.SystemConfig1.ProductNumber) - 1;
+            return SavedJudgment(run.Get(f => f.SystemConfig1.ProductNumber) - 1);
+        }
+
+        JudgmentSetItem SavedJudgment(int index)
+        {
             JudgmentSetItem item = new JudgmentSetItem();
             using (FormMain saved = new FormMain())
             {
@@ -149,12 +153,9 @@ namespace ITC81DB.Tests
             });
 
             // Every product's record gets the copied product's values, not the defaults (60, 100).
-            JudgmentSetItem other = new JudgmentSetItem();
-            using (FormMain saved = new FormMain())
-            {
-                saved.LoadJudgmentSetFile(ref other, run.Get(f => f.SystemConfig1.ProductNumber) == 1 ? 1 : 0);
-            }
-            Assert.Equal(new[] { 45, 150 }, new[] { SavedJudgment().FeedSpeed2, SavedJudgment().AutoJudgment1 });
+            JudgmentSetItem current = SavedJudgment();
+            JudgmentSetItem other = SavedJudgment(run.Get(f => f.SystemConfig1.ProductNumber) == 1 ? 1 : 0);
+            Assert.Equal(new[] { 45, 150 }, new[] { current.FeedSpeed2, current.AutoJudgment1 });
             Assert.Equal(new[] { 45, 150 }, new[] { other.FeedSpeed2, other.AutoJudgment1 });
         }
 
