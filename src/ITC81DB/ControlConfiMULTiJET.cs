@@ -67,11 +67,11 @@ namespace ITC81DB
             }
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Spanish)
             {
-                this.smartGroupBox1.Image = new Bitmap(myImage.GetImage(ITC81DB_ImageDll.Class1.ButtonImages.IC_BE_SERIAL_RS232));
+                this.smartGroupBox1.Image = new Bitmap(myImage.GetImage(ITC81DB_ImageDll.Class1.ButtonImages.IC_BE_Chandler_ES_SERIAL_RS232));
             }
             else
             {
-                this.smartGroupBox1.Image = new Bitmap(myImage.GetImage(ITC81DB_ImageDll.Class1.ButtonImages.IC_BE_Chandler_ES_SERIAL_RS232));
+                this.smartGroupBox1.Image = new Bitmap(myImage.GetImage(ITC81DB_ImageDll.Class1.ButtonImages.IC_BE_SERIAL_RS232));
             }
         }
 
