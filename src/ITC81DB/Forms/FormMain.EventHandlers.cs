@@ -849,10 +849,10 @@ namespace ITC81DB.Forms
             if (this.IsCommunicationLogOpen)
             {
                 this.smartFileCommunicationLog.WriteString(string.Format("Tick:referenceTag ({0:yyyy-MM-dd HH:mm:ss}): {1} : {2}", DateTime.Now, this.CurrentRFID.Count(), text));
-            }
-            for (int i = 0; i < this.CurrentRFID.Count(); i++)
-            {
-                this.smartFileCommunicationLog.WriteString(string.Format("ListTag ({0:yyyy-MM-dd HH:mm:ss}): {1}", DateTime.Now, this.CurrentRFID.ReturnTag(i)));
+                for (int i = 0; i < this.CurrentRFID.Count(); i++)
+                {
+                    this.smartFileCommunicationLog.WriteString(string.Format("ListTag ({0:yyyy-MM-dd HH:mm:ss}): {1}", DateTime.Now, this.CurrentRFID.ReturnTag(i)));
+                }
             }
             try
             {
