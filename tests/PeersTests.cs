@@ -127,6 +127,17 @@ namespace ITC81DB.Tests
                 string frame = Encoding.ASCII.GetString(host.Read());
 
                 Assert.Equal("\u000201O" + weight.PadLeft(6) + "\u0003", frame);
+
+                // Modbus TCP: the Ethernet page makes a client the master, which writes each result (16).
+                run.Do(f =>
+                {
+                    f.SystemConfig2.EthernetCommMode = (int)DataStore.EthernetMode.f22_Modbus_TCP;
+                    f.ChildFormMenu.DisplayBottomConfiguration(DataStore.MenuBottomConfiguration.Ethernet);
+                });
+                run.Get(f => Result(f, "5", "sp", "01000"));
+                byte[] write = host.Read();
+                Assert.True(write.Length > 7, "no Modbus write reached the host");
+                Assert.Equal(0x10, write[7]);
             }
         }
 

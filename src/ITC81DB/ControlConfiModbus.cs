@@ -252,15 +252,15 @@ namespace ITC81DB
                 }
                 else 
                 {
-                    // Client maps to index 0 and server to index 1. Any other mode keeps the
-                    // stored value.
+                    // Client maps to index 1 (Master, 16) and server to index 0 (Slave, 04). Any
+                    // other mode keeps the stored value.
                     if (this.ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == (int)EthernetOperationMode.Client)
                     {
-                        this.ParentForm.ParentForm.SystemConfig2.ModbusTCPSelectFunction = 0;
+                        this.ParentForm.ParentForm.SystemConfig2.ModbusTCPSelectFunction = 1;
                     }
                     else if (this.ParentForm.ParentForm.SystemConfig2.EthernetOperationMode == (int)EthernetOperationMode.Server)
                     {
-                        this.ParentForm.ParentForm.SystemConfig2.ModbusTCPSelectFunction = 1;
+                        this.ParentForm.ParentForm.SystemConfig2.ModbusTCPSelectFunction = 0;
                     }
                     this.comboBoxRole.SelectedIndex = this.ParentForm.ParentForm.SystemConfig2.ModbusTCPSelectFunction;
                     if (this.ParentForm.ParentForm.SystemConfig2.ModbusTCPSelectFunction == 0)
