@@ -49,6 +49,10 @@ namespace ITC81DB.Tests
             run.Do(f => Click(f.ChildFormMainDisplay, "buttonStop"));
             Assert.True(run.WaitUntil(() => run.Get(f => f.CurrentSystemStatus.Equipment) == EquipmentStatus.Stop), "main display stop did not stop");
             Assert.True(run.Get(f => Find(f.ChildFormMainDisplay, "buttonMenu").Enabled));
+
+            // Stopped, the main display shows the live weight the board reports.
+            run.TellBoard("1234");
+            Assert.True(run.WaitUntil(() => run.Get(f => Find(f.ChildFormMainDisplay.MainWeightBigScreen, "labelWeight").Text) == "123.4"), "the live weight is not shown");
         }
 
         public void Dispose()

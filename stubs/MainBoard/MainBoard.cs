@@ -6,7 +6,8 @@
 // Standard input: one weight per line in display units, e.g. "100.5" (the decimal point is dropped,
 // so type it with the program's decimal places); "start" or "stop" acts as the external START/STOP
 // input. While started, each weight is judged under/pass/over against the ranges last written for
-// the current product and sent as a result frame (SR0) and a live-weight frame (SN0), then:
+// the current product and sent as a result frame (SR0) and a live-weight frame (SN0); while stopped,
+// it is sent as the live weight (SN0) alone. After each result:
 //   SD0  once sorter 1 has acted (its delay + run time, 5102/5103 or with the product parameters
 //        9025): the reject result of this product and the one before (1 OK = pass, 2 NG = under/over),
 //        for the OPT1 data backup;
@@ -333,7 +334,8 @@ namespace MainBoard
                     lastWeight = weight;
                     if (!started)
                     {
-                        Console.WriteLine("stopped: weight {0} not weighed", weight);
+                        Console.WriteLine("stopped: weight {0} sent as the live weight", weight);
+                        SendWeight("sn", weight);
                         continue;
                     }
                     int[] r = Ranges();

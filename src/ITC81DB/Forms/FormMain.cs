@@ -536,12 +536,12 @@ namespace ITC81DB.Forms
                 switch (lane)
                 {
                     case EthernetAddress.LaneA:
-                        // Weight, weight text and ADC value are taken only while running. When
-                        // stopped only the status is read, so Weight and WeightString keep the
-                        // last running values and the checks below act on those. The status is in
+                        // Weight, weight text and ADC value are taken only while stopped. When
+                        // running only the status is read, so Weight and WeightString keep the
+                        // last result's values and the checks below act on those. The status is in
                         // characters 0-1, the weight in 5-9 and the ADC value in 10-14, so a
-                        // running frame needs at least 15 characters.
-                        if (this.CurrentSystemStatus.Equipment == DataStore.EquipmentStatus.Start)
+                        // stopped frame needs at least 15 characters.
+                        if (this.CurrentSystemStatus.Equipment == DataStore.EquipmentStatus.Stop)
                         {
                             CurrentWeightData.Status = Helper.StringToWeightStatus(receiveData.Substring(0, 2));
                             CurrentWeightData.Weight = Helper.StringToWeight(receiveData.Substring(5, 5), this.SystemConfig1.DecimalPlaces);
